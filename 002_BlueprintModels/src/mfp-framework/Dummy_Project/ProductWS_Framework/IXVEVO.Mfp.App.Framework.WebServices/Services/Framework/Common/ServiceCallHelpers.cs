@@ -1,0 +1,15 @@
+namespace IXVEVO.Mfp.App.Web.Services.Framework.Common
+{
+    using System.Security.Cryptography;
+    using System.ServiceModel;
+    using System.Security.Principal;
+    using System.ServiceModel.Configuration;
+    using IXVEVO.Mfp.App.Web.Services.Framework.Security;
+    using IXVEVO.Mfp.App.Web.Services.Framework.Addressing;
+
+    public static class ServiceCallHelpers
+    {
+        public const string DefaultRole = "admin";
+
+    }
+}

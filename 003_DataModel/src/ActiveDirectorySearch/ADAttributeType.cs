@@ -1,0 +1,14 @@
+using System;
+
+namespace ActiveDirectorySearch
+{
+    [Serializable]
+    public enum ADAttributeType
+    {
+        Comment,
+        Location,
+        Name,
+        SAMAccountName,
+        Sid,
+    }
+}

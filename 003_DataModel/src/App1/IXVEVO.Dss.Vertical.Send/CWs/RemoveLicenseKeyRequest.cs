@@ -1,0 +1,14 @@
+namespace IXVEVO.Dss.App.Web.Services
+{
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+
+    [System.ServiceModel.MessageContractAttribute(WrapperName="RemoveLicenseKeyRequest", WrapperNamespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", IsWrapped=true)]
+    public class RemoveLicenseKeyRequest
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string LicenseKey;
+    }
+}

@@ -1,0 +1,16 @@
+namespace IXVEVO.Dss.App.Web.Services
+{
+    using System.Xml.Serialization;
+    using IXVEVO.Dss.App.Types;
+	using System.ServiceModel;
+
+	[System.ServiceModel.MessageContractAttribute(WrapperName="SetDeviceGroupListRequest", WrapperNamespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", IsWrapped=true)]
+	public class SetDeviceGroupList
+	{
+		
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", Order=0)]
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		[System.Xml.Serialization.XmlAnyElementAttribute()]
+		public System.Xml.XmlElement DeviceGroupList;
+	}
+}

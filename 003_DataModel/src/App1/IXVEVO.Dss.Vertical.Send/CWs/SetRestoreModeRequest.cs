@@ -1,0 +1,15 @@
+namespace IXVEVO.Dss.App.Web.Services
+{
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using IXVEVO.Dss.App.Types;
+
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SetRestoreModeRequest", WrapperNamespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", IsWrapped=true)]
+    public class SetRestoreMode
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public IXVEVO.Dss.App.Types.RestoreOperationModes RestoreMode;
+    }
+}

@@ -1,0 +1,15 @@
+namespace IXVEVO.Dss.App.Web.Services
+{
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using IXVEVO.Dss.App.Types;
+    
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SetSqlConnectionEncryptionSettingRequest", WrapperNamespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", IsWrapped=true)]
+    public class SetSqlConnectionEncryptionSettingRequest
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/security/2009/02/11", Order=0)]
+        public bool SqlConnectionEncryptionSetting;
+    }
+}

@@ -1,0 +1,19 @@
+using System.ServiceModel;
+using IXVEVO.Dss.App.Types;
+
+namespace IXVEVO.Dss.App.Web.Services
+{
+    [System.ServiceModel.MessageContractAttribute(WrapperName = "TestBiDirectionDeviceRequest", WrapperNamespace = "http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", IsWrapped = true)]
+    public class TestBiDirectionDeviceRequest
+    {
+
+        /// <para xml:lang="en">
+        /// device to validate 
+        /// </para>
+        /// <para>
+        /// Defined in the CON_Services.Device.BoundDevice.wsdl
+        /// </para>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", Order=0)]
+        public BoundDevice BoundDevice;
+    }
+}

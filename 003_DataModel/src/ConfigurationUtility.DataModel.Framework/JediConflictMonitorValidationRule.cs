@@ -1,0 +1,45 @@
+using System.Windows.Controls;
+using IXVEVO.Mfp.App.Framework;
+using IXVEVO.Mfp.App.Framework.DataModels;
+
+using IXVEVO.Dss.App.Services.Framework;
+using IXVEVO.Common.System.Diagnostics;
+using IXVEVO.Mfp.Pja.Types;
+
+namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
+{
+    /// <summary>
+    ///   This validation rule is designed to know when a control has conflicts; as given by the ConflictMonitor
+    /// </summary>
+    /// <remarks>
+    /// To use this class, add an instance to the Binding.ValidationRules collection on the control that you want to monitor for
+    /// conflicts.  The risk in doing this however is that the model data won't be committed to the bound QuickSetContentDisplayModel object.
+    /// To get around this problem, you can use a MultiBinding on the control to monitor both the IsDirty and HasConflict properties.
+    /// </remarks>
+    public partial class JediConflictMonitorValidationRule : ValidationRule, ICleanup
+    {
+        private IConflictMonitor _conflictMonitor;
+        public IConflictMonitor ConflictMonitor
+        {
+            get { return _conflictMonitor; }
+            set { _conflictMonitor = value; }
+        }
+
+
+        static InstanceTracer<JediConflictMonitorValidationRule> s_InstanceTracer;
+        public static InstanceTracer<JediConflictMonitorValidationRule> InstanceTracer
+        {
+            get
+            {
+                if (s_InstanceTracer == null)
+                {
+                    s_InstanceTracer = new InstanceTracer<JediConflictMonitorValidationRule>();
+                }
+
+                return s_InstanceTracer;
+            }
+        }
+
+        private string _conflictId;
+    }
+}

@@ -1,0 +1,169 @@
+using System;
+
+using IXVEVO.Mfp.App.Framework;
+using IXVEVO.Common.System.Net.Mail;
+using IXVEVO.Common.Types.Internal;
+using System.Runtime.CompilerServices;
+using IXVEVO.Mfp.App.Framework.DataModels;
+using IXVEVO.Common.System.Diagnostics;
+
+
+namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
+{
+    internal partial class SmtpServerUsageSettings : ICloneable
+    {
+        public bool AllowEmailSmtpUsage
+        {
+            get;
+            set;
+        }
+
+        public bool AllowInternetFaxSmtpUsage
+        {
+            get;
+            set;
+        }
+
+        public bool AllowAlertSmtpUsage
+        {
+            get;
+            set;
+        }
+    }
+
+    /// <summary>
+    /// Jedi data model binding class to encapsulate Smtp Server Settings
+    /// </summary>
+    public class SmtpServerBinding : JediBindingBase
+    {
+        const string SMTPSERVER_SETTINGS_KEY = "SmtpServerSettings";
+        const string SMPTSERVER_CREDENTIALS_KEY = "SmtpServerCredentials";
+        const string SMTPSERVER_USAGE = "SmtpServerUsage";
+
+        private ISmtpServer _dataSource;
+        public ISmtpServer DataSource
+        {
+            get { return _dataSource; }
+            set { _dataSource = value; }
+        }
+        public SmtpUsageOrder ServerUsageOrder
+        {
+            get { return _dataSource.UsageSettings.UsageOrder; }
+        }
+
+        
+    private ISmtpServer _loadedDataSource;
+
+        private SmtpServerUsageSettings _smtpServerUsageBindingsDataSource;
+        private SmtpServerUsageSettings _smtpServerUsageBindingsLoadedDataSource;
+
+        private int _priorityOrder;
+        public int PriorityOrder
+        {
+            get { return _priorityOrder; }
+            set { _priorityOrder = value; }
+        }
+
+        public string UserName
+        {
+            get
+            {
+                if ( null == _dataSource.Credentials )
+                {
+                    return string.Empty;
+                }
+                else
+                {
+                    return _dataSource.Credentials.UserName;
+                }
+            }
+            set
+            {
+                if ( null != _dataSource.Credentials )
+                {
+                    _dataSource.Credentials.UserName = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Returns the loaded user name of the Smtp account
+        /// </summary>
+        public string LoadedUserName
+        {
+            get
+            {
+                if ( null == _loadedDataSource.Credentials )
+                {
+                    return string.Empty;
+                }
+                else
+                {
+                    return _loadedDataSource.Credentials.UserName;
+                }
+            }
+        }
+        public IXVEVO.Common.System.Security.PasswordString Password
+        {
+            get
+            {
+                if ( null == _dataSource.Credentials )
+                {
+                    return null;
+                }
+                else
+                {
+                    return _dataSource.Credentials.Password;
+                }
+            }
+            set
+            {
+                if ( null != _dataSource.Credentials )
+                {
+                    _dataSource.Credentials.Password = value;
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// returns true if internet fax capability is true
+        /// </summary>
+        public bool ServerUsageStackPanelVisibility
+        {
+            get
+            {
+                return true;
+            }
+        }
+        private double mLowerBoundAsDouble;
+        private double mUpperBoundAsDouble;
+        public string RangeOfSmtpFileSize
+        {
+            get
+            {
+                return String.Format( "{0} - {1}{2}",
+                    mLowerBoundAsDouble.ToString( "0.#" ), mUpperBoundAsDouble.ToString( "0.#" ),
+                            IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework.Properties.Resources.SmtpServerMaximumMessageFileSize );
+            }
+        }
+
+        /// <summary>
+        /// Virtual dirty property
+        /// </summary>
+        public override bool Dirty
+        {
+            get
+            {
+                return base.Dirty ||
+                (_smtpServerUsageBindingsDataSource == null ? false : !_smtpServerUsageBindingsDataSource.Equals( _smtpServerUsageBindingsLoadedDataSource ));
+            }
+        }
+
+
+        private static string[] LockConstraintNames;
+        private static string[] ValidEntryConstraintNames;
+
+        private HPTrace TraceLog;
+    }
+}

@@ -1,0 +1,12 @@
+namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
+{
+    public static class BoundDeviceExtenstions
+    {
+        private static bool mQuicksetHidden;
+
+        public static bool IsQuicksetHidden
+        {
+            get { return mQuicksetHidden; }
+        }
+    }
+}

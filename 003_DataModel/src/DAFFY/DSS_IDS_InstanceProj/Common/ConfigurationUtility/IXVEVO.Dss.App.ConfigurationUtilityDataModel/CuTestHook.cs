@@ -1,0 +1,52 @@
+using System.Xml.Serialization;
+using IXVEVO.Common.System.Diagnostics;
+using IXVEVO.Dss.App.Web.Services.Framework;
+using IXVEVO.Dss.App.Web.Services;
+using System.ServiceModel;
+using IXVEVO.Mfp.App.Web.Services.Framework;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel;
+using IXVEVO.Dss.App.Web.Services.KeyService.Data;
+using System.Collections.Concurrent;
+using System.Diagnostics.CodeAnalysis;
+using System.Security.Cryptography.X509Certificates;
+
+namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
+{
+    // This class is used only for testing purposes. 
+    // Do not use this at run-time.
+    // CU assumes these settings are NOT present so do not
+    // write code that depends on the properties of this
+    // class from anywhere other than within this class.
+    public class CuButtonsTestHook
+    {
+        private const string CU_BUTTONS_TEST_HOOK_CONFIG = "IXVEVO.DSS.APP.DATAMODEL.FRAMEWORK.TEST.HOOK.CONFIG.XML";
+
+        private static CuButtonsSettings s_CuButtonsSettingsTestHook;
+
+
+        private static CuButtonsSettings CuButtonsSettingsHook
+        {
+            get { return s_CuButtonsSettingsTestHook; }
+        }
+
+        [SuppressMessage("Microsoft.Design", "CA1065")]
+        public static bool ApplyButtonAlwaysEnabled
+        {
+            get
+            {
+                try
+                {
+                    if (CuButtonsSettingsHook == null)
+                    {
+                        return false;
+                    }
+
+                    return CuButtonsSettingsHook.ApplyButtonAlwaysEnabled;
+                }
+                catch { }
+
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Windows.Controls;
+using IXVEVO.Common.System.ConstraintEngine;
+using IXVEVO.Common.System.ConstraintEngine.Types;
+using IXVEVO.Common.System.Diagnostics;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
+
+namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
+{
+    public class MaxStringLengthValidationRule : ValidationRule
+    {
+        
+        private int m_DefaultMaxLength;
+
+        
+        private int MaxLength
+        {
+            get;
+            set;
+        }
+
+        
+
+        public int DefaultMaxLength
+        {
+            get { return m_DefaultMaxLength; }
+            
+            set { m_DefaultMaxLength = value; }
+        }
+
+        private bool allowNull;
+       
+        public bool AllowNull
+        {
+            get { return this.allowNull; }
+            
+            set { this.allowNull = value; }
+        }
+
+        // The Control's ID used to get the CustomValidation messages.
+        private string controlId;
+        
+        public string ControlId
+        {
+            get { return this.controlId; }
+           
+            set { this.controlId = value; }
+        }
+
+        // the ConstraintKey string used to get the ConstraintValue
+        // for the control.
+        public string ConfigItemKey
+        {
+            
+            set
+            {
+                if (value != null)
+                {
+                    this.MaxLength = this.DefaultMaxLength;
+                }
+               
+            }
+        }
+        
+    }
+}

@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Controls;
+using IXVEVO.Common.System.Diagnostics;
+using IXVEVO.Common.System.DataModel;
+using IXVEVO.Common.System.Device;
+using IXVEVO.Dss.App.Types;
+using IXVEVO.Dss.App.Web.Services;
+using IXVEVO.Dss.App.Web.Services.Data;
+using IXVEVO.Dss.App.Web.Services.Framework;
+using IXVEVO.Dss.App.Web.Services.KeyService.Data;
+using IXVEVO.Dss.App.Web.Services.SystemConfiguration;
+using IXVEVO.Dss.App.Web.Services.SystemConfiguration.Data;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Constants;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Model;
+using IXVEVO.Mfp.App.Web.Services.Framework;
+using IXVEVO.Mfp.App.Web.Services.SystemConfiguration.Data;
+using IXVEVO.Mfp.Pja.Framework;
+using System.Collections.Concurrent;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using IXVEVO.Mfp.App.Framework;
+using System.Windows.Documents;
+using IXVEVO.Dss.App.ConfigurationUtility.Constants;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Common;
+using IXVEVO.Mfp.Types;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Log;
+using IXVEVO.Dss.App.DssLogManager;
+using IXVEVO.Mfp.App.Web.Services.Framework.Configuration;
+
+namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Log
+{
+    public class DssJobLogEntry
+    {
+        #region private Data
+
+        private DSSLogType mLogType;
+        private JobSourceType mJobSource;
+        private UInt32 mModificationNumber;
+
+        private String mDeviceName;
+        private String mUserName;
+        private Int64 mSequenceNumber;
+        private String mTimeStamp;
+        private CompletionStateType mCompletionState;
+        private String mJobType;
+
+        private List<KeyValuePairData> mPayload;
+        
+
+
+        #endregion
+
+        #region Public Properties
+        public DSSLogType LogType
+        {
+            get { return mLogType; } set { mLogType = value; }
+        }
+
+        public JobSourceType JobSource
+        {
+            get { return mJobSource; } set { mJobSource = value; }
+        }
+
+        public UInt32 ModificationNumber
+        {
+            get { return mModificationNumber; } set { mModificationNumber = value; }
+        }
+
+        public String DeviceName
+        {
+            get { return mDeviceName; } set { mDeviceName = value; }
+            
+        }
+
+        public String UserName
+        {
+            get { return mUserName; } set { mUserName = value; }
+            
+        }
+
+        public Int64 SequenceNumber
+        {
+            get { return mSequenceNumber; } set { mSequenceNumber = value; }
+        }
+
+        public String TimeStamp
+        {
+            get { return mTimeStamp; } set { mTimeStamp = value; }
+            
+        }
+
+        public CompletionStateType CompletionState
+        {
+            get { return mCompletionState; } set { mCompletionState = value; }
+        }
+
+        public String JobType
+        {
+            get { return mJobType; } set { mJobType = value; }
+            
+        }
+
+        public List<KeyValuePairData> Payload { get { return mPayload; } set { mPayload = value; } }
+
+
+        #endregion
+    }
+}

@@ -1,0 +1,13 @@
+using IXVEVO.Dss.App.ServerSettings;
+using HP.Fms.Server.Service.Web.BigData;
+
+namespace IXVEVO.Dss.App.ServerUsage.ADPComponent
+{
+    public interface IWorkHandlerFactory
+    {
+        /// <summary>
+        /// Dependency Inject Create Instance
+        /// </summary>
+        IWorkHandler Create(AdpInstructionType instructionType);
+    }
+}

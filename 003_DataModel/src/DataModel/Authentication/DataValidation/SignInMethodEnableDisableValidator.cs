@@ -1,0 +1,33 @@
+using System.Windows.Controls;
+
+using IXVEVO.Common.System.Security;
+using IXVEVO.Mfp.App.Framework.Security;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel;
+
+namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication.DataValidation
+{
+   /// <summary>
+   /// Validates the selection of a sign-in method to ensure that the authentication service is actually running
+   /// </summary>
+   public class SignInMethodEnableDisableValidator : ValidationRule
+   {
+      #region Data
+      /// <summary>
+      /// Used to access the AuthenticationDataModel since we don't have (nor can have) a ref to the binding
+      /// </summary>
+      private static MfpAuthenticationDataModel s_MfpAuthenticationDataModel;
+
+      /// <summary>
+      /// If the authentication service is not running, it is an invalid selection
+      /// </summary>
+      private DefaultAuthAgentId _authAgent;
+      #endregion
+
+      /// <summary>
+      /// Sets the reference to the authentication DataModel for use in validation checks
+      /// </summary>
+      public static MfpAuthenticationDataModel DataModel { set { s_MfpAuthenticationDataModel = value; } }
+
+
+   }
+}

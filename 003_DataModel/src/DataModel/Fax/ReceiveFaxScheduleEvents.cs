@@ -1,0 +1,8 @@
+namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
+{
+    public enum ReceiveFaxScheduleEvents
+    {
+        Print,
+        Store
+    }
+}

@@ -1,0 +1,9 @@
+namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Folder
+{
+    public enum MixedFolderDestinationType
+    {
+        WindowsDestination,
+        NovellDestination,
+        FtpDestination
+    }
+}

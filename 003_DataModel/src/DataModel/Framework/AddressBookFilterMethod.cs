@@ -1,0 +1,8 @@
+namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
+{
+    public enum AddressBookFilterMethod
+    {
+        ContactName,
+        EmailAddress
+    }
+}

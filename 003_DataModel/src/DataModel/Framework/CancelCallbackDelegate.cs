@@ -1,0 +1,6 @@
+using System;
+
+namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
+{
+    public delegate void CancelCallbackDelegate(Object cookie);
+}

@@ -1,0 +1,9 @@
+using System.Collections.ObjectModel;
+
+namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
+{
+    public interface IDSSAutoComplete
+    {
+        ObservableCollection<string> PreviousValues { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using IXVEVO.Common.System.Components;
+using IXVEVO.Common.System.Diagnostics;
+using IXVEVO.Common.System.IO;
+using IXVEVO.Mfp.App.Web.Services.Framework.Resource;
+using IXVEVO.Mfp.App.Web.Services.Framework.ServiceModel;
+
+namespace IXVEVO.Dss.App.Web.Services
+{
+    [UnmanagedComponent(AddMfpRequest.Namespace, ComponentCreation.ApplicationInitialized)]
+    public class DigitalSendServiceResource : ResourceBase
+    {
+        private static string uri;
+        private System.Xml.Serialization.XmlSerializerNamespaces namespaces;
+        private ResourceSelector supportedResourceSelector;
+
+        public ResourceSelector SupportedResourceSelector { get; }
+
+        public static string Uri { get; }
+    }
+}

@@ -1,0 +1,51 @@
+using System.Windows.Interop;
+using System.Windows.Media.Imaging;
+
+namespace IXVEVO.Dss.App.Types
+{
+    /// <summary>
+    /// Icons that can be displayed on the message box
+    /// </summary>
+    public partial class CustomMessageBoxIcons
+    {
+        /// <summary>
+        /// Message Box Asterisk Icon (Tri-Animated)
+        /// </summary>
+        public static BitmapSource Asterisk { get; } = HighResIcon(WinFormsIconName.Asterisk);
+
+        /// <summary>
+        /// Message Box Info Icon (Tri-Animated)
+        /// </summary>
+        public static BitmapSource Information { get; } = HighResIcon(WinFormsIconName.Information);
+
+        /// <summary>
+        /// Message Box Error Icon (Tri-Animated)
+        /// </summary>
+        public static BitmapSource Error { get; } = HighResIcon(WinFormsIconName.Error);
+
+        /// <summary>
+        /// Message Box Hand Icon (Tri-Animated)
+        /// </summary>
+        public static BitmapSource Hand { get; } = HighResIcon(WinFormsIconName.Hand);
+
+        /// <summary>
+        /// Message Box Stop Icon (Tri-Animated)
+        /// </summary>
+        public static BitmapSource Stop { get; } = HighResIcon(WinFormsIconName.Stop);
+
+        /// <summary>
+        /// Message Box Question Icon (Tri-Animated)
+        /// </summary>
+        public static BitmapSource Question { get; } = HighResIcon(WinFormsIconName.Question);
+
+        /// <summary>
+        /// Message Box Exclamation Icon (Tri-Animated)
+        /// </summary>
+        public static BitmapSource Exclamation { get; } = HighResIcon(WinFormsIconName.Exclamation);
+
+        /// <summary>
+        /// Message Box Warning Icon (Tri-Animated)
+        /// </summary>
+        public static BitmapSource Warning { get; } = HighResIcon(WinFormsIconName.Warning);
+    }
+}

@@ -1,0 +1,165 @@
+namespace IXVEVO.Dss.App.ServerUsage.Collectors
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Reflection;
+    using IXVEVO.Dss.App.DataHandler.Configuration.Backup;
+    using IXVEVO.Dss.App.Mfp;
+    using IXVEVO.Dss.App.ServerSettings;
+    using IXVEVO.Dss.App.Types;
+    using IXVEVO.Dss.Common;
+    using IXVEVO.Dss.Deployment.Utility;
+    using IXVEVO.Mfp.Pja.Bundled;
+
+    /// <summary>
+    /// Provide usage data which is collected from file system
+    /// </summary>
+    public class FileSystemCollector : IDataCollector
+    {
+        #region Constants
+        private const string InstallerLog = "Installer.log";
+
+        private const string ServerCrashlog = "IXVEVO.Dss.App.Service.crash.txt";
+
+        private const string emaillog = @"IXVEVO.Mfp.Pja.Resources.EmailDeviceFactory.Config.xml";
+        private const string folderlog = @"IXVEVO.Mfp.Pja.Resources.FolderShareDeviceFactory.Config.xml";
+        private const string sharepointlog = @"IXVEVO.Mfp.Pja.Resources.SharePointDeviceFactory.Config.xml";
+        private const string ocrlog = @"IXVEVO.Mfp.Pja.Resources.Ocr.Config.xml";
+        private const string mCallingtype = "FileSystemCollector";
+
+        public const string dssServiceRegistrySubKey = @"SOFTWARE\MellaDor\IXVEVO Digital Sending Software";
+        public const string dssServiceInstallDirRegistryKey = @"PreviousInstallDir";
+        #endregion Constants
+
+        #region Member Variables
+        private List<KeyValuePair<string, object>> mdataMapper;
+        private Tuple<string, string, string> crashdata;
+        private string dumpFile;
+
+        private Dictionary<PropertyInfo, KeyValuePair<string, string>> PropertyResourceMapper;
+        private List<CrashInfo> mCrashInfos;
+        private int mFolderResourceMaxConcurrentInstances=0;
+        private int mEmailResourceMaxConcurrentInstances = 0;
+        private int mSharePointResourceMaxConcurrentInstances = 0;
+        private int mOCRResourceMaxConcurrentInstances = 0;
+        private string mSQLVersion;
+        private string mInstaller_TimeTaken;
+        private string mInstaller_PortsOpened;
+        private string mInstaller_Upgrade;
+        #endregion
+
+        #region Properties
+
+        /// <summary>
+        /// Accesses the collection of data map, in which key describes data name and value for collected data
+        /// </summary>
+        public List<KeyValuePair<string, object>> DataMapper
+        {
+            get
+            {
+                return mdataMapper;
+            }
+        }
+        
+        public CrashInfo[] CrashInfos
+        {
+            get
+            {
+                return mCrashInfos.ToArray();
+            }
+        }
+
+        public int FolderResourceMaxConcurrentInstances
+        {
+            get
+            {
+                return this.mFolderResourceMaxConcurrentInstances;
+            }
+            private set
+            {
+                this.mFolderResourceMaxConcurrentInstances = value;
+            }
+        }
+        public int EmailResourceMaxConcurrentInstances
+        {
+            get
+            {
+                return this.mEmailResourceMaxConcurrentInstances;
+            }
+            private set
+            {
+                this.mEmailResourceMaxConcurrentInstances = value;
+            }
+        }
+        public int SharePointResourceMaxConcurrentInstances
+        {
+            get
+            {
+                return this.mSharePointResourceMaxConcurrentInstances;
+            }
+            private set
+            {
+                this.mSharePointResourceMaxConcurrentInstances = value;
+            }
+        }
+        public int OCRResourceMaxConcurrentInstances
+        {
+            get
+            {
+                return this.mOCRResourceMaxConcurrentInstances;
+            }
+            private set
+            {
+                this.mOCRResourceMaxConcurrentInstances = value;
+            }
+        }
+        public string SQLVersion
+        {
+            get
+            {
+                return this.mSQLVersion;
+            }
+        }
+        /// <summary>
+        /// Gives the full upgrade time taken in seconds
+        /// </summary>
+        public string Installer_Timetaken
+        {
+            get
+            {
+                return this.mInstaller_TimeTaken;
+            }
+        }
+        /// <summary>
+        /// If ports had to be opened during install because the install was initiated by a non administrator
+        /// returns true else false
+        /// </summary>
+        public bool Installer_PortsOpened
+        {
+            get
+            {
+                return this.mInstaller_PortsOpened == null ? false : bool.Parse(this.mInstaller_PortsOpened);
+            }
+        }
+
+        /// <summary>
+        /// If the install was an upgrade install returns true else false
+        /// </summary>
+        public bool Installer_Upgrade
+        {
+            get
+            {
+                return this.mInstaller_Upgrade == null ? false : bool.Parse(this.mInstaller_Upgrade);
+            }
+        }
+        #endregion
+        // Supporting class to hold the CrashInfo deets
+        public class CrashInfo
+        {
+            public string description;
+            public string details;
+            public DateTime timeofoccurance;
+        }
+    }
+}

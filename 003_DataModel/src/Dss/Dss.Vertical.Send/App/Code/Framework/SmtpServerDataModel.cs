@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Mime;
+
+using IXVEVO.Common.System.Diagnostics;
+using IXVEVO.Common.System.Net.Mail;
+using IXVEVO.Mfp.App.Framework;
+using IXVEVO.Mfp.App.Web.Services.Email;
+
+using System.ServiceModel;
+using IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data;
+
+
+namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
+{
+    public class SmtpServerOperationCompleteEventArgs : EventArgs
+    {
+        private String _operationId;
+        private OperationResults _result;
+        private String _details;
+
+        public String OperationId { get; set; }
+
+        public OperationResults Result { get; set; }
+
+        public String Details { get; set; }
+    }
+
+    /// <summary>
+    /// Event arguments for the <see cref="SmtpServerDataModel.ValidationComplete">ValidationComplete</see> event.
+    /// This class was created to enhance and organize the data passed with the Validation Complete event
+    /// so it is easier for code to access it.
+    /// </summary>
+    public class ValidateSmtpServerCompleteEventArgs : SmtpServerOperationCompleteEventArgs
+    {
+        private ValidateSMTPServerResults _validateSmtpResult;
+
+        /// <summary>
+        /// Gets a storage container for items holding the results of validating the SMTP Server.
+        /// </summary>
+        public ValidateSMTPServerResults ValidateSmtpServerResult { get; set; }
+    }
+
+    /// <summary>
+    /// Event arguments for the <see cref="SmtpServerDataModel.FindComplete">FindComplete</see> event.
+    /// This class was created to enhance and organize the data passed with the FindComplete event
+    /// so it is easier for code to access it.
+    /// </summary>
+    public class FindSmtpServersCompleteEventArgs : SmtpServerOperationCompleteEventArgs
+    {
+        private HPTrace _trace;
+        private List<ISmtpServer> _foundSmtpServers;
+
+        /// <summary>
+        /// Gets a storage container for items holding the results of find SMTP servers.
+        /// </summary>
+        public List<ISmtpServer> FoundSmtpServers { get; }
+    }
+
+    /// <summary>
+    /// DataModel for an SmtpServerConfiguration
+    /// Used for both device and preference
+    /// </summary>
+    public class SmtpServerDataModel : DataModel, IEmailServiceCallback
+    {
+        private HPTrace _trace;
+        private ISmtpServerConfigurationDataModel _smtpServerConfigurationParent;
+        private SmtpServerBinding _smtpServerBinding;
+        private DataModelConflictHelper _conflictHelper;
+        private IConflictMonitor _smtpServerConflictMonitor;
+
+        private String _testAddress;
+
+        /// <summary>
+        /// Event handler indicating the Validation is complete.
+        /// </summary>
+        public event EventHandler<ValidateSmtpServerCompleteEventArgs> ValidationComplete;
+
+        /// <summary>
+        /// Event handler indicating the Find is complete.
+        /// </summary>
+        public event EventHandler<FindSmtpServersCompleteEventArgs> FindComplete;
+
+        public SmtpServerBinding SmtpServerBinding { get; }
+        public IConflictMonitor SmtpServerConflictMonitor { get; }
+
+        public override Boolean Dirty
+        {
+            get { return _smtpServerBinding.Dirty; }
+        }
+
+        public override Boolean HasErrorConflict
+        {
+            get { return _conflictHelper.ContainsErrorConflict; }
+        }
+
+        public String TestAddress
+        {
+            get { return _testAddress; }
+            set
+            {
+                _testAddress = value;
+                NotifyPropertyChanged("TestAddress");
+            }
+        }
+    }
+}

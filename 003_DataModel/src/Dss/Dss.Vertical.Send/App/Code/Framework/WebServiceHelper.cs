@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using System.Threading;
+
+using IXVEVO.Common.System.Configuration;
+using IXVEVO.Common.System.Diagnostics;
+using IXVEVO.Mfp.App.Web.Services.Framework;
+using IXVEVO.Mfp.App.Web.Services.Framework.Enumeration;
+using IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data;
+using IXVEVO.Mfp.App.Web.Services.Framework.Transfer;
+using IXVEVO.Mfp.Types;
+
+namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
+{
+    /// <summary>
+    /// Helper functions for all web service functions ued by the configuration data models,
+    /// interpretation of responses.
+    /// </summary>
+    public class WebServiceHelper : IDisposable
+    {
+        private HPTrace _trace;
+
+        private int _maxEndpointRetries;
+        private int _maxConnectRetries;
+        private int _retryInterval;
+
+        private int _maxMsgSize;
+
+
+        /// <summary>
+        /// Some device methods take arguments.  Compact wcf fails if we try to use named endpoints of the same
+        /// contract where one method in the endpoint takes arguments and another doesn't.  So the Methods taking arguments
+        /// go in their own endpoint, while the others can all share an endpiont.  We are explicitly using the "Get" or "Set"
+        /// versions within the shared methods
+        /// </summary>
+        private static List<String> _explicitSetList =
+            AppSettingsReader.GetValueAsList(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "EndpointExplicitSets");
+        private static List<String> _explicitGetList =
+            AppSettingsReader.GetValueAsList(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "EndpointExplicitGets");
+
+        private static Boolean UseExplicitSetList => (_explicitSetList != null);
+        private static Boolean UseExplicitGetList => (_explicitGetList != null);
+
+        private static List<String> ExplicitSetList => _explicitSetList;
+        private static List<String> ExplicitGetList => _explicitGetList;
+
+        // An overall event that is not set typically, set this to "sleep" for any waiting.
+        AutoResetEvent _thisIsNotSleep;
+
+        private static DssCuAppSettingsReader _appSettingsReader;
+
+        private static Boolean _serializeConfigurationData;
+
+        /// <summary>
+        /// Returns the username used with this object instance
+        /// </summary>
+        public String UserName { get; }
+
+
+        /// <summary>
+        /// Returns the password used with this object instance
+        /// </summary>
+        public String UserPassword { get; }
+ 
+        /// <summary>
+        /// An event that is not normally set to sleep in doing web service requests.
+        /// </summary>
+        protected AutoResetEvent ThisIsNotSleep => _thisIsNotSleep;
+
+
+        /// <summary>
+        /// Retry a web service request this many times, after this count is exceeded,
+        /// abort. Use 0 for (1 attempt, but no retries)
+        /// </summary>
+        public int RetryCount { get; set; }
+
+        /// <summary>
+        /// Retry a number of times for endpoints, typically specified in app.config, and provided
+        /// by the AppSettingsReader class, in the DssCUConnection category.
+        /// </summary>
+        public int RetryEndpointCount { get; set; }
+
+
+        /// <summary>
+        /// Retry a request this long in milliseconds after the initial attempt, then progressively
+        /// increase the wait time by the intial value each time.
+        /// </summary>
+        public int RetryInterval { get; set; }
+
+
+        /// <summary>
+        /// A static reader of (mostly) timeouts and retry related appsettings.
+        /// item
+        /// </summary>
+        public static DssCuAppSettingsReader AppSettingsReader { get; }
+
+
+
+        /// <summary>
+        /// Use one ChannelFactory per HttpBinding identified.  We create and cache it the first time it's used.
+        /// </summary>
+        internal ChannelFactory<Resource> ResourceChannelFactory { get; }
+        internal ChannelFactory<Resource> RolePolicyResourceChannelFactory { get; }
+        internal ChannelFactory<DataSource> DataSourceChannelFactory { get; }
+        internal ChannelFactory<ResourceFactory> ResourceFactoryChannelFactory { get; }
+        internal static ChannelFactory<Resource> _resourceChannelFactory;
+        internal static ChannelFactory<Resource> _rolePolicyResourceChannelFactory;
+        internal static ChannelFactory<DataSource> _dataSourceChannelFactory;
+        internal static ChannelFactory<ResourceFactory> _resourceFactoryChannelFactory;
+
+        //Flag: Has Dispose already been called?
+        Boolean _disposed = false;
+    }
+}

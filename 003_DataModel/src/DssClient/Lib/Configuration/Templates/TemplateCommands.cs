@@ -1,0 +1,199 @@
+using System;
+using System.Windows;
+using System.Windows.Input;
+using System.Windows.Controls;
+using System.Windows.Media.Animation;
+using System.Linq;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
+using IXVEVO.Dss.App.Types;
+using IXVEVO.Dss.App.WorkflowTree;
+
+namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Templates
+{
+    /// <summary>
+    /// Command Interface class for Templates.
+    /// All Commands are bound to this Interface
+    /// </summary>
+    public class TemplateCommands : DataModel //implements INotifyPropertyChanged
+    {
+        #region Constants
+
+        #endregion
+
+        #region Delegates
+
+        public delegate void CloseAddTemplateWindowHandler(object sender, EventArgs e);
+        public delegate void ClosePleaseWaitWindowHandler(object sender, EventArgs e);
+        public delegate void OpenAddTemplateWindowHandler(object sender, EventArgs e);
+        public delegate void OpenConfigureTemplateWindowHandler(object sender, EventArgs e);
+        public delegate void OpenPleaseWaitWindowHandler(object sender, EventArgs e);
+
+        #endregion
+
+        #region Private Data Members
+
+        private TemplateDataModel mTemplateDataModel = null;
+        private RelayCommand mAddTemplateCommand = null; //used to execute Add New Template To the list
+        private RelayCommand mRemoveTemplateCommand = null; //used to execute Delete Template
+        private RelayCommand mRemoveTemplateFromGroupCommand = null; //used to remove a template from a group
+        private RelayCommand mAddTemplateToGroupCommand = null; //used to add a group to a template
+        private RelayCommand mEditTemplateCommand = null; //used to edit the selected property
+        private RelayCommand mCopyTemplateCommand = null; //used to copy the selected template
+        private RelayCommand mConfigureTemplateCommand = null; //used to configure the selected template
+        private RelayCommand mOkTemplateCommand = null; //used to save a new template to the templates
+        private OpenConfigureTemplateWindowHandler mOpenConfigureTemplateWindowHandler = null;
+        private OpenAddTemplateWindowHandler mOpenAddTemplateWindowHandler = null;
+        private CloseAddTemplateWindowHandler mCloseAddTemplateWindowHandler = null;
+        private OpenPleaseWaitWindowHandler mOpenPleaseWaitWindowHandler = null;
+        private ClosePleaseWaitWindowHandler mClosePleaseWaitWindowHandler = null;
+        private string mTemplateName;
+        private string mTemplateDescription;
+        private FeatureStatus mEmailFeatureStatus;
+        private FeatureStatus mFaxFeatureStatus;
+        private FeatureStatus mFolderFeatureStatus;
+        private FeatureStatus mAddressingFeatureStatus;
+        private FeatureStatus mAuthenticationFeatureStatus;
+        private FeatureStatus mWorkflowFeatureStatus;
+        private FeatureStatus mGeneralFeatureStatus;
+        private FeatureStatus mPreferenceFeatureStatus;
+        private FeatureStatus mSharePointFeatureStatus;
+
+        #endregion
+
+        #region Public data Members
+
+        public string TemplateName
+        {
+            get { return mTemplateName; }
+            set { mTemplateName = value; }
+        }
+        public string TemplateDescription
+        {
+            get { return mTemplateDescription; }
+            set { mTemplateDescription = value; }
+        }
+        public FeatureStatus EmailFeatureStatus
+        {
+            get { return mEmailFeatureStatus; }
+            set { mEmailFeatureStatus = value; }
+        }
+        public FeatureStatus FaxFeatureStatus
+        {
+            get { return mFaxFeatureStatus; }
+            set { mFaxFeatureStatus = value; }
+        }
+        public FeatureStatus FolderFeatureStatus
+        {
+            get { return mFolderFeatureStatus; }
+            set { mFolderFeatureStatus = value; }
+        }
+        public FeatureStatus AddressingFeatureStatus
+        {
+            get { return mAddressingFeatureStatus; }
+            set { mAddressingFeatureStatus = value; }
+        }
+        public FeatureStatus AuthenticationFeatureStatus
+        {
+            get { return mAuthenticationFeatureStatus; }
+            set { mAuthenticationFeatureStatus = value; }
+        }
+        public FeatureStatus WorkflowFeatureStatus
+        {
+            get { return mWorkflowFeatureStatus; }
+            set { mWorkflowFeatureStatus = value; }
+        }
+        public FeatureStatus GeneralFeatureStatus
+        {
+            get { return mGeneralFeatureStatus; }
+            set { mGeneralFeatureStatus = value; }
+        }
+        public FeatureStatus PreferenceFeatureStatus
+        {
+            get { return mPreferenceFeatureStatus; }
+            set { mPreferenceFeatureStatus = value; }
+        }
+        public FeatureStatus SharePointFeatureStatus
+        {
+            get { return mSharePointFeatureStatus; }
+            set { mSharePointFeatureStatus = value; }
+        }
+
+        #endregion
+
+        public bool IsFeatureEditable { get { return (!mTemplateDataModel.IsExportTemplate); } }
+
+        public Visibility IsPreferenceFeatureVisible
+        {
+            get { return mTemplateDataModel.DeviceForExport.IsPreferencesSupported() ? Visibility.Visible : Visibility.Collapsed; }
+        }
+
+        public Visibility IsSharePointFeatureVisible
+        {
+            get { return mTemplateDataModel.DeviceForExport.DeviceFeatures.Exists(o => o.UniqueId == "9df1769f-23a3-4722-9564-b2cad950f67a") ? Visibility.Visible : Visibility.Collapsed; }
+        }
+
+        public Visibility IsFolderFeatureVisible
+        {
+            get { return mTemplateDataModel.DeviceForExport.DeviceFeatures.Exists(df => df.FeatureName == AppConstants.DeviceFeatures.FolderAccessFeatureName) ? Visibility.Visible : Visibility.Collapsed; }
+        }
+
+        public Visibility IsPasswordWarningVisible
+        {
+            get { return mTemplateDataModel.DeviceForExport.DeviceFeatures.Exists(df1 => df1.DeviceFunctions.Exists(df2 => df2.AdminCredentialRequired)) ? Visibility.Visible : Visibility.Collapsed; }
+        }
+
+        #region Event Handlers for Local events (Events within Tab Control, implemented by Closures in .xaml.cs file)
+
+        public event OpenConfigureTemplateWindowHandler OpenConfigureTemplateWindow;
+        public event OpenAddTemplateWindowHandler OpenAddTemplateWindow;
+        public event CloseAddTemplateWindowHandler CloseAddTemplateWindow;
+        public event OpenPleaseWaitWindowHandler OpenPleaseWaitWindow;
+        public event ClosePleaseWaitWindowHandler ClosePleaseWaitWindow;
+
+        #endregion
+
+        #region Commands exported by this Interface
+
+        /// <summary>
+        /// Command interfce for the Add Template button
+        /// </summary>
+        public ICommand AddTemplateCommand { get { return mAddTemplateCommand; } }
+
+        /// <summary>
+        /// Command interfce for the Remove Template button
+        /// </summary>
+        public ICommand RemoveTemplateCommand { get { return mRemoveTemplateCommand; } }
+
+        /// <summary>
+        /// Command interfce for the Remove Template From Group button
+        /// </summary>
+        public ICommand RemoveTemplateFromGroupCommand { get { return mRemoveTemplateFromGroupCommand; } }
+
+        /// <summary>
+        /// Command interfce for the Add Template To Group button
+        /// </summary>
+        public ICommand AddTemplateToGroupCommand { get { return mAddTemplateToGroupCommand; } }
+
+        /// <summary>
+        /// Command interfce for the Edit Template button
+        /// </summary>
+        public ICommand EditTemplateCommand { get { return mEditTemplateCommand; } }
+
+        /// <summary>
+        /// Command interfce for the Copy Template button
+        /// </summary>
+        public ICommand CopyTemplateCommand { get { return mCopyTemplateCommand; } }
+
+        /// <summary>
+        /// Command interfce for the Configure Template button
+        /// </summary>
+        public ICommand ConfigureTemplateCommand { get { return mConfigureTemplateCommand; } }
+
+        /// <summary>
+        /// Command interfce for the Ok button on the Add Template Window
+        /// </summary>
+        public ICommand OkTemplateCommand { get { return mOkTemplateCommand; } }
+
+        #endregion
+    }
+}

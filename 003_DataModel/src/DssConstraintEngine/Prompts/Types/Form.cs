@@ -1,0 +1,30 @@
+using IXVEVO.Dss.App.Types;
+using IXVEVO.Mfp.Pja.Framework;
+using System.Linq;
+
+namespace IXVEVO.Dss.App.WorkflowTree
+{
+    public partial class FormNode : Node
+    {
+        /// <summary>
+        /// Reference to the DSS Printer Preferences that will be used to determine without a doubt if the 'Default Values' prompt option is selected.
+        /// This will prevent somebody from naming their prompt the same as the string that is checked against DssPrinterPreferences, and raising false events.
+        /// </summary>
+        public readonly static string DssPrinterPreferences = "Base Printer Capabilities"; // Note: Do not localize.
+
+        /// <summary>
+        /// Used to temporarily allow for old DSS Restore OXP Generation
+        /// </summary>
+        private static bool mRestoreMode = false;
+        public static bool RestoreMode { set { mRestoreMode = value; } }
+
+        /// <summary>
+        /// This is the correct form xml for this job.
+        /// </summary>
+        public string FormOxpdData
+        {
+            get;
+            private set;
+        }
+    }
+}

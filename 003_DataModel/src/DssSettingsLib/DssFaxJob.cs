@@ -1,0 +1,84 @@
+using IXVEVO.Common.Services.DssUtility;
+using IXVEVO.Common.Types;
+using IXVEVO.Common.Types.DataDictionary;
+using IXVEVO.Dss.App.Fax;
+using IXVEVO.Dss.App.Logging;
+using IXVEVO.Dss.App.Messages.Job;
+using IXVEVO.Dss.App.Messages.Service.Exceptions;
+using IXVEVO.Dss.App.Services;
+using IXVEVO.Dss.App.Services.Workflow;
+using IXVEVO.Dss.App.Types;
+using IXVEVO.Dss.App.WorkflowTree;
+using IXVEVO.Mfc.OXPd.Fax;
+using IXVEVO.Mfp.Pja.Framework;
+using IXVEVO.Mfp.Pja.Resources;
+using IXVEVO.Mfp.Pja.Jobs.DigitalSend;
+using IXVEVO.Dss.App.DeviceDiscovery.Communication.Protocol.Snmp;
+using IXVEVO.Dss.App.DeviceDiscovery.DataStructures.Types;
+
+
+namespace IXVEVO.Dss.App.Jobs
+{
+	/// <summary>
+	/// Represents a job that goes across the catalog
+	/// </summary>
+	public class DssFaxJob : DssJob
+	{
+		internal static ISnmp m_SnmpObj;
+
+		/// <summary>
+		/// Stores the faxresolution of the job
+		/// </summary>
+		private FaxResolution mFaxResolution;
+
+		#region Public Properties
+		bool _testHook;
+
+
+		/// <summary>
+		/// Checks whether the job needs to be executed in test hook mode(during submit) or is it is a regular job.
+		/// </summary>
+		/// <value>The job test hook.</value>
+		public bool JobTestHook
+		{
+			get
+			{
+				return mJobTestHook;
+				
+			}
+
+			set { mJobTestHook = value; }
+		}
+
+		private bool mJobTestHook;
+
+
+		/// <summary>
+		/// Gets the Faxresolution of the job
+		/// </summary>
+		public FaxResolution FaxResolution
+		{
+			get { return mFaxResolution; }
+			set { mFaxResolution = value; }
+		}
+
+		public bool TestHook
+		{
+			get { return _testHook; }
+			set { _testHook = value; }
+		}
+		#endregion Public Properties
+
+		internal const string CFGLIB_DEVICE_HOST_NAME_MIB_A =
+					   ".1.3.6.1.2.1.1.5.0";
+
+		internal const string CFGLIB_DEVICE_MODEL_NUMBER_MIB_A =
+			   ".1.3.6.1.4.1.11.2.3.9.4.2.1.1.3.1.0";
+		internal const string CFGLIB_DEVICE_SERIAL_NUMBER_MIB_A =
+			   ".1.3.6.1.4.1.11.2.3.9.4.2.1.1.3.3.0";
+
+		private string mFaxReportLanguage;
+
+
+	}
+}

@@ -1,0 +1,38 @@
+using IXVEVO.Dss.App.Utility;
+using IXVEVO.Dss.App.WorkflowTree.Attributes;
+using IXVEVO.Dss.App.WorkflowTree.Contracts;
+using IXVEVO.Dss.Common.Diagnostics;
+using IXVEVO.Dss.Device;
+
+namespace IXVEVO.Dss.App.WorkflowTree
+{ 
+    public enum DateFormatType
+    {
+        MonthFirstSlashes,
+        DayFirstSlashes,
+        YearFirstSlashes,        
+        MonthFirstDashes,
+        DayFirstDashes,
+        YearFirstDashes,
+        ShortFormat,
+        LongFormat
+    }
+    
+    public class DatePrompt : Prompt
+    {
+        /// <summary>
+        /// Key name for lookup of UseCurrentDate configuration value
+        /// </summary>
+        public const string CurrentDate = "UseCurrentDate";
+
+        /// <summary>
+        /// Key name for lookup of ShortDateFormat configuration value
+        /// </summary>
+        public const string ShortDateFormat = "ShortDateFormat";
+
+        /// <summary>
+        /// Key name for lookup of LongDateFormat configuration value
+        /// </summary>
+        public const string LongDateFormat = "LongDateFormat";
+    }
+}

@@ -1,0 +1,150 @@
+using System;
+using System.ComponentModel;
+
+using System.Windows.Data;
+
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication.DataValidation;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
+using IXVEVO.Mfp.App.Framework.Security;
+using IXVEVO.Common.Types.DataDictionary;
+
+using IXVEVO.Mfp.App.Framework;
+
+namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
+{
+   public class WindowsAuthenticationDataBinding : JediBindingBase
+   {
+      #region Public HPBindingBase Members
+      #region Properties
+      // NOTE: use the property accessor rather than this member.
+      private IWindowsService _dataSource = null;
+
+      #region "Other" Data-bound Properties
+      private string _defaultDomain; // becomes primary domain in the MFP authentication agent configuration
+      public String DefaultDomain
+      {
+         get { return _defaultDomain; }
+         set
+         {
+            _defaultDomain = value;
+         }
+      }
+
+      public string SearchMatchField { get; set; }
+
+      public string EmailMatchField { get; set; }
+
+      public string HomeFolderMatchField { get; set; }
+
+      public IWindowsService DataSource
+      {
+         get
+         {
+            if (_dataSource is WindowsServiceData)
+            {
+               (_dataSource as WindowsServiceData).Updatable = true;
+            }
+
+            return _dataSource;
+         }
+         set { _dataSource = value; }
+      }
+
+      private bool _serviceAuthWindowsEnabled = false;
+
+      public bool IsServiceAuthWindowsEnabled
+      {
+         get
+         {
+            return _serviceAuthWindowsEnabled;
+         }
+         set
+         {
+            _serviceAuthWindowsEnabled = value;
+            OnPropertyChanged(new PropertyChangedEventArgs("IsServiceAuthWindowsEnabled"));
+         }
+      }
+
+      // SSL/TLS Enable/Disable
+      public EnableDisable EnableSsl { get; set; }
+      #endregion
+      #endregion
+
+      #region Loaded and Unloaded
+      private const string AUTH_WINDOWS_SETTINGS_KEY = "AuthenticationWindowsSettings";
+
+      /// <summary>
+      /// Model side
+      /// </summary>
+      private IWindowsService _loadedDataSource = null;
+
+      /// <summary>
+      ///  Track pure model loading - for determining device UI attrribute display and for all
+      ///  controlling all atomic device calls (post device specific UI initialization).
+      /// </summary>
+      private WindowsAuthenticationDataBinding _loadedWindowsBindingSource = null;
+
+      #endregion
+      #region InternalUpdate
+      private CollectionReflector<string> _domainCollection = null;
+      public CollectionReflector<string> DomainCollection
+      {
+         get { return _domainCollection; }
+         set
+         {
+            _domainCollection = value;
+         }
+      }
+
+      public string DomainField
+      {
+         get { return _dataSource.DefaultDomain; }
+      }
+
+
+      #endregion InternalUpdate
+
+      #region Data Validation Rules
+
+      private System.Windows.Data.BindingExpression mAuthWinEnableDisableBindingExpression = null;
+
+      private static SignInMethodEnableDisableValidator _signInMethodEnableDisableValidator = null;
+      #endregion
+      #region Conflicts /Dirty
+      public override bool HasErrorConflict
+      {
+         get
+         {
+            return base.HasErrorConflict;
+         }
+      }
+
+      /// <summary>
+      /// Compare every property to the original values. Return true if any property has changed.
+      /// </summary>
+      public override bool Dirty
+      {
+         get
+         {
+            return base.Dirty;
+         }
+         set
+         {
+            base.Dirty = value;
+         }
+      }
+
+      #endregion
+      #endregion
+      #region Notifications Enable/Disable for the Landscape View
+      public EnableDisable EnableField
+      {
+         get { return new EnableDisable(_enableValue); }
+         set 
+         { 
+            _enableValue = value.Value;
+         }
+      }
+      #endregion
+   }
+}

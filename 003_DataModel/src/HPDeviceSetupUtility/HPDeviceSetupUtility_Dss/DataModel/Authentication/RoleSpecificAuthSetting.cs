@@ -1,0 +1,76 @@
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
+using IXVEVO.Common.System.DataModel;
+using IXVEVO.Mfp.App.Framework.Security;
+using IXVEVO.Mfp.App.Web.Services.Security.Data;
+using System.ComponentModel;
+
+namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
+{
+   public partial class RoleSpecificAuthSetting : INotifyPropertyChanged
+   {
+      #region Properties
+
+      private bool m_CompleteRoleAuthSetting = false;
+      public bool AuthenticationRequired
+      {
+         get { return m_AuthenticationRequired; }
+         set
+         {
+            // update complete role authentication: used to determine whether to enable "Sign in" checkbox
+            if (!value)
+            {
+               m_CompleteRoleAuthSetting = value;
+            }
+
+            m_AuthenticationRequired = value;
+
+            NotifyPropertyChanged("AuthenticationRequired");
+         }
+      }
+
+      public string FeaturePermissionDDId
+      {
+         get { return m_FeaturePermissionDDId; }
+      }
+
+      public string FeatureId
+      {
+         get { return m_FeatureId; }
+      }
+
+      public DssRole Role
+      {
+         get { return m_Role; }
+      }
+
+      #region Internal
+      internal bool IsDirty
+      {
+         get
+         {
+            return m_SettingsUpdateFlag;
+         }
+      }
+      #endregion Internal
+
+      #endregion Properties
+
+      #region member data
+      private DssRole m_Role = null;
+      private string m_FeaturePermissionDDId = null;
+      private string m_FeatureId = null;
+      private bool m_AuthenticationRequired = false;
+
+      // We must have each role have its own property change flag
+      private bool m_SettingsUpdateFlag = false;
+
+      private bool m_LoadedAuthenticationRequired = false;
+      #endregion member data
+
+      #region Public Members
+      #region Events
+      public event PropertyChangedEventHandler PropertyChanged;
+      #endregion Events
+      #endregion
+   }
+}

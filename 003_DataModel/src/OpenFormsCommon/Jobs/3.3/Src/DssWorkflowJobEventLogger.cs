@@ -1,0 +1,10 @@
+using HP.Common.System.Diagnostics;
+using IXVEVO.Dss.App.DssLogManager;
+
+namespace IXVEVO.Dss.App.Jobs
+{
+    public enum DssWorkflowJobEventId : int
+    {
+        ReplaceInvalidChar
+    }
+}

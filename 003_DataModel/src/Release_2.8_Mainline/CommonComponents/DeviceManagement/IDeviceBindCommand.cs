@@ -1,0 +1,16 @@
+using IXVEVO.Dss.App.Types;
+
+namespace IXVEVO.Dss.App.DeviceManagement
+{
+    /// <summary>
+    /// A command run when a device is bound or unbound.
+    /// </summary>
+    public interface IDeviceBindCommand
+    {
+        void Bind(BoundDevice device);
+
+        void Unbind(BoundDevice device, BindStatus originalBindStatus);
+
+        string DebugCommandName { get; }
+    }
+}

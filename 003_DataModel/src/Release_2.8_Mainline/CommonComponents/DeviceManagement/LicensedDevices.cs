@@ -1,0 +1,10 @@
+namespace IXVEVO.Dss.App.DeviceManagement
+{
+    /// <summary>
+    /// Device licensing lookup.
+    /// </summary>
+    public class LicensedDevices
+    {
+        private static string[] UnlicensedDevices;
+    }
+}

@@ -1,0 +1,47 @@
+namespace IXVEVO.Dss.Pja.Resources.RemotePrinter
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using IXVEVO.Common.System.Diagnostics.Constants;
+    using IXVEVO.Common.System.ConstraintEngine;
+    using IXVEVO.Common.System.DataModel;
+    using IXVEVO.Common.System.DataModel.Classification;
+    using IXVEVO.Common.System.DataModel.PersistProvider;
+    using IXVEVO.Mfp.Pja.Framework;
+    using IXVEVO.Mfp.Pja.Resources;
+    using IXVEVO.Mfp.Pja.QueueObjects.Job;
+    using IXVEVO.Mfp.Pja.Types;
+
+    /// <summary>
+    /// RemotePrinter device-specific resource ticket. Holds base-level results returned from the device
+    /// </summary>
+    [DataOwner(DataOwner.Intent)]
+    [GeneratedCode("DataModelGenerator", "1")]
+    [DataModelContract()]
+    [Serializable()]
+    public class RemotePrinterDeviceTicket : ResourceTicket, IRemotePrinterDeviceTicket
+    {
+        #region Data that should be overriden by device-specific implementations
+        /// <summary>
+        /// The result that is available for reporting
+        /// </summary>
+        protected RemotePrinterDeviceResult mResult;
+
+        #endregion
+
+        private static bool cinit;
+        private static object cinitLock = new object();
+
+        #region Properties
+        /// <summary>
+        /// Get or set Result 
+        /// </summary>
+        public RemotePrinterDeviceResult Result
+        {
+            get { return mResult; }
+            set { mResult = value; }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,59 @@
+namespace IXVEVO.Dss.Pja.Jobs.RemotePrinter
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using IXVEVO.Common.System.Diagnostics.Constants;
+    using IXVEVO.Common.System.Diagnostics;
+    using IXVEVO.Common.System.ConstraintEngine;
+    using IXVEVO.Common.System.DataModel;
+    using IXVEVO.Common.System.DataModel.Classification;
+    using IXVEVO.Common.System.DataModel.PersistProvider;
+    using IXVEVO.Mfp.Pja.Jobs.DigitalSend;
+    using IXVEVO.Mfp.Pja.QueueObjects.Job;
+    using IXVEVO.Mfp.Pja.Jobs.Preview;
+    using IXVEVO.Mfp.Pja.Jobs.Scan;
+    using IXVEVO.Mfp.Pja.Components.Security;
+    using IXVEVO.Mfp.Pja.Properties;
+    using IXVEVO.Mfp.Pja.Types;
+    using IXVEVO.Dss.App.Types;
+    using IXVEVO.Dss.Pja.Resources.RemotePrinter;
+    using IXVEVO.Mfp.Pja.SolutionServices.Configuration;
+    using IXVEVO.Mfp.Vertical.Admin.UI.Widgets;
+
+
+
+    /// <summary>
+    /// Contains information related to the execution state of this job service and the results of jobs.
+    /// </summary>
+    [DataModelContract()]
+    [DataOwner(DataOwner.Intent)]
+    [GeneratedCode("DataModelGenerator", "1")]
+    [Serializable()]
+    public class RemotePrinterJobServiceInfo : DigitalSendJobServiceInfo, IRemotePrinterJobServiceInfo
+    {
+        #region Data that is interesting to UI clients
+        /// <summary>
+        /// The remote printer device service info
+        /// </summary>
+        protected RemotePrinterDeviceServiceInfo mRemotePrinterDeviceServiceInfo;
+
+        #endregion
+
+        private static bool cinit;
+        private static object cinitLock = new object();
+
+        #region Properties
+
+        /// <summary>
+        /// Get or set the remote printer device subservice info
+        /// </summary>
+        public RemotePrinterDeviceServiceInfo RemotePrinterDeviceServiceInfo
+        {
+            get { return mRemotePrinterDeviceServiceInfo; }
+            set { mRemotePrinterDeviceServiceInfo = value; }
+        }
+
+
+        #endregion
+    }
+}

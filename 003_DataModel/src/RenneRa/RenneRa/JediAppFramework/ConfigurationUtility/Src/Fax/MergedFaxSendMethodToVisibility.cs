@@ -1,0 +1,41 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Data;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
+using IXVEVO.Dss.App.ConfigurationUtility.Properties;
+using IXVEVO.Dss.App.Helpers;
+using IXVEVO.Dss.App.Types;
+using IXVEVO.Mfp.Pja.Jobs.SendFax;
+using IXVEVO.Mfp.Support;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Jedi.Fax;
+using IXVEVO.Mfp.Types;
+
+namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
+{
+    /// <summary>
+    /// Sets visibility based on current state of merged fax item
+    /// </summary>
+    [ValueConversion(typeof(MergedFaxSendMethod), typeof(Visibility))]
+    public partial class MergedFaxSendMethodToVisibility : IValueConverter
+    {
+        #region Public Members
+
+        /// <summary>
+        /// Default behavior is to collapse the property on true, showing on false - turn this flag
+        /// on to reverse the behavior of the converter.
+        /// </summary>
+        public bool CollapsedOnFalse
+        {
+            get { return _collapsedOnFalse; }
+            set { _collapsedOnFalse = value; }
+        }
+
+        #endregion
+
+        #region Private Members
+
+        private bool _collapsedOnFalse;
+
+        #endregion
+    }
+}

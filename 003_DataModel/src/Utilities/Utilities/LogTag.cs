@@ -1,0 +1,42 @@
+namespace IXVEVO.Dss.App.Types
+{
+    public enum LogTag
+    {
+        [LocalizedLogTag("cAuthenticationMethod")]
+        AuthenticationMethod,
+        [LocalizedLogTag("cCode")]
+        Code,
+        [LocalizedLogTag("cUICount")]
+        Count,
+        [LocalizedLogTag("cDescription")]
+        Description,
+        [LocalizedLogTag("cDetails")]
+        Detailxxx, // Windows automatically adds a "Details" line to each event, so this would have been a duplicate
+        [LocalizedLogTag("cServiceAppExceptionError")]
+        ExceptionTrace,
+        [LocalizedLogTag("cDeviceName")]
+        DeviceId,
+        [LocalizedLogTag("cFirmwareVersion")]
+        FirmwareVersion,
+        [LocalizedLogTag("cMethodName")]
+        MethodName,
+        [LocalizedLogTag("cPathName")]
+        PathName,
+        [LocalizedLogTag("cDSSSoftwareVersion")]
+        DSSSoftwareVersion,
+        [LocalizedLogTag("cTypeName")]
+        TypeName,
+        [LocalizedLogTag("cSubsystem")]
+        SubSystem,
+        [LocalizedLogTag("cTroubleShootingInfo")]
+        Troubleshoot,
+        [LocalizedLogTag("cEmail")]
+        UserEmail,
+        [LocalizedLogTag("cAccessCredentials")]
+        UserLogonName,
+        [LocalizedLogTag("cAliasName")]
+        UserName,
+        [LocalizedLogTag("cDeviceModel")]
+        DeviceModel
+    }
+}

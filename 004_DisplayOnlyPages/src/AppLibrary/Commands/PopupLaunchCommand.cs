@@ -1,0 +1,92 @@
+using System;
+using System.ComponentModel;
+using IXVEVO.Mfp.App.Framework;
+using IXVEVO.Common.System;
+using System.Xml.Serialization;
+using IXVEVO.Common.System.Diagnostics;
+using IXVEVO.Common.System.Diagnostics.RemoteProcessTrace;
+using IXVEVO.Common.System.DataModel.Converter;
+using IXVEVO.Common.System.ComponentModel;
+using IXVEVO.Common.System.DataModel;
+using IXVEVO.Mfp.App.ControlPanel.Framework;
+using IXVEVO.Common.System.DataIntegrity;
+
+namespace IXVEVO.Mfp.App.ControlPanel.Framework
+{
+    /// <summary>
+    /// This is the definition of the PopupLaunchCommand class
+    /// </summary>
+    /// <remarks>
+    /// This is the concrete implementation of a command, used to launch a popup on the control panel
+    /// </remarks>
+    public class PopupLaunchCommand : BaseLaunchCommand, IPopupLaunchCommand, IComparable<PopupLaunchCommand>
+    {
+        #region Fields
+
+        //thread-safe event helper for PopupClosed event
+        private ThreadSafeEventHelper mPopupClosedHelper;
+
+        // state that tracks whether this popup is showing, used to force a refresh on the next Show
+        // because Popup.PopulateFormWithMetadata was called when it was not showing, or to 
+        // refresh the popup if its called on a showing form because this would not otherwise occur as a result of
+        // PopulateFormWithMetadata
+        private bool mShowing;
+        private object mShowingSynchLock;
+
+        private bool mPopupIsClosed;
+        private bool mHiding; 
+
+        #endregion
+
+
+
+        #region Internal Constructors
+
+        public PopupLaunchCommand()
+        {
+
+            this.Result = FormResult.None;
+            this.TypeOfForm = FormType.Unexpected;
+            this.Parameter = null;
+            this.Popup = null;
+            this.TheClosingReason = ClosingReason.None;
+            
+        }
+
+        #endregion
+
+        #region Externally Visible Properties
+
+        /// <summary>
+        /// result of popup.  Values are generic since each popup popup can have unique results
+        /// after the popup has closed
+        /// </summary>
+        
+        public FormResult Result { get; set; }
+        
+        public FormType TypeOfForm { get; set; }
+        
+        public event EventHandler PopupClosed;
+
+        //Always call this method instead of using "mShowing" field
+        public bool Showing
+        {
+            get { return this.mShowing; }
+            set { this.mShowing = value; }
+        }
+
+        protected PopupParameters Parameter { get; set; }
+
+        //Access to popup forms are held in the ControlPanelShell
+        //This location should be consistent with the FormFactory, it maintains the available
+        //forms on the system
+        protected IPopupDialog Popup { get; set; }
+
+        [System.ComponentModel.DefaultValue( ClosingReason.None )]
+        protected ClosingReason TheClosingReason { get; set; }
+
+        #endregion
+
+        
+    }//End PopupLaunchCommand Class
+}

@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using IXVEVO.Common.System;
+using IXVEVO.Common.System.DataIntegrity;
+using IXVEVO.Common.System.Diagnostics;
+using IXVEVO.Common.System.MenuInterfaces;
+
+namespace IXVEVO.Mfp.App.ControlPanel.Framework
+{
+    /// <summary>
+    /// concrete implementation of menu being used for MenuApp
+    /// MenuItem should NOT be injected.
+    /// </summary>
+    public abstract class MenuItem : IMenu, IComparable
+    {
+        #region Fields
+  
+        private bool mEnabled;
+        //thread-safe event helper for EnabledChanged event
+        private  ThreadSafeEventHelper mEnabledChangedHelper;
+        #endregion
+
+        //Culture Id pertaining to the language this menu
+        //item is in. Valid only for leaf "Option" menu items.
+        public string CultureId { get; set; }
+
+     
+        public bool Enabled
+        {
+            get
+            {
+                return this.mEnabled;
+            }
+            set
+            {
+                this.mEnabled = value;
+            }
+        }
+
+        public event EventHandler EnabledChanged
+        {
+            add
+            {
+                this.mEnabledChangedHelper.AddHandler( value );
+            }
+
+            remove
+            {
+                this.mEnabledChangedHelper.RemoveHandler( value );
+            }
+        }
+        public IMenuMessage EnabledError
+        {
+            get;
+            set;
+        }
+
+        public string Help { get; set; }
+
+        [DefaultValue(MenuTypeValues.Normal)]
+        public MenuTypeValues MenuType { get; set; }
+
+        public string Name { get; set; }
+
+        public IList<IMenuPermissionInfo> PermissionList
+        {
+            get;
+            set;
+        }
+
+        [DefaultValue(0)]
+        public int Priority { get; set; }
+
+        [DefaultValue("")]
+        public string Title { get; set; }
+
+        [DefaultValue(false)]
+        public bool TitleLocalized { get; set; }
+
+        [DefaultValue(true)]
+        public bool Visible { get; set; }
+
+        public IMenuPermissionRegistrationInfo NewPermission{ get; protected set; }
+    }
+}

@@ -1,0 +1,44 @@
+#region Using Directives
+
+using System;
+using System.Collections.Generic;
+using IXVEVO.Common.System.Components;
+
+#endregion Using Directives
+
+namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
+{
+    /// <summary>
+    /// Collection of data bindings keyed by name.
+    /// </summary>
+    public sealed class HPDataBindings
+    {
+        /// <summary>
+        /// Parent control.
+        /// </summary>
+        private Object mParentControl;
+
+        /// <summary>
+        /// Dictionary of HPDataBinding.
+        /// </summary>
+        private Dictionary<string, HPDataBinding> mDataBindings = new Dictionary<string, HPDataBinding>();
+
+        /// <summary>
+        /// Gets data bindings.
+        /// </summary>
+        public Dictionary<string, HPDataBinding> DataBindings { get { return mDataBindings; } }
+
+        public HPDataBinding this[string key]
+        {
+            get
+            {
+                if ((key == null) || !mDataBindings.ContainsKey(key))
+                {
+                    return null;
+                }
+
+                return mDataBindings[key];
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System.Windows.Forms;
+using System.Drawing;
+using IXVEVO.Mfp.App.ControlPanel.Framework;
+
+namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
+{
+	/// <summary>
+	/// Scrollbar featuring vertical layout
+	/// </summary>
+    public class HPVScrollBar160x64 : HPScrollBarBase
+    {
+        private int m_VerticalScrollMargin;
+        private int m_HorizontalScrollMargin;
+        private Color m_BackgroundThumbColor = Color.FromArgb(20, Color.Black);
+        private Color m_BackgroundColor = Color.FromArgb(20, Color.White);
+        private Color m_ThumbColor = Color.FromArgb(20, Color.Black);
+        private Rectangle m_ThumbRectangle;
+    }
+}

@@ -1,0 +1,15 @@
+namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
+{
+    /// <summary>
+    /// Activation status configuration.
+    /// </summary>
+    public enum StatusConfiguration
+    {
+        /// <summary>Activated</summary>
+        Activated = 0,
+        /// <summary>Not activated</summary>
+        NonActivated = 1,
+        /// <summary>None</summary>
+        None = 2
+    }
+}

@@ -1,0 +1,4 @@
+namespace OXPd.Domain.Media {
+    class NamespaceDoc {
+    }
+}

@@ -1,0 +1,9 @@
+namespace OXPd.Service.Statistics
+{
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using OXPd.Common;
+
+		class NamespaceDoc {
+    }
+  }

@@ -1,0 +1,4 @@
+namespace OXPd.Faults
+{
+	class NamespaceDoc { } // for Documentation
+}

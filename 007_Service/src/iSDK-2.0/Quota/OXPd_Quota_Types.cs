@@ -1,0 +1,4 @@
+namespace OXPd.Service.Quota
+{
+	class NamespaceDoc { } // for Documentation
+}

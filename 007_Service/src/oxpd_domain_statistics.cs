@@ -1,0 +1,6 @@
+namespace OXPd.Domain.Statistics {
+    
+    
+    internal class NamespaceDoc {
+    }
+}
