@@ -9,5 +9,51 @@ namespace IXVEVO.Dss.App.Types
         int mMaxCount;
         readonly object mCountdownlock;
         public event EventHandler WaitComplete;
+
+        /// <summary>
+        /// Creates a count down that completes after <paramref name="count"/> signals.
+        /// </summary>
+        public WaitCountDown(int count)
+        {
+            mAutoEvent = new AutoResetEvent(count <= 0);
+            mMaxCount = count;
+            mCountdownlock = new object();
+        }
+
+        /// <summary>
+        /// Counts one operation as done; the last one releases Wait and raises WaitComplete.
+        /// </summary>
+        public void Signal()
+        {
+            bool complete;
+            lock (mCountdownlock)
+            {
+                if (mMaxCount <= 0)
+                {
+                    return;
+                }
+                mMaxCount--;
+                complete = mMaxCount == 0;
+            }
+            if (complete)
+            {
+                mAutoEvent.Set();
+                WaitComplete?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// Waits until all operations are signalled or <paramref name="millisecondsTimeout"/> passes; true when all are done.
+        /// </summary>
+        public bool Wait(int millisecondsTimeout)
+        {
+            return mAutoEvent.WaitOne(millisecondsTimeout);
+        }
+
+        public void Dispose()
+        {
+            mAutoEvent.Dispose();
+        }
+
     }
 }

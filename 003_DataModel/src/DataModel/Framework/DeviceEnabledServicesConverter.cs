@@ -38,5 +38,31 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
             /// </summary>
             enabledWithAuthentication
         }
+
+        /// <summary>
+        /// True for enabled and enabledWithAuthentication, false for disabled and notApplicable.
+        /// </summary>
+        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            if (value == null)
+            {
+                return false;
+            }
+            FeatureStatusWithAuthentication status;
+            if (!Enum.TryParse(value.ToString(), out status))
+            {
+                return false;
+            }
+            return status == FeatureStatusWithAuthentication.enabled || status == FeatureStatusWithAuthentication.enabledWithAuthentication;
+        }
+
+        /// <summary>
+        /// True gives enabled, false gives disabled.
+        /// </summary>
+        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            FeatureStatusWithAuthentication status = (value is bool && (bool)value) ? FeatureStatusWithAuthentication.enabled : FeatureStatusWithAuthentication.disabled;
+            return (targetType != null && targetType.IsEnum) ? Enum.Parse(targetType, status.ToString()) : status;
+        }
     }
 }

@@ -17,6 +17,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 
         private const string FRIENDLY_CLASS_NAME = "CachedChannelFactoriesHelper";
 
+        private static readonly CachedChannelFactoriesHelper Singleton = new CachedChannelFactoriesHelper();
+
         private ChannelFactory<IDigitalSendingService> m_DigitalSendingServiceChanelFactoryDefaultTimeout;
         private ChannelFactory<IDigitalSendingService> m_DigitalSendingServiceChanelFactory;
 
@@ -149,5 +151,44 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         }
         #endregion Public Properties
 
+        #region Public Methods
+
+        /// <summary>
+        /// Opens a channel to the DSS service with the signed-in user's credentials; with
+        /// <paramref name="defaultTimeout"/> the binding's own timeouts are kept, else the configured ones apply.
+        /// </summary>
+        public IDigitalSendingService GetDigitalSendingServiceClient(bool defaultTimeout)
+        {
+            ChannelFactory<IDigitalSendingService> factory = defaultTimeout ? DigitalSendingServiceChannelFactoryDefaultTimeout : DigitalSendingServiceChannelFactory;
+            lock (this)
+            {
+                factory.Credentials.UserName.UserName = CredentialsProvider.Instance.UserName;
+                factory.Credentials.UserName.Password = CredentialsProvider.Instance.Password;
+                m_Client = factory.CreateChannel();
+            }
+            return m_Client;
+        }
+
+        /// <summary>
+        /// Opens a channel to the DSS service without user credentials (calls allowed before sign-in).
+        /// </summary>
+        public IDigitalSendingService GetDigitalSendingServiceClientNoCredentials()
+        {
+            return DigitalSendingServiceChannelFactoryNoCredentials.CreateChannel();
+        }
+
+        /// <summary>
+        /// Opens a WS-Transfer channel to the resource at <paramref name="resourceAddress"/>.
+        /// </summary>
+        public IXVEVO.Mfp.App.Web.Services.Framework.Transfer.Resource GetResourceClient(EndpointAddress resourceAddress)
+        {
+            lock (this)
+            {
+                m_ResourceClient = ResourceChannelFactorySpecifiedTimeout.CreateChannel(resourceAddress);
+            }
+            return m_ResourceClient;
+        }
+
+        #endregion Public Methods
     }
 }

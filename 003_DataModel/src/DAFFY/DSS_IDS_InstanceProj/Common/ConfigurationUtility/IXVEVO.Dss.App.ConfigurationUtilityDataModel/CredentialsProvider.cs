@@ -5,6 +5,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
     public partial class CredentialsProvider
     {
+        private static readonly CredentialsProvider Singleton = new CredentialsProvider();
+
         private string m_Password;
 
         public event EventHandler PasswordChanged;

@@ -46,7 +46,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 
          private bool _disposed;
 
-        private DataModelState _state = DataModelState.Ready;
+        private DataModelState _state = DataModelState.Created;
 
         // Watch it! There is also a trace member on QuickSet, so don't forget who you are!
         private HPTrace TraceLog = new HPTrace("DataModel");
@@ -226,5 +226,209 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 
         protected DispatcherOperation initializeDataDispatcherOperation;
 
+        #region Constructor
+
+        /// <summary>
+        /// Creates the data model on the thread of its view (the dispatcher thread) with its own web service helper.
+        /// </summary>
+        protected DataModel()
+        {
+            _thisIsNotSleep = new AutoResetEvent(false);
+            _webServiceHelper = new WebServiceHelper();
+            ErrorConflictMap = _errorConflictMap;
+        }
+
+        #endregion Constructor
+
+        #region Protected Methods
+
+        /// <summary>
+        /// Raises PropertyChanged on the dispatcher thread of this data model.
+        /// </summary>
+        protected void OnPropertyChanged(object sender, string propertyName)
+        {
+            PropertyChangedEventHandler handler = _propertyChangedEvent;
+            if (handler == null)
+            {
+                return;
+            }
+            if (CheckAccess())
+            {
+                handler(sender, new PropertyChangedEventArgs(propertyName));
+            }
+            else
+            {
+                Dispatcher.BeginInvoke(new Action(() => handler(sender, new PropertyChangedEventArgs(propertyName))));
+            }
+        }
+
+        /// <summary>
+        /// Raises PropertyChanged for a property of this data model.
+        /// </summary>
+        protected void OnPropertyChanged(string propertyName)
+        {
+            OnPropertyChanged(this, propertyName);
+        }
+
+        /// <summary>
+        /// GetData frame: raises GetDataStart, runs <paramref name="fetch"/> (the web service calls) on a worker task,
+        /// then runs <paramref name="apply"/> (fills the current and loaded copies) on the dispatcher thread,
+        /// sets the State and raises GetDataComplete.
+        /// </summary>
+        protected void RunGetData(Action fetch, Action apply)
+        {
+            GetDataStart?.Invoke(this, EventArgs.Empty);
+            State = DataModelState.Fetching;
+            CancellationToken token = cancellationTokenSource.Token;
+            getDataTask = Task.Factory.StartNew(() =>
+            {
+                Exception failure = null;
+                try
+                {
+                    fetch();
+                }
+                catch (Exception ex)
+                {
+                    failure = ex;
+                }
+                if (token.IsCancellationRequested)
+                {
+                    return;
+                }
+                initializeDataDispatcherOperation = Dispatcher.BeginInvoke(new Action(() =>
+                {
+                    if (failure == null)
+                    {
+                        try
+                        {
+                            apply();
+                            _dirtyMap.Clear();
+                        }
+                        catch (Exception ex)
+                        {
+                            failure = ex;
+                        }
+                    }
+                    if (failure != null)
+                    {
+                        TraceLog.WriteTrace(TraceLevel.Error, GetType().Name + " GetData failed: " + failure.Message);
+                    }
+                    State = failure == null ? DataModelState.Active : DataModelState.Invalid;
+                    GetDataComplete?.Invoke(this, new GetDataCompleteEventArgs { Failed = failure != null, FailureException = failure });
+                }));
+            }, token);
+        }
+
+        /// <summary>
+        /// SetData frame: raises SetDataStart, runs <paramref name="send"/> (sends what is dirty) and raises SetDataComplete.
+        /// </summary>
+        protected void RunSetData(Action send)
+        {
+            SetDataStart?.Invoke(this, EventArgs.Empty);
+            Exception failure = null;
+            try
+            {
+                send();
+                _dirtyMap.Clear();
+            }
+            catch (Exception ex)
+            {
+                failure = ex;
+                TraceLog.WriteTrace(TraceLevel.Error, GetType().Name + " SetData failed: " + ex.Message);
+            }
+            SetDataComplete?.Invoke(this, new SetDataCompleteEventArgs { Failed = failure != null, FailureException = failure });
+        }
+
+        /// <summary>
+        /// Raises DataUpdateStart.
+        /// </summary>
+        protected void OnDataUpdateStart()
+        {
+            DataUpdateStart?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Raises DataUpdateComplete.
+        /// </summary>
+        protected void OnDataUpdateComplete(EventArgs e)
+        {
+            DataUpdateComplete?.Invoke(this, e);
+        }
+
+        /// <summary>
+        /// Raises CustomMessageBox for the view to show.
+        /// </summary>
+        protected void OnCustomMessageBox(EventArgs e)
+        {
+            CustomMessageBox?.Invoke(this, e);
+        }
+
+        /// <summary>
+        /// Raises DeviceAdminCredentialsInvalid.
+        /// </summary>
+        protected void OnDeviceAdminCredentialsInvalid(DeviceAdminCredentialsInvalidEventArgs e)
+        {
+            DeviceAdminCredentialsInvalid?.Invoke(this, e);
+        }
+
+        /// <summary>
+        /// Raises DuplicateDeviceID.
+        /// </summary>
+        protected void OnDuplicateDeviceID(DuplicateDeviceIDEventArgs e)
+        {
+            DuplicateDeviceID?.Invoke(this, e);
+        }
+
+        #endregion Protected Methods
+
+        #region IDirtyValidationRuleComparer
+
+        /// <summary>
+        /// Returns the loaded value of <paramref name="comparisonProperty"/> on the instance stored under
+        /// <paramref name="comparisonInstanceKey"/>, for the DirtyValidationRule to compare against.
+        /// </summary>
+        public object GetComparisonValue(string comparisonProperty, string comparisonInstanceKey)
+        {
+            object instance;
+            if (comparisonInstanceKey == null || !_comparisonInstanceDictionary.TryGetValue(comparisonInstanceKey, out instance) || instance == null)
+            {
+                return null;
+            }
+            global::System.Reflection.PropertyInfo property = instance.GetType().GetProperty(comparisonProperty);
+            return property == null ? null : property.GetValue(instance, null);
+        }
+
+        #endregion IDirtyValidationRuleComparer
+
+        #region IDisposable
+
+        /// <summary>
+        /// Stops a running GetData and releases the wait event and the web service helper.
+        /// </summary>
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Releases the resources of this data model.
+        /// </summary>
+        protected virtual void Dispose(bool disposing)
+        {
+            if (_disposed)
+            {
+                return;
+            }
+            if (disposing)
+            {
+                cancellationTokenSource.Cancel();
+                _thisIsNotSleep.Dispose();
+                _webServiceHelper.Dispose();
+            }
+            _disposed = true;
+        }
+
+        #endregion IDisposable
     }
 }

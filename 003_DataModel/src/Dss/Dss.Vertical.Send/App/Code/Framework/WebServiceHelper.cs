@@ -93,7 +93,16 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         /// A static reader of (mostly) timeouts and retry related appsettings.
         /// item
         /// </summary>
-        public static DssCuAppSettingsReader AppSettingsReader { get; }
+        public static DssCuAppSettingsReader AppSettingsReader
+        {
+            get
+            {
+                if (_appSettingsReader == null)
+                    _appSettingsReader = new DssCuAppSettingsReader();
+
+                return _appSettingsReader;
+            }
+        }
 
 
 
@@ -111,5 +120,68 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 
         //Flag: Has Dispose already been called?
         Boolean _disposed = false;
+
+        /// <summary>
+        /// Creates a helper that calls the web services with the credentials of the signed-in user.
+        /// </summary>
+        public WebServiceHelper() : this(true)
+        {
+        }
+
+        /// <summary>
+        /// Creates a helper; with <paramref name="useCredentials"/> false the requests carry no user credentials.
+        /// Retry counts, interval and message size come from the DssCUConnection settings.
+        /// </summary>
+        public WebServiceHelper(Boolean useCredentials)
+        {
+            _trace = new HPTrace("WebServiceHelper");
+            _thisIsNotSleep = new AutoResetEvent(false);
+            _maxEndpointRetries = AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "MaxEndpointRetries", 2);
+            _maxConnectRetries = AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "MaxConnectRetries", 2);
+            _retryInterval = AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "RetryInterval", 1000);
+            _maxMsgSize = AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "MaxReceivedMessageSize", 65536000);
+            _serializeConfigurationData = Boolean.TrueString.Equals(AppSettingsReader.GetValue(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "SerializeConfigurationData"), StringComparison.OrdinalIgnoreCase);
+            RetryCount = _maxConnectRetries;
+            RetryEndpointCount = _maxEndpointRetries;
+            RetryInterval = _retryInterval;
+            if (useCredentials)
+            {
+                UserName = CredentialsProvider.Instance.UserName;
+                UserPassword = CredentialsProvider.Instance.Password;
+            }
+        }
+
+        /// <summary>
+        /// Runs <paramref name="request"/>, retrying RetryCount times on communication failures and timeouts,
+        /// waiting RetryInterval more each time.
+        /// </summary>
+        public T Invoke<T>(Func<T> request)
+        {
+            for (int attempt = 0; ; attempt++)
+            {
+                try
+                {
+                    return request();
+                }
+                catch (Exception ex) when ((ex is CommunicationException || ex is TimeoutException) && !(ex is FaultException) && attempt < RetryCount)
+                {
+                    _trace.WriteTrace(TraceLevel.Warning, "Web service request failed, retrying: " + ex.Message);
+                    ThisIsNotSleep.WaitOne(RetryInterval * (attempt + 1));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Releases the wait event of this helper.
+        /// </summary>
+        public void Dispose()
+        {
+            if (_disposed)
+            {
+                return;
+            }
+            _thisIsNotSleep.Dispose();
+            _disposed = true;
+        }
     }
 }
