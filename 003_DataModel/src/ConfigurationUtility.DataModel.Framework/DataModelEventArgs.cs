@@ -1,5 +1,4 @@
 using System;
-using IXVEVO.Mfp.App.Framework.DataModels;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {

@@ -1,4 +1,3 @@
-using IXVEVO.Mfp.App.Framework.DataModels;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {

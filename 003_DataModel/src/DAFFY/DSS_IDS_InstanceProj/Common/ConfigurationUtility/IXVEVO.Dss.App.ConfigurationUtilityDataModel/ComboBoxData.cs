@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel;
-using IXVEVO.Mfp.App.Web.Services.Framework.Configuration;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework

@@ -1,11 +1,9 @@
 using System.Xml.Serialization;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Dss.App.Web.Services.Framework;
 using IXVEVO.Dss.App.Web.Services;
 using System.ServiceModel;
 using IXVEVO.Mfp.App.Web.Services.Framework;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel;
-using IXVEVO.Dss.App.Web.Services.KeyService.Data;
 using System.Collections.Concurrent;
 using System.Diagnostics.CodeAnalysis;
 using System.Security.Cryptography.X509Certificates;

@@ -1,11 +1,9 @@
 using System.Xml.Serialization;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Dss.App.Web.Services.Framework;
 using IXVEVO.Dss.App.Web.Services;
 using System.ServiceModel;
 using IXVEVO.Mfp.App.Web.Services.Framework;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel;
-using IXVEVO.Dss.App.Web.Services.KeyService.Data;
 using System.Collections.Concurrent;
 using System.Diagnostics.CodeAnalysis;
 using System.Security.Cryptography.X509Certificates;
@@ -26,7 +24,19 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 
         private static CuButtonsSettings CuButtonsSettingsHook
         {
-            get { return s_CuButtonsSettingsTestHook; }
+            get
+            {
+                // Loaded once from the test hook file beside the Configuration Utility, when a test has put one there.
+                string hookFile = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, CU_BUTTONS_TEST_HOOK_CONFIG);
+                if (s_CuButtonsSettingsTestHook == null && System.IO.File.Exists(hookFile))
+                {
+                    using (System.IO.FileStream stream = System.IO.File.OpenRead(hookFile))
+                    {
+                        s_CuButtonsSettingsTestHook = (CuButtonsSettings)new XmlSerializer(typeof(CuButtonsSettings)).Deserialize(stream);
+                    }
+                }
+                return s_CuButtonsSettingsTestHook;
+            }
         }
 
         [SuppressMessage("Microsoft.Design", "CA1065")]

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Mfp.Pja.Types;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
 {
@@ -36,6 +35,12 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
 
         public event PropertyChangedEventHandler PropertyChanged;
         #endregion
+
+        private void OnPropertyChanged(string propertyName)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
+
 
     }
 }
