@@ -1,5 +1,6 @@
 namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
     using System.Xml.Serialization;
+    using IXVEVO.Mfp.App.Web.Services.Framework.DataDomains.Security;
 
     /// <remarks/>
     [System.SerializableAttribute()]
@@ -30,7 +31,7 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
         
         /// <remarks/>
         [XmlElement("NovellNDSAuthenticationSettings", typeof(NovellNDSAuthenticationSettings), Namespace="http://www.hp.com/schemas/imaging/con/security/2009/02/11")]
-        [XmlElement("SimpleAuthenticationSettings", typeof(IXVEVO.Test.Framework.WebServices.Security.Default.SimpleAuthenticationSettings), Namespace="http://www.hp.com/schemas/imaging/con/security/2009/02/11")]
+        [XmlElement("SimpleAuthenticationSettings", typeof(SimpleAuthenticationSettings), Namespace="http://www.hp.com/schemas/imaging/con/security/2009/02/11")]
         [XmlElement("WindowsAuthenticationSettings", typeof(WindowsAuthenticationSettings), Namespace="http://www.hp.com/schemas/imaging/con/security/2009/02/11")]
         public object Item
         {

@@ -4,7 +4,7 @@ namespace IXVEVO.Test.Framework.WebServices.SystemConfiguration.Default {
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
-    using IXVEVO.Test.Framework.WebServices.Security.Default;
+    using IXVEVO.Mfp.App.Web.Services.Framework.DataDomains.Security;
     
     
     [Serializable()]
@@ -15,7 +15,7 @@ namespace IXVEVO.Test.Framework.WebServices.SystemConfiguration.Default {
     [XmlType(Namespace="http://www.hp.com/schemas/imaging/con/service/systemconfiguration/2009/02/20")]
     public class AutoSend {
         
-        private IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data.EnableDisable enableDisableField;
+        private IXVEVO.Common.Types.DataDictionary.EnableDisable enableDisableField;
         
         private bool enableDisableFieldSpecified;
         
@@ -50,7 +50,7 @@ namespace IXVEVO.Test.Framework.WebServices.SystemConfiguration.Default {
         private AutoSendUrl[] autoSendUrlsField;
         
         [XmlElement(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
-        public IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data.EnableDisable EnableDisable {
+        public IXVEVO.Common.Types.DataDictionary.EnableDisable EnableDisable {
             get {
                 return this.enableDisableField;
             }
@@ -197,6 +197,16 @@ namespace IXVEVO.Test.Framework.WebServices.SystemConfiguration.Default {
             }
             set {
                 this.sendToUrlListField = value;
+            }
+        }
+        
+        [XmlIgnore()]
+        public bool SendToUrlListSpecified {
+            get {
+                return this.sendToUrlListFieldSpecified;
+            }
+            set {
+                this.sendToUrlListFieldSpecified = value;
             }
         }
 

@@ -1,5 +1,6 @@
 namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
     using System.Xml.Serialization;
+    using IXVEVO.Common.Types.DataDictionary;
 
     /// <remarks/>
     [System.SerializableAttribute()]
@@ -22,8 +23,8 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
         [System.Xml.Serialization.XmlElementAttribute("DSAttachmentSize", Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
         public string DSAttachmentSizeAsString
         {
-            get ;
-            set;
+            get { return DSAttachmentSizeConverter.ToString(DSAttachmentSize); }
+            set { DSAttachmentSize = DSAttachmentSizeConverter.FromString(value); }
         }
 
         /// <remarks/>
@@ -50,8 +51,8 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
         [System.Xml.Serialization.XmlElementAttribute("DSColorPreference", Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
         public string DSColorPreferenceAsString
         {
-            get ;
-            set;
+            get { return DSColorPreferenceConverter.ToString(DSColorPreference); }
+            set { DSColorPreference = DSColorPreferenceConverter.FromString(value); }
         }
 
         /// <remarks/>
@@ -78,8 +79,8 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
         [System.Xml.Serialization.XmlElementAttribute("DSFileType", Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
         public string DSFileTypeAsString
         {
-            get ;
-            set;
+            get { return DSFileTypeConverter.ToString(DSFileType); }
+            set { DSFileType = DSFileTypeConverter.FromString(value); }
         }
 
         /// <remarks/>
@@ -106,8 +107,8 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
         [System.Xml.Serialization.XmlElementAttribute("DSImageResolution", Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
         public string DSImageResolutionAsString
         {
-            get ;
-            set;
+            get { return DSImageResolutionConverter.ToString(DSImageResolution); }
+            set { DSImageResolution = DSImageResolutionConverter.FromString(value); }
         }
 
         /// <remarks/>
@@ -154,8 +155,8 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
         [System.Xml.Serialization.XmlElementAttribute("EncryptAttachment", Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
         public string EncryptAttachmentAsString
         {
-            get ;
-            set;
+            get { return EnableDisableConverter.ToString(EncryptAttachment); }
+            set { EncryptAttachment = EnableDisableConverter.FromString(value); }
         }
 
         /// <remarks/>
@@ -182,8 +183,8 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
         [System.Xml.Serialization.XmlElementAttribute("CompressAttachment", Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
         public string CompressAttachmentAsString
         {
-            get ;
-            set;
+            get { return EnableDisableConverter.ToString(CompressAttachment); }
+            set { CompressAttachment = EnableDisableConverter.FromString(value); }
         }
 
         /// <remarks/>
@@ -210,8 +211,8 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
         [System.Xml.Serialization.XmlElementAttribute("BlankPageSuppression", Namespace="http://www.hp.com/schemas/imaging/con/digitalsending/2009/02/11")]
         public string BlankPageSuppressionAsString
         {
-            get ;
-            set;
+            get { return EnableDisableConverter.ToString(BlankPageSuppression); }
+            set { BlankPageSuppression = EnableDisableConverter.FromString(value); }
         }
 
         /// <remarks/>
@@ -238,8 +239,8 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
         [System.Xml.Serialization.XmlElementAttribute("SeparateOnBlankPage", Namespace="http://www.hp.com/schemas/imaging/con/digitalsending/2009/02/11")]
         public string SeparateOnBlankPageAsString
         {
-            get ;
-            set;
+            get { return EnableDisableConverter.ToString(SeparateOnBlankPage); }
+            set { SeparateOnBlankPage = EnableDisableConverter.FromString(value); }
         }
 
         /// <remarks/>
@@ -286,8 +287,8 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
         [System.Xml.Serialization.XmlElementAttribute("ColorGrayscaleTiffCompression", Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
         public string ColorGrayscaleTiffCompressionAsString
         {
-            get ;
-            set;
+            get { return TiffCompressionConverter.ToString(ColorGrayscaleTiffCompression); }
+            set { ColorGrayscaleTiffCompression = TiffCompressionConverter.FromString(value); }
         }
 
         /// <remarks/>
@@ -314,8 +315,8 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
         [System.Xml.Serialization.XmlElementAttribute("MonochromeTiffCompression", Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
         public string MonochromeTiffCompressionAsString
         {
-            get ;
-            set;
+            get { return TiffCompressionConverter.ToString(MonochromeTiffCompression); }
+            set { MonochromeTiffCompression = TiffCompressionConverter.FromString(value); }
         }
 
         /// <remarks/>
@@ -392,8 +393,8 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
         [System.Xml.Serialization.XmlElementAttribute("FileNameCounterEnabled", Namespace="http://www.hp.com/schemas/imaging/con/digitalsending/2009/02/11")]
         public string FileNameCounterEnabledAsString
         {
-            get ;
-            set;
+            get { return EnableDisableConverter.ToString(FileNameCounterEnabled); }
+            set { FileNameCounterEnabled = EnableDisableConverter.FromString(value); }
         }
 
         /// <remarks/>

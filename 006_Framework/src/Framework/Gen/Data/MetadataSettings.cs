@@ -22,8 +22,8 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
         [System.Xml.Serialization.XmlElementAttribute("MetadataFormatType", Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
         public string MetadataFormatTypeAsString
         {
-            get ;
-            set;
+            get { return MetadataFormatTypeConverter.ToString(MetadataFormatType); }
+            set { MetadataFormatType = MetadataFormatTypeConverter.FromString(value); }
         }
 
         /// <remarks/>

@@ -32,8 +32,8 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
         [System.Xml.Serialization.XmlElementAttribute("NotificationConditions", Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
         public string NotificationConditionsAsString
         {
-            get ;
-            set;
+            get { return NotificationConditionsConverter.ToString(NotificationConditions); }
+            set { NotificationConditions = NotificationConditionsConverter.FromString(value); }
         }
 
         /// <remarks/>
@@ -60,8 +60,8 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
         [System.Xml.Serialization.XmlElementAttribute("NotificationMode", Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
         public string NotificationModeAsString
         {
-            get ;
-            set;
+            get { return NotificationModeConverter.ToString(NotificationMode); }
+            set { NotificationMode = NotificationModeConverter.FromString(value); }
         }
 
         /// <remarks/>

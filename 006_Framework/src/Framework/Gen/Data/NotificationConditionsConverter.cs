@@ -1,0 +1,7 @@
+namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
+    /// <summary>
+    /// Maps <see cref="NotificationConditions"/> to and from its XML token (used by the <c>...AsString</c> settings properties).
+    /// </summary>
+    public class NotificationConditionsConverter : XmlEnumConverter<NotificationConditions> {
+    }
+}

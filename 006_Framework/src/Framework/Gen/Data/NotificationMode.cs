@@ -1,0 +1,20 @@
+namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// How the user is notified about a job. The XML holds the token named by each member's <see cref="XmlEnumAttribute"/>; see NotificationModeConverter.
+    /// </summary>
+    public enum NotificationMode {
+        /// <summary>Not notified.</summary>
+        [XmlEnum("none")]
+        None,
+
+        /// <summary>A printed report.</summary>
+        [XmlEnum("print")]
+        Print,
+
+        /// <summary>An e-mail.</summary>
+        [XmlEnum("email")]
+        Email,
+    }
+}

@@ -1,0 +1,9 @@
+namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
+    using IXVEVO.Common.Types.DataDictionary;
+
+    /// <summary>
+    /// Maps <see cref="Plex"/> to and from its XML token (used by the <c>...AsString</c> settings properties).
+    /// </summary>
+    public class PlexConverter : XmlEnumConverter<Plex> {
+    }
+}
