@@ -4,8 +4,6 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Common
     using System.ServiceModel;
     using System.Security.Principal;
     using System.ServiceModel.Configuration;
-    using IXVEVO.Mfp.App.Web.Services.Framework.Security;
-    using IXVEVO.Mfp.App.Web.Services.Framework.Addressing;
 
     public static class ServiceCallHelpers
     {
