@@ -1,7 +1,7 @@
 namespace IXVEVO.Common.Types.DataDictionary
 {
-    using System;
-    using System.Xml.Serialization;
+    using global::System;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Data dictionary value "enabled" / "disabled". The value is the token written in the settings XML

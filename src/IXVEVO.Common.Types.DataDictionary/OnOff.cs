@@ -1,6 +1,6 @@
 namespace IXVEVO.Common.Types.DataDictionary
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Data dictionary value "on" / "off" (control-panel key sound, automatic scan corrections ...).

@@ -1,6 +1,6 @@
 namespace IXVEVO.Common.Types.DataDictionary
 {
-    using System.Xml.Serialization;
+    using global::System.Xml.Serialization;
 
     /// <summary>
     /// Data dictionary value for one-sided or two-sided pages (scan plex mode, fax duplex mode).

@@ -1,10 +1,7 @@
+using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
 using System.Linq;
 using System.Windows.Data;
-using IXVEVO.Common.System.ConstraintEngine;
-using IXVEVO.Dss.App.Services.Framework;
 using System.Windows.Controls;
-using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Mfp.App.Framework.DataModels;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
@@ -33,5 +30,45 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
             get { return _activeStateStringId; }
             set { _activeStateStringId = value; }
         }
+
+        /// <summary>
+        /// Returns the localized string of the id set for the state (empty for a newly created model).
+        /// </summary>
+        public object Convert(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            return LocalizedStrings.GetString(StringIdOf(value as DataModelState?));
+        }
+
+        /// <summary>
+        /// Returns the state whose string is given.
+        /// </summary>
+        public object ConvertBack(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            foreach (DataModelState state in System.Enum.GetValues(typeof(DataModelState)))
+            {
+                string stringId = StringIdOf(state);
+                if (stringId != null && Equals(value, LocalizedStrings.GetString(stringId)))
+                {
+                    return state;
+                }
+            }
+            return Binding.DoNothing;
+        }
+
+        private string StringIdOf(DataModelState? state)
+        {
+            switch (state)
+            {
+                case DataModelState.Fetching:
+                    return _fetchingStateStringId;
+                case DataModelState.Invalid:
+                    return _invalidStateStringId;
+                case DataModelState.Active:
+                    return _activeStateStringId;
+                default:
+                    return null;
+            }
+        }
+
     }
 }

@@ -1,9 +1,9 @@
+using System.Globalization;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Windows.Controls;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Dss.App.Services.Framework;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
@@ -71,5 +71,84 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         }
 
         #endregion
+
+        #region Public Properties
+
+        /// <summary>
+        /// Name of the monitored control, the entry it has in the DirtyMap while dirty.
+        /// </summary>
+        public string ControlName
+        {
+            get { return _controlName; }
+            set { _controlName = value; }
+        }
+
+        /// <summary>
+        /// The data model's DirtyMap.
+        /// </summary>
+        public ObservableCollection<string> DirtyMap
+        {
+            get { return _dirtyMap; }
+            set { _dirtyMap = value; }
+        }
+
+        /// <summary>
+        /// Properties of the loaded instance compared with the bound values, in binding order.
+        /// </summary>
+        public List<string> ComparisonProperty
+        {
+            get { return _comparisionProperty; }
+            set { _comparisionProperty = value; }
+        }
+
+        /// <summary>
+        /// Key of the loaded instance in the comparer.
+        /// </summary>
+        public string ComparisonInstanceKey
+        {
+            get { return _comparisonInstanceKey; }
+            set { _comparisonInstanceKey = value; }
+        }
+
+        /// <summary>
+        /// The data model giving the loaded values.
+        /// </summary>
+        public IDirtyValidationRuleComparer Comparer
+        {
+            get { return _comparer; }
+            set { _comparer = value; }
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Puts the control in the DirtyMap when one of the bound values differs from its loaded value.
+        /// The values themselves are always valid.
+        /// </summary>
+        public override ValidationResult Validate(object value, CultureInfo cultureInfo)
+        {
+            if (_comparer != null && _comparisionProperty != null)
+            {
+                object[] values = value as object[] ?? new object[] { value };
+                bool dirty = false;
+                for (int i = 0; i < values.Length && i < _comparisionProperty.Count; i++)
+                {
+                    object loadedValue = _comparer.GetComparisonValue(_comparisionProperty[i], _comparisonInstanceKey);
+                    dirty |= !DirtyValidationRule.IsSameValue(values[i], loadedValue, false);
+                }
+                DirtyValidationRule.UpdateDirtyMap(_dirtyMap, _controlName, dirty);
+            }
+            return ValidationResult.ValidResult;
+        }
+
+        /// <summary>
+        /// Releases the data model this rule refers to.
+        /// </summary>
+        public void Cleanup()
+        {
+            _comparer = null;
+            _dirtyMap = null;
+        }
+
     }
 }

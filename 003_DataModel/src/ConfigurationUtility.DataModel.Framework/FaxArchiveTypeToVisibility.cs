@@ -17,5 +17,22 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
             get { return _collapsedOnFalse; }
             set { _collapsedOnFalse = value; }
         }
+
+        /// <summary>
+        /// Visibility of a fax archive type: see <see cref="ConverterParameterHelper"/>; the parameter names the matching values.
+        /// </summary>
+        public object Convert(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            return ConverterParameterHelper.ToVisibility(ConverterParameterHelper.Result(ConverterParameterHelper.Matches(value, parameter), _collapsedOnFalse));
+        }
+
+        /// <summary>
+        /// The fax archive type named by the parameter when the visibility stands for a match.
+        /// </summary>
+        public object ConvertBack(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            return ConverterParameterHelper.ConvertBack(value is Visibility && (Visibility)value == Visibility.Visible, _collapsedOnFalse, targetType, parameter);
+        }
+
     }
 }

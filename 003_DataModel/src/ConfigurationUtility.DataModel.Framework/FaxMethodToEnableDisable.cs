@@ -15,5 +15,22 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
             get { return _disableOnFalse; }
             set { _disableOnFalse = value; }
         }
+
+        /// <summary>
+        /// Enabled state for a fax method: see <see cref="ConverterParameterHelper"/>; the parameter names the matching values.
+        /// </summary>
+        public object Convert(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            return ConverterParameterHelper.Result(ConverterParameterHelper.Matches(value, parameter), _disableOnFalse);
+        }
+
+        /// <summary>
+        /// The fax method named by the parameter when the enabled state stands for a match.
+        /// </summary>
+        public object ConvertBack(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            return ConverterParameterHelper.ConvertBack(value is bool && (bool)value, _disableOnFalse, targetType, parameter);
+        }
+
     }
 }

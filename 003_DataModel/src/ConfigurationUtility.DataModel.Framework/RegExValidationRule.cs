@@ -1,6 +1,6 @@
+using System.Globalization;
 using System.Windows.Controls;
 using System.Text.RegularExpressions;
-using IXVEVO.Dss.App.Services.Framework;
 using IXVEVO.Common.System.Diagnostics;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
@@ -79,5 +79,37 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 
 
         #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Creates a rule for <paramref name="regExText"/>; with a <paramref name="regParameter"/> the expression is a
+        /// format whose {0} is that parameter.
+        /// </summary>
+        public static RegExValidationRule CreateRule(string regExText, string errorMsg, object regParameter)
+        {
+            RegExValidationRule rule = new RegExValidationRule();
+            rule._hasParameter = regParameter != null;
+            rule._regexText = rule._hasParameter ? string.Format(CultureInfo.InvariantCulture, regExText, regParameter) : regExText;
+            rule._errorMsg = errorMsg;
+            rule._messageId = errorMsg;
+            return rule;
+        }
+
+        /// <summary>
+        /// Valid when the input matches the regular expression; otherwise the result carries ErrorMessage.
+        /// </summary>
+        public override ValidationResult Validate(object value, CultureInfo cultureInfo)
+        {
+            if (string.IsNullOrEmpty(_regexText))
+            {
+                return ValidationResult.ValidResult;
+            }
+            string input = value == null ? string.Empty : value.ToString();
+            return Regex.IsMatch(input, _regexText, _regexOptions) ? ValidationResult.ValidResult : new ValidationResult(false, _errorMsg);
+        }
+
+        #endregion
+
     }
 }

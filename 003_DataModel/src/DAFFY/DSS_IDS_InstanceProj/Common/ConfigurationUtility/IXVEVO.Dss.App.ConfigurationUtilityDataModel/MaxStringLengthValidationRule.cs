@@ -1,7 +1,6 @@
+using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Controls;
-using IXVEVO.Common.System.ConstraintEngine;
-using IXVEVO.Common.System.ConstraintEngine.Types;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 
@@ -61,6 +60,21 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
                
             }
         }
+
+        /// <summary>
+        /// Valid when the text is at most MaxLength (else DefaultMaxLength) characters long and, unless AllowNull,
+        /// not null; otherwise the result carries the control's localized validation message.
+        /// </summary>
+        public override ValidationResult Validate(object value, System.Globalization.CultureInfo cultureInfo)
+        {
+            if (value == null)
+            {
+                return this.allowNull ? ValidationResult.ValidResult : new ValidationResult(false, LocalizedStrings.GetString(this.controlId));
+            }
+            int maxLength = this.MaxLength > 0 ? this.MaxLength : this.DefaultMaxLength;
+            return value.ToString().Length <= maxLength ? ValidationResult.ValidResult : new ValidationResult(false, LocalizedStrings.GetString(this.controlId));
+        }
+
         
     }
 }

@@ -1,6 +1,7 @@
+using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
+using System.Globalization;
 using System.Text.RegularExpressions;
 using System.Windows.Controls;
-using IXVEVO.Dss.App.Helpers;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 {
@@ -28,5 +29,22 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 return _Instance;
             }
         }
+
+        /// <summary>
+        /// Valid when the fax number is made of word characters, '+', '*', ',' and '-' only.
+        /// </summary>
+        public override ValidationResult Validate(object value, CultureInfo cultureInfo)
+        {
+            if (_regExp == null)
+            {
+                _regExp = new Regex(_regExString);
+            }
+            if (_regExp.IsMatch(value == null ? string.Empty : value.ToString()))
+            {
+                return ValidationResult.ValidResult;
+            }
+            return new ValidationResult(false, _localizeDescription ? LocalizedStrings.GetString("InvalidFaxNumber") : "InvalidFaxNumber");
+        }
+
     }
 }
