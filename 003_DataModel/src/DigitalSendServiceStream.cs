@@ -103,7 +103,7 @@ namespace IXVEVO.Dss.App.Web.Services
         /// A web service callback that will be notified when the async operation concludes.
         /// </summary>
         [MessageHeader(Namespace = "http://www.hp.com/schemas/imaging/con/bsi/2008/01/21")]
-        public IXVEVO.Mfp.App.Web.Services.Framework.Addressing.EndpointReferenceType Callback;
+        public IXVEVO.Dss.App.Web.Framework.DataAccess.Client.EndpointReferenceType Callback;
         
         /// <summary>
         /// The NetworkID is the ipAddress:port of the device, within the network.  

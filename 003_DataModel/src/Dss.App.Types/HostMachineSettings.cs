@@ -1,9 +1,6 @@
 namespace IXVEVO.Dss.App.Types
 {
     using System.ComponentModel;
-    using IXVEVO.Common.System.Diagnostics;
-    using IXVEVO.Common.System.Utility;
-    using IXVEVO.Dss.App.Types.Fax;
 
     public partial class HostMachineSettings : INotifyPropertyChanged
     {
@@ -206,6 +203,11 @@ namespace IXVEVO.Dss.App.Types
         #region public events
        
         public event PropertyChangedEventHandler PropertyChanged;
+
+        private void OnPropertyChanged(string propertyName)
+        {
+            this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
 
         #endregion
     }

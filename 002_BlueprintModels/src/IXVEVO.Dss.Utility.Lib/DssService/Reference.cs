@@ -1,14 +1,4 @@
 namespace IXVEVO.Dss.App.Web.Services {
-    [System.ServiceModel.MessageContractAttribute(WrapperName="AddLicenseKeyRequest", WrapperNamespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", IsWrapped=true)]
-    public class AddLicenseKeyRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", Order=0)]
-        public string LicenseKey;
-    }
-}
-
-namespace IXVEVO.Dss.App.Web.Services {
     [System.ServiceModel.MessageContractAttribute(WrapperName="AddLicenseKeyResponse", WrapperNamespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", IsWrapped=true)]
     public class AddLicenseKeyResponse {
         
@@ -47,7 +37,7 @@ namespace IXVEVO.Dss.App.Web.Services {
     public class ApplyTemplateResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", Order=0)]
-        public IXVEVO.Mfp.App.Web.Services.DigitalSendServiceData.Gen.Data.BoundDevice BoundDevice;
+        public IXVEVO.Dss.App.Types.BoundDevice BoundDevice;
     }
 }
 
@@ -71,7 +61,7 @@ namespace IXVEVO.Dss.App.Web.Services {
     public class BatchConfigureDeviceRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.hp.com/schemas/imaging/con/bsi/2008/01/21")]
-        public IXVEVO.Test.Framework.WebServices.DigitalSending.Default.EndpointReferenceType Callback;
+        public IXVEVO.Dss.App.Web.Framework.DataAccess.Client.EndpointReferenceType Callback;
         
         [System.Xml.Serialization.XmlElementAttribute("BatchOperationsToPerform", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", Order=0)]
@@ -159,7 +149,7 @@ namespace IXVEVO.Dss.App.Web.Services {
     public class CreateTemplateRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/", Order=0)]
-        public IXVEVO.Test.Framework.WebServices.DigitalSending.Default.ProductFeatures[] EnabledFeatures;
+        public IXVEVO.Dss.App.Types.ProductFeatures[] EnabledFeatures;
     }
 }
 
@@ -168,7 +158,7 @@ namespace IXVEVO.Dss.App.Web.Services {
     public class CreateTemplateResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", Order=0)]
-        public IXVEVO.Mfp.App.Web.Services.DigitalSendServiceData.Gen.Data.BoundDevice BoundDevice;
+        public IXVEVO.Dss.App.Types.BoundDevice BoundDevice;
     }
 }
 
@@ -269,7 +259,7 @@ namespace IXVEVO.Dss.App.Web.Services {
     public class FindDeviceRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.hp.com/schemas/imaging/con/bsi/2008/01/21")]
-        public IXVEVO.Test.Framework.WebServices.DigitalSending.Default.EndpointReferenceType Callback;
+        public IXVEVO.Dss.App.Web.Framework.DataAccess.Client.EndpointReferenceType Callback;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/", Order=0)]
         public bool FailureDetailsWanted;
@@ -313,41 +303,6 @@ namespace IXVEVO.Dss.App.Web.Services {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", Order=0)]
         public System.Xml.XmlElement Empty;
-    }
-}
-
-namespace IXVEVO.Dss.App.Web.Services {
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetAllLicenseInfoResponse", WrapperNamespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", IsWrapped=true)]
-    public class GetAllLicenseInfoResponse {
-        
-        [System.Xml.Serialization.XmlAnyElementAttribute()]
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", Order=0)]
-        public System.Xml.XmlElement LicenseInfo;
-    }
-}
-
-namespace IXVEVO.Dss.App.Web.Services {
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetBasicDeviceInformationRequest", WrapperNamespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", IsWrapped=true)]
-    public class GetBasicDeviceInformationRequest {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/", Order=0)]
-        public string NetworkID;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/service/security/2009/02/11", Order=1)]
-        public IXVEVO.Test.Framework.WebServices.Security.Default.SimpleAuthenticationSettings AdministratorAuthenticationSettings;
-    }
-}
-
-namespace IXVEVO.Dss.App.Web.Services {
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetBasicDeviceInformationResponse", WrapperNamespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", IsWrapped=true)]
-    public class GetBasicDeviceInformationResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", Order=0)]
-        public IXVEVO.Mfp.App.Web.Services.DigitalSendServiceData.Gen.Data.BoundDevice BoundDevice;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", Order=1)]
-        public IXVEVO.Dss.App.Web.Services.DeviceConnectResult DeviceConnectResult;
     }
 }
 
@@ -420,89 +375,5 @@ namespace IXVEVO.Dss.App.Web.Services {
         Service,
         
         SOE,
-    }
-}
-
-namespace IXVEVO.Dss.App.Web.Services {
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDefaultDeviceCredentialsRequest", WrapperNamespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", IsWrapped=true)]
-    public class GetDefaultDeviceCredentialsRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [System.Xml.Serialization.XmlAnyElementAttribute()]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", Order=0)]
-        public System.Xml.XmlElement Empty;
-    }
-}
-
-namespace IXVEVO.Dss.App.Web.Services {
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDefaultDeviceCredentialsResponse", WrapperNamespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", IsWrapped=true)]
-    public class GetDefaultDeviceCredentialsResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/service/security/2009/02/11", Order=0)]
-        public IXVEVO.Test.Framework.WebServices.Security.Default.SimpleAuthenticationSettings AdministratorAuthenticationSettings;
-    }
-}
-
-namespace IXVEVO.Dss.App.Web.Services {
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDeviceGroupListRequest", WrapperNamespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", IsWrapped=true)]
-    public class GetDeviceGroupListRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [System.Xml.Serialization.XmlAnyElementAttribute()]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", Order=0)]
-        public System.Xml.XmlElement Empty;
-    }
-}
-
-namespace IXVEVO.Dss.App.Web.Services {
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDeviceGroupListResponse", WrapperNamespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", IsWrapped=true)]
-    public class GetDeviceGroupListResponse {
-        
-        [System.Xml.Serialization.XmlAnyElementAttribute()]
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", Order=0)]
-        public System.Xml.XmlElement DeviceGroupList;
-    }
-}
-
-namespace IXVEVO.Dss.App.Web.Services {
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPromptListRequest", WrapperNamespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", IsWrapped=true)]
-    public class GetPromptListRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", Order=0)]
-        [System.Xml.Serialization.XmlAnyElementAttribute()]
-        public System.Xml.XmlElement Empty;
-    }
-}
-
-namespace IXVEVO.Dss.App.Web.Services {
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPromptListResponse", WrapperNamespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", IsWrapped=true)]
-    public class GetPromptListResponse {
-        
-        [System.Xml.Serialization.XmlAnyElementAttribute()]
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", Order=0)]
-        public System.Xml.XmlElement PromptList;
-    }
-}
-
-namespace IXVEVO.Dss.App.Web.Services {
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetRemotePrinterInformationRequest", WrapperNamespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", IsWrapped=true)]
-    public class GetRemotePrinterInformationRequest {
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", Order=0)]
-        public string Empty;
-    }
-}
-
-namespace IXVEVO.Dss.App.Web.Services {
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetRemotePrinterInformationResponse", WrapperNamespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", IsWrapped=true)]
-    public class GetRemotePrinterInformationResponse {
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11", Order=0)]
-        public string RemotePrinters;
     }
 }

@@ -1,6 +1,6 @@
 using IXVEVO.Common.System.Security;
-using IXVEVO.Dss.Diagnostics;
-using IXVEVO.Mfp.App.Web.Services.Framework.Addressing;
+using IXVEVO.Dss.App.Web.Framework.DataAccess.Client;
+using IXVEVO.Mfp.App.Web.Services.DigitalSendServiceData.Gen.Data;
 using IXVEVO.Mfp.App.Web.Services.Framework.DataDomains.DDShared;
 using IXVEVO.Mfp.App.Web.Services.SystemConfiguration.Data;
 using System;
@@ -9,7 +9,6 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using IXVEVO.Dss.Config;
 
 #pragma warning disable 1591
 

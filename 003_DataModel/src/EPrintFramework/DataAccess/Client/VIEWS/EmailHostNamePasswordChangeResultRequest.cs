@@ -2,13 +2,9 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.Common.Types;
 using IXVEVO.Dss.App.Web.Services;
 using IXVEVO.Mfp.App.Web.Services;
-using IXVEVO.Mfp.App.Web.Services.RolePolicyAgent.Data;
 using IXVEVO.Mfp.App.Web.Services.Framework;
-using IXVEVO.Mfp.Security;
-using IXVEVO.Mfp.Types;
 
 namespace IXVEVO.Dss.App.Web.Framework.DataAccess.Client
 {

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml;
 using System.Xml.Serialization;
-using IXVEVO.Common.System.Text;
 
 namespace IXVEVO.Dss.App.Web.Services
 {

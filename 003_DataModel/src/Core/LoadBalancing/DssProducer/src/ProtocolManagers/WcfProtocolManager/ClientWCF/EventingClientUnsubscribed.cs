@@ -68,6 +68,15 @@ namespace IXVEVO.Dss.App.Web.Framework.DataAccess.Client
 
         /// <remarks/>
         public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     /// <remarks/>
@@ -148,6 +157,15 @@ namespace IXVEVO.Dss.App.Web.Framework.DataAccess.Client
 
         /// <remarks/>
         public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     /// <remarks/>
@@ -194,6 +212,15 @@ namespace IXVEVO.Dss.App.Web.Framework.DataAccess.Client
 
         /// <remarks/>
         public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     /// <remarks/>

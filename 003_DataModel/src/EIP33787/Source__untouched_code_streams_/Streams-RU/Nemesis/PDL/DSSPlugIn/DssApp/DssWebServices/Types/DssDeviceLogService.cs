@@ -1,5 +1,4 @@
 using IXVEVO.Dss.App.WorkflowTree;
-using IXVEVO.Dss.Config.Schema.Ui.Services;
 using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics;

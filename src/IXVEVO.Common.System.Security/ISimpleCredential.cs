@@ -1,0 +1,9 @@
+namespace IXVEVO.Common.System.Security
+{
+    /// <summary>
+    /// A credential made of a user name and a password (the device web-services credentials of a bound device).
+    /// </summary>
+    public interface ISimpleCredential
+    {
+    }
+}
