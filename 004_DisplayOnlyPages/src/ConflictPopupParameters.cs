@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
-using IXVEVO.Common.System.DataIntegrity;
 using IXVEVO.Mfp.App.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework

@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using IXVEVO.Common.System.DataIntegrity;
 using IXVEVO.Mfp.App.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework

@@ -61,21 +61,51 @@ namespace IXVEVO.Common.System.Components
 						return instance;
 					}
 				}
-				Type implementation = this.FindImplementation(type);
-				if (implementation == null)
-				{
-					return null;
-				}
-				ComponentCreation creation;
-				FailureAction failureAction;
-				this.GetComponentInfo(implementation, out creation, out failureAction);
-				object component = this.Create(implementation, failureAction);
-				if (component != null && creation != ComponentCreation.AlwaysNew && creation != ComponentCreation.PerUse)
-				{
-					this.mInstances.Add(component);
-				}
-				return component;
+				return this.CreateComponent(this.FindImplementation(type, null));
 			}
+		}
+
+		/// <summary>
+		/// Returns the component of the given name: the class whose component attribute carries
+		/// the name, else the class of that full or simple type name. A kept single instance is
+		/// returned again; a factory component is created anew.
+		/// </summary>
+		/// <returns>The component, or null when none exists or its failure action says so.</returns>
+		public object Resolve(string name)
+		{
+			lock (this.mLock)
+			{
+				Type implementation = this.FindImplementation(typeof(object), name);
+				foreach (object instance in this.mInstances)
+				{
+					if (instance.GetType() == implementation)
+					{
+						return instance;
+					}
+				}
+				return this.CreateComponent(implementation);
+			}
+		}
+
+		/// <summary>
+		/// Creates a component of the class found; keeps it unless the class is created anew for
+		/// each use (AlwaysNew, PerUse, a factory component or a class found by type name only).
+		/// </summary>
+		private object CreateComponent(Type implementation)
+		{
+			if (implementation == null)
+			{
+				return null;
+			}
+			ComponentCreation creation;
+			FailureAction failureAction;
+			bool marked = this.GetComponentInfo(implementation, out creation, out failureAction);
+			object component = this.Create(implementation, failureAction);
+			if (component != null && marked && creation != ComponentCreation.AlwaysNew && creation != ComponentCreation.PerUse)
+			{
+				this.mInstances.Add(component);
+			}
+			return component;
 		}
 
 		/// <summary>
@@ -93,18 +123,24 @@ namespace IXVEVO.Common.System.Components
 		protected abstract bool GetComponentInfo(Type type, out ComponentCreation creation, out FailureAction failureAction);
 
 		/// <summary>
+		/// Name given to a class by this manager's attribute, null when it carries none.
+		/// </summary>
+		protected abstract string GetComponentName(Type type);
+
+		/// <summary>
 		/// Called once a component has been created; starts it.
 		/// </summary>
 		protected abstract void OnCreated(object component);
 
-		private Type FindImplementation(Type type)
+		private Type FindImplementation(Type type, string name)
 		{
 			ComponentCreation creation;
 			FailureAction failureAction;
-			if (!type.IsAbstract && this.GetComponentInfo(type, out creation, out failureAction))
+			if (name == null && !type.IsAbstract && this.GetComponentInfo(type, out creation, out failureAction))
 			{
 				return type;
 			}
+			Type named = null;
 			foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
 			{
 				if (assembly.IsDynamic)
@@ -122,14 +158,25 @@ namespace IXVEVO.Common.System.Components
 				}
 				foreach (Type candidate in types)
 				{
-					if (candidate != null && !candidate.IsAbstract && type.IsAssignableFrom(candidate)
-						&& this.GetComponentInfo(candidate, out creation, out failureAction))
+					if (candidate == null || candidate.IsAbstract || !type.IsAssignableFrom(candidate))
+					{
+						continue;
+					}
+					if (name == null && this.GetComponentInfo(candidate, out creation, out failureAction))
 					{
 						return candidate;
 					}
+					if (name != null && name == this.GetComponentName(candidate))
+					{
+						return candidate;
+					}
+					if (name != null && named == null && (name == candidate.FullName || name == candidate.Name))
+					{
+						named = candidate;
+					}
 				}
 			}
-			return null;
+			return named;
 		}
 
 		private object Create(Type implementation, FailureAction failureAction)

@@ -21,6 +21,13 @@ namespace IXVEVO.Common.System.Components
 		}
 
 		/// <inheritdoc/>
+		protected override string GetComponentName(Type type)
+		{
+			ManagedComponentAttribute managed = (ManagedComponentAttribute)Attribute.GetCustomAttribute(type, typeof(ManagedComponentAttribute), false);
+			return managed != null ? managed.Name : null;
+		}
+
+		/// <inheritdoc/>
 		protected override bool GetComponentInfo(Type type, out ComponentCreation creation, out FailureAction failureAction)
 		{
 			ManagedComponentAttribute managed = (ManagedComponentAttribute)Attribute.GetCustomAttribute(type, typeof(ManagedComponentAttribute), false);

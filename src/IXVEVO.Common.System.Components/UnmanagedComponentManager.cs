@@ -3,7 +3,8 @@ using System;
 namespace IXVEVO.Common.System.Components
 {
 	/// <summary>
-	/// Creates and hands out the classes marked [UnmanagedComponent] or [FactoryComponent].
+	/// Creates and hands out the classes marked [UnmanagedComponent] or [FactoryComponent], and
+	/// the unmarked <see cref="ISingleton"/> classes (one instance each).
 	/// An <see cref="ISingleton"/> is started when it is created.
 	/// </summary>
 	public sealed class UnmanagedComponentManager : ComponentManager
@@ -22,6 +23,14 @@ namespace IXVEVO.Common.System.Components
 		}
 
 		/// <inheritdoc/>
+		protected override string GetComponentName(Type type)
+		{
+			UnmanagedComponentAttribute unmanaged = (UnmanagedComponentAttribute)Attribute.GetCustomAttribute(type, typeof(UnmanagedComponentAttribute), false);
+			FactoryComponentAttribute factory = (FactoryComponentAttribute)Attribute.GetCustomAttribute(type, typeof(FactoryComponentAttribute), false);
+			return unmanaged != null ? unmanaged.Name : (factory != null ? factory.Name : null);
+		}
+
+		/// <inheritdoc/>
 		protected override bool GetComponentInfo(Type type, out ComponentCreation creation, out FailureAction failureAction)
 		{
 			UnmanagedComponentAttribute unmanaged = (UnmanagedComponentAttribute)Attribute.GetCustomAttribute(type, typeof(UnmanagedComponentAttribute), false);
@@ -32,9 +41,9 @@ namespace IXVEVO.Common.System.Components
 				return true;
 			}
 			FactoryComponentAttribute factory = (FactoryComponentAttribute)Attribute.GetCustomAttribute(type, typeof(FactoryComponentAttribute), false);
-			creation = ComponentCreation.AlwaysNew;
+			creation = factory != null ? ComponentCreation.AlwaysNew : ComponentCreation.Singleton;
 			failureAction = factory != null ? factory.FailureAction : FailureAction.Abort;
-			return factory != null;
+			return factory != null || typeof(ISingleton).IsAssignableFrom(type);
 		}
 
 		/// <inheritdoc/>

@@ -1,5 +1,4 @@
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.DataModel.Converter;
 using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
@@ -11,7 +10,6 @@ using IXVEVO.Common.System.ComponentModel;
 using IXVEVO.Common.System.DataModel;
 using IXVEVO.Common.System;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Common.System.DataIntegrity;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
 {

@@ -2,8 +2,6 @@ using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System;
 using System.Xml.Serialization;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.Diagnostics.RemoteProcessTrace;
-using IXVEVO.Common.System.Reflection;
 
 using IXVEVO.Common.System;
 using IXVEVO.Common.System.Security;

@@ -1,6 +1,5 @@
 using System;
 using IXVEVO.Common.System.DataModel;
-using IXVEVO.Common.System.DataIntegrity;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 

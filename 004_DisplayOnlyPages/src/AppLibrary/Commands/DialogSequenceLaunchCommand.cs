@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Threading;
-using IXVEVO.Common.System.DataIntegrity;
 using IXVEVO.Common.System.Components;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System;

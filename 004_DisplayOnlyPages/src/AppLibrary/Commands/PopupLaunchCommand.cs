@@ -4,12 +4,8 @@ using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System;
 using System.Xml.Serialization;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.Diagnostics.RemoteProcessTrace;
-using IXVEVO.Common.System.DataModel.Converter;
-using IXVEVO.Common.System.ComponentModel;
 using IXVEVO.Common.System.DataModel;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
-using IXVEVO.Common.System.DataIntegrity;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
 {
@@ -87,6 +83,44 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 
         #endregion
 
-        
+        #region Command Implementation
+
+        protected override bool OnCanExecute( object parameter )
+        {
+            return parameter is PopupParameters && !this.Showing;
+        }
+
+        protected override void OnExecute( object parameter )
+        {
+            this.Parameter = (PopupParameters)parameter;
+            this.TypeOfForm = this.Parameter.TypeOfForm;
+            this.Result = FormResult.None;
+            this.mPopupIsClosed = false;
+            this.Showing = true;
+            this.Popup = this.LaunchForm( this.Parameter, this.OnPopupClosed );
+        }
+
+        private void OnPopupClosed( IPopupDialog popup )
+        {
+            this.Result = popup.Result;
+            this.TheClosingReason = popup.ClosingReason;
+            this.Showing = false;
+            this.mPopupIsClosed = true;
+            EventHandler popupClosed = this.PopupClosed;
+            if( popupClosed != null )
+            {
+                popupClosed( this, EventArgs.Empty );
+            }
+        }
+
+        /// <summary>
+        /// orders popups by the kind of form they show
+        /// </summary>
+        public int CompareTo( PopupLaunchCommand other )
+        {
+            return other == null ? 1 : this.TypeOfForm.CompareTo( other.TypeOfForm );
+        }
+
+        #endregion
     }//End PopupLaunchCommand Class
 }

@@ -15,8 +15,6 @@ using IXVEVO.NST.Jpf;
 using IXVEVO.Mfp.Framework.Service;
 using IXVEVO.NSTInformation;
 using IXVEVO.NST.Jpf.Configuration;
-using Microsoft.Practices.CompositeUI.Services;
-using Microsoft.Practices.CompositeUI;
 using IXVEVO.Common.System.Components;
 using IXVEVO.NST.Remote;
 using IXVEVO.Common.Types.DataDictionary;

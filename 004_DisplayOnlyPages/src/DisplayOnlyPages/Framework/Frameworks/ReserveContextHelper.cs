@@ -3,11 +3,6 @@ using IXVEVO.Common.System.Components;
 using IXVEVO.Common.Types.Service;
 using IXVEVO.Mfp.Framework.Service;
 using IXVEVO.Mfp.Framework.Configuration;
-using Microsoft.Practices.CompositeUI.Utility;
-using Microsoft.Practices.CompositeUI;
-using Microsoft.Practices.CompositeUI.EventBroker;
-using Microsoft.Practices.CompositeUI.WinForms;
-using Microsoft.Practices.CompositeUI.Management;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 using IXVEVO.Mfp.Framework;
 using IXVEVO.Mfp.App.Framework.Security;
@@ -21,7 +16,6 @@ using IXVEVO.Common.System.Windows;
 using IXVEVO.Mfp.Framework.Management;
 using IXVEVO.Mfp.Framework.Hardware;
 using IXVEVO.Mfp.Device.Services.ScanToDevice;
-using Microsoft.Practices.CompositeUI.Services;
 using IXVEVO.Mfp.App.ControlPanel.Framework.Security;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework

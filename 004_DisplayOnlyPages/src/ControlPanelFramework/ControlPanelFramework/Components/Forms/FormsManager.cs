@@ -5,6 +5,7 @@ using System.Collections;
 
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System.Components;
+using IXVEVO.Common.System;
 using IXVEVO.Common.System.Diagnostics;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
@@ -16,7 +17,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 	public sealed class FormsManager : ISingleton, IFormsManager
 	{
 		#region Member Variables
-		private Stack mFormStack = null;
+		private Stack mFormStack = new Stack();
 		private HPTrace mTrace = new HPTrace("FormsManager");
 		private static bool mFirstDisplay = true;
 		private bool mResetting = false;
@@ -133,6 +134,42 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 					// pbm 1250995 - pass the value set onto the automation manager also.
 					((AutomationManager)AutomationManager.Instance).IsFocused = value;
 				}
+			}
+		}
+		#endregion
+
+		#region Form Stack
+		/// <summary>
+		/// Puts a form that is being shown on top of the stack and signals that it is displayed.
+		/// </summary>
+		public void PushForm(IForm form)
+		{
+			lock (this.mFormStack.SyncRoot)
+			{
+				this.mFormStack.Push(form);
+			}
+			this.mTrace.WriteTrace(TraceLevel.Info, "Form displayed: " + form.ID);
+			this.mFormDisplayedHelper.Raise(form, EventArgs.Empty);
+		}
+
+		/// <summary>
+		/// Takes a closed form, and every form above it, off the stack; signals when the home screen is shown again.
+		/// </summary>
+		public void PopForm(IForm form)
+		{
+			lock (this.mFormStack.SyncRoot)
+			{
+				if (!this.mFormStack.Contains(form))
+				{
+					return;
+				}
+				while (this.mFormStack.Pop() != form)
+				{
+				}
+			}
+			if (this.AtHomeScreen)
+			{
+				this.mHomeScreenDisplayedHelper.Raise(this, EventArgs.Empty);
 			}
 		}
 		#endregion

@@ -1,16 +1,13 @@
 using System;
 using System.Threading;
+using System.Windows.Forms;
 
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.ComponentModel;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Common.System.Diagnostics.RemoteProcessTrace;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
-using IXVEVO.Common.System.Exception;
 using IXVEVO.Common.System;
-using IXVEVO.Common.System.DataModel.Converter;
+using IXVEVO.Common.System.Components;
 using IXVEVO.Common.System.DataModel;
-using IXVEVO.Common.System.DataIntegrity;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
 {
@@ -140,6 +137,101 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
               this.mCanExecuteChangedHelper.Raise( this, EventArgs.Empty );
           }
         }
+        #endregion
+
+        #region ICommand Implementation
+
+        public string ContentionTitle { get; set; }
+
+        public StringInfo ContentionTitleString { get; set; }
+
+        public string ContentionText { get; set; }
+
+        public StringInfo ContentionTextString { get; set; }
+
+        public object ContentionProvider { get; set; }
+
+        public object ContentionConsumer { get; set; }
+
+        /// <summary>
+        /// true when the command is not executing and the derived command accepts the parameter
+        /// </summary>
+        public bool CanExecute( object parameter )
+        {
+            return !this.Executing && this.OnCanExecute( parameter );
+        }
+
+        /// <summary>
+        /// executes the command; CommandExecutionComplete is raised through OnCommandExecuted,
+        /// at once when the command fails
+        /// </summary>
+        public void Execute( object parameter )
+        {
+            this.Executing = true;
+            this.mCommandCompletedEvent.Reset();
+            try
+            {
+                this.OnExecute( parameter );
+            }
+            catch
+            {
+                this.OnCommandExecuted();
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// ends the execution: signals the waiting threads and raises CommandExecutionComplete
+        /// </summary>
+        public void OnCommandExecuted()
+        {
+            this.Executing = false;
+            this.mCommandCompletedEvent.Set();
+            this.mCommandExecutionCompleteHelper.Raise( this, EventArgs.Empty );
+        }
+
+        /// <summary>
+        /// waits until the command has finished executing
+        /// </summary>
+        /// <returns>false when the timeout elapsed first</returns>
+        public bool WaitForCompletion( int millisecondsTimeout )
+        {
+            return this.mCommandCompletedEvent.WaitOne( millisecondsTimeout );
+        }
+
+        public void Dispose()
+        {
+            this.mCommandCompletedEvent.Close();
+        }
+
+        #endregion
+
+        #region Form Launching
+
+        /// <summary>
+        /// creates the popup form named in the parameters, puts it on top of the forms manager's
+        /// stack and shows it; when it closes it is taken off the stack and <paramref name="closed"/> is called
+        /// </summary>
+        protected IPopupDialog LaunchForm( PopupParameters parameters, Action<IPopupDialog> closed )
+        {
+            IPopupDialog form = UnmanagedComponentManager.Instance.Resolve( parameters.PopupName ) as IPopupDialog;
+            if( form == null )
+            {
+                throw new InvalidOperationException( "No popup form named " + parameters.PopupName );
+            }
+            IFormsManager formsManager = this.TheFormsManager;
+            form.FormParent = formsManager.TopmostForm;
+            form.FormClosed += delegate( object sender, FormClosedEventArgs e )
+            {
+                formsManager.PopForm( form );
+                closed( form );
+                this.OnCommandExecuted();
+            };
+            formsManager.PushForm( form );
+            form.Show( parameters );
+            return form;
+        }
+
         #endregion
 
         #region Virtual Methods and Delegates

@@ -1,15 +1,12 @@
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Common.System.ComponentModel;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 using System.Xml.Serialization;
-using IXVEVO.Common.System.DataModel.Converter;
 using System.Xml.Schema;
 using System.Diagnostics.CodeAnalysis;
 
 using IXVEVO.Common.System;
-using IXVEVO.Common.System.DataIntegrity;
 using IXVEVO.Common.System.DataModel;
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
 {

@@ -3,7 +3,6 @@ using IXVEVO.Common.System.Components;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System;
 using IXVEVO.Common.System.DataModel;
-using IXVEVO.Common.System.DataIntegrity;
 using IXVEVO.Mfp.App.Framework;
 using System.Collections;
 

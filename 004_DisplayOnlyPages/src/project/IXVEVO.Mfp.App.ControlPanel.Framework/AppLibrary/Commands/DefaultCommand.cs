@@ -1,13 +1,11 @@
 using System.CodeDom;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using IXVEVO.Common.System.DataIntegrity;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System;
 using IXVEVO.Common.System.Diagnostics;
 using Microsoft.CSharp;
-using IXVEVO.Common.System.Diagnostics.RemoteProcessTrace;
 
 using IXVEVO.Common.System.Components;
 namespace IXVEVO.Mfp.App.ControlPanel.Framework

@@ -48,5 +48,32 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
         
 
         #endregion
+
+        #region Command Implementation
+
+        protected override bool OnCanExecute(object parameter)
+        {
+            return parameter is PopupParameters;
+        }
+
+        protected override void OnExecute(object parameter)
+        {
+            this.Parameter = (PopupParameters)parameter;
+            this.Result = FormResult.None;
+            this.Dialog = this.LaunchForm(this.Parameter, this.OnDialogClosed);
+        }
+
+        private void OnDialogClosed(IPopupDialog dialog)
+        {
+            this.Result = dialog.Result;
+            this.TheClosingReason = dialog.ClosingReason;
+            EventHandler dialogClosed = this.DialogClosed;
+            if (dialogClosed != null)
+            {
+                dialogClosed(this, EventArgs.Empty);
+            }
+        }
+
+        #endregion
     }
 }

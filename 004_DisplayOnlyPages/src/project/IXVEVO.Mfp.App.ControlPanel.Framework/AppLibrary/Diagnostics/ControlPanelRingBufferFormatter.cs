@@ -1,6 +1,5 @@
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System.DataModel;
-using IXVEVO.Common.System.DataIntegrity;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework

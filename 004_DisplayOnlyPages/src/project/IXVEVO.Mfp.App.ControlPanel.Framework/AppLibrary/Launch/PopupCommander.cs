@@ -1,10 +1,8 @@
 using IXVEVO.Common.System.Diagnostics;
 using System.Collections.Generic;
-using IXVEVO.Common.System.ComponentModel;
 using IXVEVO.Common.System.DataModel;
 using IXVEVO.Common.System;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
-using IXVEVO.Common.System.DataIntegrity;
 using IXVEVO.Common.System.Components;
 using IXVEVO.Mfp.App.Framework;
 using System.Diagnostics.CodeAnalysis;
@@ -44,5 +42,56 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
                 return ControlPanelFrameworkFactory.Instance.GlobalInstance.Resolve<PopupCommander>();
             }
         }
+
+        /// <summary>
+        /// The command of the popup shown last.
+        /// </summary>
+        public PopupLaunchCommand CurrentCommand
+        {
+            get { return this.mCurrentCommand; }
+        }
+
+        /// <summary>
+        /// Shows a popup: executes a new launch command with the parameters and keeps it until the popup closes.
+        /// </summary>
+        /// <returns>The launch command of the popup.</returns>
+        public PopupLaunchCommand ShowPopup( PopupParameters parameters )
+        {
+            PopupLaunchCommand command = new PopupLaunchCommand();
+            command.PopupClosed += delegate
+            {
+                lock( this.mCommandListSynchLock )
+                {
+                    this.mCommands.Remove( command );
+                }
+            };
+            lock( this.mCommandListSynchLock )
+            {
+                this.mCommands.Add( command );
+                this.mCurrentCommand = command;
+            }
+            command.Execute( parameters );
+            return command;
+        }
+
+        #region ISingleton Members
+
+        public void Start()
+        {
+            this.mCommandListSynchLock = new object();
+            this.mCommands = new List<PopupLaunchCommand>();
+            this.mCurrentCommand = new PopupLaunchCommand();
+            this.mResetReason = ClosingReason.None;
+        }
+
+        public void Stop()
+        {
+            lock( this.mCommandListSynchLock )
+            {
+                this.mCommands.Clear();
+            }
+        }
+
+        #endregion
     }
 }
