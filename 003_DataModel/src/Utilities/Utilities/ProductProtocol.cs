@@ -18,5 +18,11 @@ namespace IXVEVO.Dss.App.Types
         webServicesStar,
 
         oxpd,
+
+        Jedi,
+
+        Template,
+
+        unknown,
     }
 }

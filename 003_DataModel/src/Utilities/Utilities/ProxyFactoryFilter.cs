@@ -41,5 +41,25 @@ namespace IXVEVO.Dss.App.Types
         /// Future Smart
         /// </summary>
         FutureSmart,
+        /// <summary>DSMP (legacy digital send management protocol) device</summary>
+        Dsmp,
+        /// <summary>DSMP XML device</summary>
+        DsmpXml,
+        /// <summary>DSMP binary device</summary>
+        DsmpBinary,
+        /// <summary>Jedi device</summary>
+        Jedi,
+        /// <summary>Jedi device reached through its web services</summary>
+        MFPJediWebServices,
+        /// <summary>Legacy device</summary>
+        Legacy,
+        /// <summary>Jedi TemplateEx device</summary>
+        JediTemplateEx,
+        /// <summary>TemplateEx device</summary>
+        TemplateEx,
+        /// <summary>Hawks device</summary>
+        Hawks,
+        /// <summary>Template created from a device</summary>
+        TemplateFromDevice,
     }
 }
