@@ -1,7 +1,5 @@
 using System;
 
-using IXVEVO.Common.Types.DataDictionary;
-using IXVEVO.Common.Types.MetaData;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
 {
@@ -9,6 +7,15 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
     {
         private Type mTicketType;
         private string mJobTypeName;
+
+        /// <summary>
+        /// job type of the given ticket type, shown under the given name
+        /// </summary>
+        public JobTypeData(Type ticketType, string jobTypeName)
+        {
+            this.mTicketType = ticketType;
+            this.mJobTypeName = jobTypeName;
+        }
 
         public Type TicketType
         {
@@ -18,6 +25,15 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
         public string JobTypeName
         {
             get { return this.mJobTypeName; }         
+        }
+
+        /// <summary>
+        /// orders job types by name
+        /// </summary>
+        public int CompareTo(object obj)
+        {
+            JobTypeData other = obj as JobTypeData;
+            return other == null ? 1 : string.Compare(this.mJobTypeName, other.mJobTypeName, StringComparison.CurrentCulture);
         }
     }
 }

@@ -12,11 +12,11 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
         private IHPControlHelper mHelper;
 
         // the event list
-        private ThreadSafeEventHelper mEventListChangedHelper;
+        private ThreadSafeEventHelper mEventListChangedHelper = new ThreadSafeEventHelper();
         private BindingList<ScheduleEventEntry> mEvents;
 
         // the selected
-        private ThreadSafeEventHelper mSelectedListChangedHelper;
+        private ThreadSafeEventHelper mSelectedListChangedHelper = new ThreadSafeEventHelper();
         private Collection<string> mSelectedEvents;
 
         public IHPControlHelper ControlHelper
@@ -47,6 +47,16 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
         {
             get { return this.mSelectedEvents; }
             set { this.mSelectedListChangedHelper.UpdateProperty(ref this.mSelectedEvents, value); }
+        }
+
+        /// <summary>
+        /// drops the lists and the control helper
+        /// </summary>
+        public void Dispose()
+        {
+            this.mEvents = null;
+            this.mSelectedEvents = null;
+            this.mHelper = null;
         }
 
 

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using IXVEVO.Common.Types.DataDictionary;
-using IXVEVO.Common.Types.MetaData;
-using IXVEVO.Common.Localization;
-using IXVEVO.Common.Localization.Types;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
 {
@@ -103,6 +99,30 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
                 ScheduleEventEntry.mClockType = value;
             }
         }
+
+        /// <summary>
+        /// name shown for the entry in the schedule list
+        /// </summary>
+        public override string ToString()
+        {
+            return this.EventName;
+        }
+
+        #region IComparable Members
+
+        /// <summary>
+        /// orders entries by the time of day of the event, then by event index
+        /// </summary>
+        public int CompareTo(object obj)
+        {
+            ScheduleEventEntry other = obj as ScheduleEventEntry;
+            if (other == null)
+                return 1;
+            int result = this.EventTime.TimeOfDay.CompareTo(other.EventTime.TimeOfDay);
+            return result != 0 ? result : this.EventIndex.CompareTo(other.EventIndex);
+        }
+
+        #endregion
 
         #region IListboxImage Members
 

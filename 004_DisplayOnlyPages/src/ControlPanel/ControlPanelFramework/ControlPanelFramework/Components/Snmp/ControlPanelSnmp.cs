@@ -3,7 +3,6 @@ using IXVEVO.Common.System.Components;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System.DataModel.Dialects.Snmp;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
-using IXVEVO.Mfp.App.Framework.Security;
 using IXVEVO.Mfp.App.Framework;
 
 

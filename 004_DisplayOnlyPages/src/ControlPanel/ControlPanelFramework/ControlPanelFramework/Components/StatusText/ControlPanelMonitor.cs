@@ -17,6 +17,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 			mStatusTextProvider = new PmlStatusTextProvider();
 			mStatusTextProvider.ControlHelper = this as IHPControlHelper;
 			mStatusTextProvider.ShowPopupsOnly = false;
+			mStatusTextProvider.TopMessageChanged += OnTopMessageChanged;
 			BufferMessage = new string[4];
 			for (int i = 0; i < BufferText.Length; i++)
 			{
@@ -48,9 +49,38 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 			}
 		}
 
+		/// <summary>
+		/// Gets the status text provider whose top message the buffer shows
+		/// </summary>
+		public PmlStatusTextProvider StatusTextProvider
+		{
+			get
+			{
+				return mStatusTextProvider;
+			}
+		}
+
+		/// <summary>
+		/// Copies the lines of the top status message into the buffer, each cut to the
+		/// panel's line length; lines the message does not fill are empty
+		/// </summary>
+		private void OnTopMessageChanged(object sender, EventArgs e)
+		{
+			MessageStateMapping top = mStatusTextProvider.CurrentTopStatusMessage;
+			for (int i = 0; i < BufferText.Length; i++)
+			{
+				string line = (top != null && i < top.Messages.Count) ? top.Messages[i] ?? "" : "";
+				BufferText[i] = line.Length > DisplayLineLength ? line.Substring(0, DisplayLineLength) : line;
+			}
+		}
+
 		#endregion
 
 		#region Member Variables
+		/// <summary>
+		/// Number of characters of a display line.
+		/// </summary>
+		private const int DisplayLineLength = 20;
 		/// <summary>
 		/// Provides the LocalizationMappings for Messages.
 		/// </summary>

@@ -1,6 +1,3 @@
-using IXVEVO.Mfp.Pml.Application.Status;
-using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System;
 using IXVEVO.Mfp.App.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework

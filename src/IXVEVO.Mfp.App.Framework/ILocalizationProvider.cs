@@ -1,0 +1,9 @@
+namespace IXVEVO.Mfp.App.Framework
+{
+    /// <summary>
+    /// Localizes the strings the control panel shows.
+    /// </summary>
+    public interface ILocalizationProvider
+    {
+    }
+}
