@@ -1,5 +1,4 @@
 using System.Linq;
-using IXVEVO.Common.System.ConstraintEngine;
 using IXVEVO.Common.System.DataModel;
 using IXVEVO.Mfp.App.Web.Services;
 

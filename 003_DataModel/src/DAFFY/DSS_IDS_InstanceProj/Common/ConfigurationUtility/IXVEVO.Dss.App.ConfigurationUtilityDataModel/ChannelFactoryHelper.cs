@@ -1,6 +1,5 @@
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Dss.App.Web.Services;
-using IXVEVO.Dss.App.Web.Services.Framework;
 using System.ServiceModel;
 using IXVEVO.Mfp.App.Web.Services.Framework;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel;

@@ -8,25 +8,16 @@ using System.Windows.Controls;
 using System.Threading;
 using System.Threading.Tasks;
 
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Constants;
 
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System.DataModel;
-using IXVEVO.Common.System.ConstraintEngine.Types;
-using IXVEVO.Common.System.ConstraintEngine;
 using System.Windows.Data;
-using IXVEVO.Common.System.Device;
 
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel;
-using IXVEVO.Mfp.App.Framework.Administration;
-using IXVEVO.Common.System.Configuration;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.Web.Services;
-using IXVEVO.Dss.App.Web.Services.Framework;
 using IXVEVO.Dss.App.Web.Services.Data;
 using IXVEVO.Common.System.Security;
-using IXVEVO.Dss.App.Web.Services.KeyService.Data;
-using IXVEVO.Mfp.App.Web.Services.Folder;
 using System.Xml;
 using IXVEVO.Mfp.App.Web.Services.SystemConfiguration;
 using IXVEVO.Mfp.App.Framework;

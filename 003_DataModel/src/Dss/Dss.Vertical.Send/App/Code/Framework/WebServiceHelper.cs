@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using System.Threading;
 
-using IXVEVO.Common.System.Configuration;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Mfp.App.Web.Services.Framework;
 using IXVEVO.Mfp.App.Web.Services.Framework.Enumeration;
 using IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data;
 using IXVEVO.Mfp.App.Web.Services.Framework.Transfer;
-using IXVEVO.Mfp.Types;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
