@@ -167,7 +167,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 
         public virtual ProxyFactoryFilter ProxyFactoryFilter
         {
-            get { return null; }
+            get { return ProxyFactoryFilter.None; }
 
         }
 
