@@ -1,13 +1,7 @@
 using System.Collections.Generic;
-using IXVEVO.Common.System.ConstraintEngine;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.App.Services.Framework;
-using IXVEVO.Mfp.App.Framework.JobTicketCatalog;
-using IXVEVO.Mfp.App.Framework.DataModels;
-using IXVEVO.Dss.Common.Framework.Entities;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Mfp.Pja.Jobs;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
@@ -53,5 +47,74 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         private BoundDevice _boundDevice;
 
         #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Creates the configuration window model of <paramref name="boundDevice"/>; its tabs' data models are added with AddDataModel.
+        /// </summary>
+        public ConfigureMfpDataModel(BoundDevice boundDevice)
+        {
+            _boundDevice = boundDevice;
+            _dataModelList = new List<DataModel>();
+            Helper.BoundDevice = boundDevice;
+        }
+
+        /// <summary>
+        /// The device being configured.
+        /// </summary>
+        public BoundDevice BoundDevice
+        {
+            get { return _boundDevice; }
+        }
+
+        /// <summary>
+        /// Adds a tab's data model, which gets this model as parent.
+        /// </summary>
+        public void AddDataModel(DataModel dataModel)
+        {
+            dataModel.Parent = this;
+            _dataModelList.Add(dataModel);
+        }
+
+        /// <summary>
+        /// Has each tab's data model get its data from the device.
+        /// </summary>
+        public void GetData()
+        {
+            RunGetData(() => _trace.WriteTrace(TraceLevel.Info, "Configuring device " + _boundDevice.NetworkID), () =>
+            {
+                foreach (DataModel dataModel in _dataModelList)
+                {
+                    IDataModel model = dataModel as IDataModel;
+                    if (model != null)
+                    {
+                        model.GetData();
+                    }
+                }
+            });
+        }
+
+        /// <summary>
+        /// Has each dirty tab's data model send its settings to the device.
+        /// </summary>
+        public void SetData()
+        {
+            RunSetData(() =>
+            {
+                foreach (DataModel dataModel in _dataModelList)
+                {
+                    IDataModel model = dataModel as IDataModel;
+                    if (model != null && dataModel.Dirty)
+                    {
+                        model.SetData();
+                    }
+                }
+                Dirty = false;
+            });
+        }
+
+        #endregion Methods
+
     }
 }

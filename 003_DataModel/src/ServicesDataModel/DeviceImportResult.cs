@@ -1,4 +1,5 @@
 using System;
+using IXVEVO.Dss.App.ConfigurationUtility.ConstantsAndTypes;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
 {
@@ -17,8 +18,33 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
 
         public String LocalizedErrorType => GetErrorTypeLocalized(mErrorType);
 
-        public String NetworkID { get; set; }
+        public String NetworkID { get { return mNetworkID; } set { mNetworkID = value; } }
            
-        public String Description { get; set; }
+        public String Description { get { return mDescription; } set { mDescription = value; } }
+
+        /// <summary>
+        /// The localized text of an import error type.
+        /// </summary>
+        private static String GetErrorTypeLocalized(ImportErrorTypes errorType)
+        {
+            switch (errorType)
+            {
+                case ImportErrorTypes.UnableToCommunicate:
+                    return DeviceImportStrings.UnableToCommunicate;
+                case ImportErrorTypes.DuplicateDeviceID:
+                    return DeviceImportStrings.DuplicateDeviceID;
+                case ImportErrorTypes.DssNotAllowed:
+                    return DeviceImportStrings.DssNotAllowed;
+                case ImportErrorTypes.Hijacked:
+                    return DeviceImportStrings.Hijacked;
+                case ImportErrorTypes.NotSupported:
+                    return DeviceImportStrings.NotSupported;
+                case ImportErrorTypes.InvalidCredentials:
+                    return DeviceImportStrings.InvalidCredentials;
+                default:
+                    return DeviceImportStrings.OutOfLicenses;
+            }
+        }
+
     }
 }

@@ -2,12 +2,12 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
 {
     public enum ImportErrorTypes
     {
-        cUnableToCommunicate,
-        cDuplicateDevice,
-        cDssNotAllowed,
-        cHiJackText,
-        cNotSupported,
-        cDeliveryStatusTypeInvalidCredentials,
-        cOutOfLicenses
+        UnableToCommunicate,
+        DuplicateDeviceID,
+        DssNotAllowed,
+        Hijacked,
+        NotSupported,
+        InvalidCredentials,
+        OutOfLicenses
     }
 }

@@ -7,41 +7,11 @@ using System.Windows;
 using System.Windows.Input;
 using System.Windows.Threading;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Dss.App.ConfigurationUtility.ConstantsAndTypes;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureSystem;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureUser;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.ElementManager;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.General;
-using IXVEVO.Dss.App.ConfigurationUtility.UI.General;
-using IXVEVO.Dss.App.Services.Email;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.App.Types.CrawlerTypes;
-using IXVEVO.Dss.App.Types.EmailTypes;
+using IXVEVO.Dss.App.Web.Framework.DataAccess.Client;
 using IXVEVO.Dss.App.Web.Services;
-using IXVEVO.Dss.App.Web.Services.AddressingService;
-using IXVEVO.Dss.App.Web.Services.AuthenticationService;
-using IXVEVO.Dss.App.Web.Services.DigitalSendingService;
-using IXVEVO.Dss.App.Web.Services.DigitalSendingService.Admin;
-using IXVEVO.Dss.App.Web.Services.DigitalSendingService.Printers;
-using IXVEVO.Dss.App.Web.Services.DigitalSendingService.Printers.Attributes;
-using IXVEVO.Dss.App.Web.Services.DigitalSendingService.Printers.Jobs;
-using IXVEVO.Dss.App.Web.Services.DigitalSendingService.Printers.Scheduled;
-using IXVEVO.Dss.App.Web.Services.DigitalSendingService.Templates;
-using IXVEVO.Dss.App.Web.Services.FaxService;
-using IXVEVO.Dss.App.Web.Services.LdapAuthenticationAgent;
-using IXVEVO.Dss.App.Web.Services.LicenseService;
-using IXVEVO.Dss.App.Web.Services.NovellNdsAuthenticationAgent;
-using IXVEVO.Dss.App.Web.Services.SecurityService;
-using IXVEVO.Dss.App.Web.Services.SystemConfigurationService;
-using IXVEVO.Dss.App.Web.Services.WebServicesContracks;
-using IXVEVO.Dss.App.Web.Services.WorkflowService;
-using IXVEVO.Dss.Common;
-using IXVEVO.Dss.DeviceAdapterCreator.ConstantsAndTypes;
-using IXVEVO.Mfp.App.Web.Services.Framework.Addressing;
-using IXVEVO.Mfp.App.Web.Services.WindowsAuthenticationAgent;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Templates;
-using IXVEVO.DigitalSending.Server.Mfp;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
 {
@@ -142,7 +112,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
             set { mBoundDevices = value; }
         }
         private int mSeatsAvailable = 0;
-        public int SeatsAvailable { get; set; }
+        public int SeatsAvailable { get { return mSeatsAvailable; } set { mSeatsAvailable = value; OnPropertyChanged("SeatsAvailable"); } }
 
         private Collection<BoundDevice> mSelectedBoundDevices = new Collection<BoundDevice>();
         public Collection<BoundDevice> SelectedBoundDevices
@@ -250,7 +220,210 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
 
         #region Public Methods
 
+        /// <summary>
+        /// Creates the Add Device window model of the DSS whose devices <paramref name="serviceMfpConfigurationDataModel"/> shows.
+        /// </summary>
+        public AddMfpDataModel(ServiceMfpConfigurationDataModel serviceMfpConfigurationDataModel)
+        {
+            mServiceMfpConfigurationDataModel = serviceMfpConfigurationDataModel;
+            mServiceEndpointAddress = new EndpointAddress(DigitalSendingServiceProxy.ServiceAddress);
+            mFindDevicesTimeout = AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "FindDevicesTimeout", mFindDevicesTimeout);
+            mDeviceConnectTimeout = AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "DeviceConnectTimeout", mDeviceConnectTimeout);
+            mSynchronizedApplySetCompleteEvent = new AutoResetEvent(false);
+            mSynchronizedUpdateDataCompleteEvent = new AutoResetEvent(false);
+            mFindDevicesCommand = new RelayCommand(parameter => FindDevices());
+            mAddDeviceCommand = new RelayCommand(parameter => AddDevice(mHostnameIPText), parameter => !string.IsNullOrEmpty(mHostnameIPText));
+            mAddDiscoveredDevicesCommand = new RelayCommand(parameter =>
+            {
+                m_AddDiscoveredDevicesCancelled = false;
+                foreach (DiscoveredDevice device in mSelectedDiscoveredDevices)
+                {
+                    if (m_AddDiscoveredDevicesCancelled)
+                    {
+                        break;
+                    }
+                    AddDevice(device.NetworkID);
+                }
+            }, parameter => mSelectedDiscoveredDevices.Count > 0);
+            mRemoveBoundDevicesCommand = new RelayCommand(parameter => RemoveBoundDevices(), parameter => mSelectedBoundDevices.Count > 0);
+            mOkButtonCommand = new RelayCommand(parameter =>
+            {
+                SetData();
+                CloseAddDevicesWindow?.Invoke(this, EventArgs.Empty);
+            });
+        }
+
+        /// <summary>
+        /// Fetches the free licence seats and shows the devices already bound to the DSS.
+        /// </summary>
+        public void GetData()
+        {
+            int seats = 0;
+            RunGetData(() =>
+            {
+                IDigitalSendingService client = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
+                seats = WebServiceHelper.Invoke(() => client.GetTotalSeatsInSystem(new GetTotalSeatsInSystemRequest())).TotalSeatsInSystem
+                    - WebServiceHelper.Invoke(() => client.GetTotalSeatsInUse(new GetTotalSeatsInUseRequest())).TotalSeatsInUse;
+            }, () =>
+            {
+                SeatsAvailable = seats;
+                mBoundDevices.Clear();
+                foreach (BoundDevice device in mServiceMfpConfigurationDataModel.BoundDevices)
+                {
+                    mBoundDevices.Add(device);
+                }
+            });
+        }
+
+        /// <summary>
+        /// Removes the devices marked for removal from the DSS, then refreshes the main window's devices.
+        /// </summary>
+        public void SetData()
+        {
+            RunSetData(() =>
+            {
+                IDigitalSendingService client = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
+                foreach (BoundDevice device in mRemovedDevices)
+                {
+                    RemoveAdaptedDeviceRequest request = new RemoveAdaptedDeviceRequest();
+                    request.BoundDeviceInfo = device.NetworkID;
+                    request.IPAddress = device.IpAddress;
+                    WebServiceHelper.Invoke(() => client.RemoveAdaptedDevice(request));
+                }
+                mRemovedDevices.Clear();
+            });
+            mServiceMfpConfigurationDataModel.GetData();
+        }
+
         #endregion
+
+        #region IDigitalSendingServiceCallback
+
+        /// <summary>
+        /// Devices the DSS discovered: shown in DiscoveredDevices.
+        /// </summary>
+        public void FindDeviceComplete(FindDeviceComplete request)
+        {
+            if (!EndOperation(request.OperationID))
+            {
+                return;
+            }
+            Dispatcher.BeginInvoke(new Action(() =>
+            {
+                mDiscoveredDevices.Clear();
+                for (int i = 0; request.DeviceIpAddrs != null && i < request.DeviceIpAddrs.Length; i++)
+                {
+                    DiscoveredDevice device = new DiscoveredDevice();
+                    device.IpAddress = request.DeviceIpAddrs[i];
+                    device.NetworkID = request.DeviceIpAddrs[i];
+                    device.Hostname = request.DeviceHostnames != null && i < request.DeviceHostnames.Length ? request.DeviceHostnames[i] : null;
+                    device.MakeAndModel = request.DeviceModels != null && i < request.DeviceModels.Length ? request.DeviceModels[i] : null;
+                    device.Description = request.DeviceDescs != null && i < request.DeviceDescs.Length ? request.DeviceDescs[i] : null;
+                    mDiscoveredDevices.Add(device);
+                }
+                ClosePleaseWait?.Invoke(this, EventArgs.Empty);
+            }));
+        }
+
+        /// <summary>
+        /// A device the DSS was asked to add: added to the bound devices, or reported as a duplicate or as refusing the credentials.
+        /// </summary>
+        public void AddDeviceComplete(AddDeviceComplete request)
+        {
+            if (!EndOperation(request.OperationID))
+            {
+                return;
+            }
+            ReceivedAsyncComplete = true;
+            Dispatcher.BeginInvoke(new Action(() =>
+            {
+                if (!string.IsNullOrEmpty(request.duplicateDeviceNetworkID))
+                {
+                    DuplicateDeviceIDEventArgs duplicate = new DuplicateDeviceIDEventArgs();
+                    duplicate.CurrentNetworkID = request.deviceNetworkID;
+                    duplicate.DuplicateNetworkID = request.duplicateDeviceNetworkID;
+                    duplicate.IsDeviceImport = mIsDeviceImport;
+                    OnDuplicateDeviceID(duplicate);
+                }
+                else if (request.DeviceConnectResult == DeviceConnectResult.invalidCredentials)
+                {
+                    DeviceAdminCredentialsInvalidEventArgs credentials = new DeviceAdminCredentialsInvalidEventArgs();
+                    credentials.NetworkID = request.deviceNetworkID;
+                    credentials.Device = request.BoundDevice;
+                    credentials.FirstTime = mFirstTimeAdminCredentials;
+                    OnDeviceAdminCredentialsInvalid(credentials);
+                }
+                else if (request.BoundDevice != null && request.OperationResults == OperationResults.Success)
+                {
+                    mAddedDevices.Add(request.BoundDevice);
+                    mBoundDevices.Add(request.BoundDevice);
+                }
+                else
+                {
+                    _trace.WriteTrace(TraceLevel.Warning, "Device " + request.deviceNetworkID + " not added: " + request.FailureDetails);
+                }
+                mSynchronizedUpdateDataCompleteEvent.Set();
+                if (mClosePleaseWaitOnDataComplete)
+                {
+                    ClosePleaseWait?.Invoke(this, EventArgs.Empty);
+                }
+            }));
+        }
+
+        public void BatchConfigureDeviceComplete(BatchConfigureDeviceComplete request)
+        {
+            TraceOtherCallback("BatchConfigureDeviceComplete");
+        }
+
+        public void RestoreRequestAsyncComplete(RestoreRequestAsyncComplete request)
+        {
+            TraceOtherCallback("RestoreRequestAsyncComplete");
+        }
+
+        public void ServiceSettingsChangedEvent(ServiceSettingsChangedEvent request)
+        {
+            TraceOtherCallback("ServiceSettingsChangedEvent");
+        }
+
+        #endregion IDigitalSendingServiceCallback
+
+        /// <summary>
+        /// Callbacks of other DSS operations are not for adding devices: they are only traced.
+        /// </summary>
+        private void TraceOtherCallback(string callbackName)
+        {
+            _trace.WriteTrace(TraceLevel.Verbose, callbackName + " is not an add device callback");
+        }
+
+        /// <summary>
+        /// Where the DSS calls this model back: the CallbackAddress setting (the Configuration Utility hosts its callback service there).
+        /// </summary>
+        private EndpointReferenceType CallbackReference()
+        {
+            EndpointReferenceType reference = new EndpointReferenceType();
+            reference.Address = new AttributedURI();
+            reference.Address.Value = AppSettingsReader.GetValue(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "CallbackAddress");
+            return reference;
+        }
+
+        private void StartOperation(string operationId, EndpointReferenceType callback)
+        {
+            lock (mCurrentOpLock)
+            {
+                mCurrentOperations[operationId] = callback;
+            }
+        }
+
+        /// <summary>
+        /// True when <paramref name="operationId"/> is an operation of this model still running; it is then ended.
+        /// </summary>
+        private bool EndOperation(string operationId)
+        {
+            lock (mCurrentOpLock)
+            {
+                return operationId != null && mCurrentOperations.Remove(operationId);
+            }
+        }
 
         #region Public Event definitions
         public delegate void DeviceHijackHandler(object sender, EventArgs e);
@@ -300,6 +473,48 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
 
 
         #region Command Implementations
+
+        /// <summary>
+        /// Asks the DSS to discover devices; they arrive through FindDeviceComplete.
+        /// </summary>
+        private void FindDevices()
+        {
+            OpenPleaseWait?.Invoke(this, EventArgs.Empty);
+            FindDeviceRequest request = new FindDeviceRequest();
+            request.Callback = CallbackReference();
+            request.FailureDetailsWanted = true;
+            IDigitalSendingService client = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
+            StartOperation(WebServiceHelper.Invoke(() => client.FindDevice(request)).OperationID, request.Callback);
+        }
+
+        /// <summary>
+        /// Asks the DSS to add the device at <paramref name="networkId"/>; the result arrives through AddDeviceComplete.
+        /// </summary>
+        private void AddDevice(string networkId)
+        {
+            mNetworkId = networkId;
+            ReceivedAsyncComplete = false;
+            OpenPleaseWait?.Invoke(this, EventArgs.Empty);
+            GetDeviceAsyncRequest request = new GetDeviceAsyncRequest();
+            request.Callback = CallbackReference();
+            request.NetworkID = networkId;
+            request.AddDeviceRequest = true;
+            IDigitalSendingService client = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
+            StartOperation(WebServiceHelper.Invoke(() => client.GetDeviceAsync(request)).OperationId, request.Callback);
+        }
+
+        /// <summary>
+        /// Marks the selected bound devices for removal; SetData removes them from the DSS.
+        /// </summary>
+        private void RemoveBoundDevices()
+        {
+            foreach (BoundDevice device in new List<BoundDevice>(mSelectedBoundDevices))
+            {
+                mRemovedDevices.Add(device);
+                mBoundDevices.Remove(device);
+            }
+        }
+
         #endregion
         #endregion Public Commands
 

@@ -4,15 +4,14 @@ using System.ComponentModel;
 using System.Data;
 using System.Threading;
 using System.Windows.Input;
+using IXVEVO.Dss.App.Web.Services;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Dss.App.ConfigurationUtility.ConstantsAndTypes;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.General;
-using IXVEVO.Dss.App.ConfigurationUtility.UI.General;
 using IXVEVO.Dss.App.Types;
+using IXVEVO.Mfp.App;
+using IXVEVO.Dss.App.ConfigurationUtility.ConstantsAndTypes;
 using IXVEVO.Dss.Common;
 using IXVEVO.Dss.DeviceAdapterCreator.ConstantsAndTypes;
-using IXVEVO.Mfp.App;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
 {
@@ -190,8 +189,112 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
 
         #region Contstuctor
 
+        /// <summary>
+        /// Creates the import/export of the devices bound to the DSS of <paramref name="serviceMfpConfigurationDataModel"/>.
+        /// </summary>
+        public ImportExportDevicesDataModel(ServiceMfpConfigurationDataModel serviceMfpConfigurationDataModel)
+        {
+            mServiceMfpConfigurationDataModel = serviceMfpConfigurationDataModel;
+            mNetworkId = serviceMfpConfigurationDataModel.DssNetworkId;
+            mDeviceImportResults = new List<DeviceImportResult>();
+            mSynchronizedApplySetCompleteEvent = new AutoResetEvent(false);
+            mImportDevicesBackgroundWorker = new BackgroundWorker();
+            mImportDevicesBackgroundWorker.WorkerReportsProgress = true;
+            mImportDevicesBackgroundWorker.DoWork += (sender, e) => ImportDevices();
+            mImportDevicesBackgroundWorker.ProgressChanged += (sender, e) => UpdatePleaseWaitWindow?.Invoke(this, e);
+            mImportDevicesBackgroundWorker.RunWorkerCompleted += (sender, e) =>
+            {
+                ClosePleaseWaitWindow?.Invoke(this, EventArgs.Empty);
+                ImportDevicesComplete?.Invoke(this, EventArgs.Empty);
+                OpenImportSummaryWindow?.Invoke(this, EventArgs.Empty);
+            };
+            mImportDevicesCommand = new RelayCommand(parameter =>
+            {
+                mCsvFile = null;
+                OpenOpenFileDialog?.Invoke(this, EventArgs.Empty);
+                if (!string.IsNullOrEmpty(mCsvFile) && !mImportDevicesBackgroundWorker.IsBusy)
+                {
+                    mImportDevicesBackgroundWorker.RunWorkerAsync();
+                }
+            });
+            mExportDevicesCommand = new RelayCommand(parameter =>
+            {
+                mCsvFile = null;
+                OpenSaveFileDialog?.Invoke(this, EventArgs.Empty);
+                if (!string.IsNullOrEmpty(mCsvFile))
+                {
+                    ExportDevices();
+                }
+            });
+        }
 
         #endregion Contstuctor
+
+        /// <summary>
+        /// Writes the network ID and name of each bound device to the CSV file, one device a line.
+        /// </summary>
+        private void ExportDevices()
+        {
+            using (System.IO.StreamWriter writer = new System.IO.StreamWriter(mCsvFile))
+            {
+                foreach (BoundDevice device in mServiceMfpConfigurationDataModel.BoundDevices)
+                {
+                    writer.WriteLine(device.NetworkID + "," + device.DeviceName);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Asks the DSS to add the device of each line of the CSV file (network ID first); each device the DSS refuses
+        /// gets a DeviceImportResult.
+        /// </summary>
+        private void ImportDevices()
+        {
+            mDeviceImportResults.Clear();
+            mAddedDevices.Clear();
+            string[] lines = System.IO.File.ReadAllLines(mCsvFile);
+            IDigitalSendingService client = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
+            for (int i = 0; i < lines.Length; i++)
+            {
+                string networkId = lines[i].Split(',')[0].Trim();
+                if (networkId.Length == 0)
+                {
+                    continue;
+                }
+                GetDeviceAsyncRequest request = new GetDeviceAsyncRequest();
+                request.NetworkID = networkId;
+                request.AddDeviceRequest = true;
+                DeviceImportResult result = new DeviceImportResult();
+                result.NetworkID = networkId;
+                try
+                {
+                    WebServiceHelper.Invoke(() => client.GetDeviceAsync(request));
+                    mAddedDevices.Add(networkId);
+                    result = null;
+                }
+                catch (System.ServiceModel.FaultException<DeviceHasDuplicateIdFault> ex)
+                {
+                    result.ErrorType = ImportErrorTypes.DuplicateDeviceID;
+                    result.Description = ex.Message;
+                }
+                catch (System.ServiceModel.CommunicationException ex)
+                {
+                    result.ErrorType = ImportErrorTypes.UnableToCommunicate;
+                    result.Description = ex.Message;
+                }
+                catch (TimeoutException ex)
+                {
+                    result.ErrorType = ImportErrorTypes.UnableToCommunicate;
+                    result.Description = ex.Message;
+                }
+                if (result != null)
+                {
+                    _trace.WriteTrace(TraceLevel.Warning, "Import of " + networkId + " failed: " + result.Description);
+                    mDeviceImportResults.Add(result);
+                }
+                mImportDevicesBackgroundWorker.ReportProgress((i + 1) * 100 / lines.Length);
+            }
+        }
         /// <summary>
         /// Fix for bug 7442.
         /// Gets the network ID for devices not yet added to list.

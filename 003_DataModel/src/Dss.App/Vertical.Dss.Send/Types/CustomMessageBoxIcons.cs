@@ -47,5 +47,43 @@ namespace IXVEVO.Dss.App.Types
         /// Message Box Warning Icon (Tri-Animated)
         /// </summary>
         public static BitmapSource Warning { get; } = HighResIcon(WinFormsIconName.Warning);
+
+        /// <summary>
+        /// Makes a WPF image of a Windows system icon at its largest size.
+        /// </summary>
+        private static BitmapSource HighResIcon(WinFormsIconName iconName)
+        {
+            System.Drawing.Icon icon;
+            switch (iconName)
+            {
+                case WinFormsIconName.Asterisk:
+                    icon = System.Drawing.SystemIcons.Asterisk;
+                    break;
+                case WinFormsIconName.Information:
+                    icon = System.Drawing.SystemIcons.Information;
+                    break;
+                case WinFormsIconName.Error:
+                    icon = System.Drawing.SystemIcons.Error;
+                    break;
+                case WinFormsIconName.Question:
+                    icon = System.Drawing.SystemIcons.Question;
+                    break;
+                case WinFormsIconName.Exclamation:
+                    icon = System.Drawing.SystemIcons.Exclamation;
+                    break;
+                case WinFormsIconName.Warning:
+                    icon = System.Drawing.SystemIcons.Warning;
+                    break;
+                default:
+                    // Hand and Stop are the same (red) icon.
+                    icon = System.Drawing.SystemIcons.Hand;
+                    break;
+            }
+            using (System.Drawing.Icon large = new System.Drawing.Icon(icon, 256, 256))
+            {
+                return Imaging.CreateBitmapSourceFromHIcon(large.Handle, System.Windows.Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
+            }
+        }
+
     }
 }

@@ -6,6 +6,7 @@ using System.Windows.Media.Animation;
 using System.Linq;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.Types;
+using IXVEVO.Mfp.App.Web.Services.DigitalSendServiceData.Gen.Data;
 using IXVEVO.Dss.App.WorkflowTree;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Templates
@@ -14,7 +15,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Templates
     /// Command Interface class for Templates.
     /// All Commands are bound to this Interface
     /// </summary>
-    public class TemplateCommands : DataModel //implements INotifyPropertyChanged
+    public class TemplateCommands : Framework.DataModel //implements INotifyPropertyChanged
     {
         #region Constants
 

@@ -3,7 +3,6 @@ using System.ServiceModel;
 using System.Windows;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.Helpers;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.Web.Services;
 using IXVEVO.Dss.App.WorkflowTree;
@@ -16,7 +15,7 @@ using System.Windows.Controls;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Templates
 {
-    public partial class TemplateDataModel : DataModel, IDataModel
+    public partial class TemplateDataModel : Framework.DataModel, IDataModel
     {
         #region Public Constants
 
@@ -256,6 +255,113 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Templates
         }
 
         #endregion
+
+        #region Constructor
+
+        /// <summary>
+        /// Creates the model of the templates and template groups kept by the DSS at the configured service address.
+        /// </summary>
+        public TemplateDataModel()
+        {
+            mServiceEndpointAddress = new EndpointAddress(DigitalSendingServiceProxy.ServiceAddress);
+            mDssNetworkId = Helper.DssNetworkId;
+            BoundTemplates = new ObservableCollection<BoundDevice>();
+            TemplateGroups = new ObservableCollection<DeviceGroup>();
+            mFilteredTemplates = new ObservableCollection<BoundDevice>();
+            mSelectedTemplates = new ObservableCollection<BoundDevice>();
+            mDeviceSpecificTemplateGroups = new ObservableCollection<string>();
+            mFilteredTemplateGroups = new ObservableCollection<string>();
+            mFilterDeviceList = new Collection<string>();
+            mReturnedTemplates = new List<BoundDevice>();
+        }
+
+        #endregion Constructor
+
+        /// <summary>
+        /// The shown templates follow the bound templates: those of the filtered devices, or all when no filter is set.
+        /// </summary>
+        private void BoundTemplatesCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            mFilteredTemplates.Clear();
+            foreach (BoundDevice template in mBoundTemplates)
+            {
+                if (mFilterDeviceList.Count == 0 || mFilterDeviceList.Contains(template.NetworkID))
+                {
+                    mFilteredTemplates.Add(template);
+                }
+            }
+            OnPropertyChanged("FilteredTemplates");
+        }
+
+        /// <summary>
+        /// The template group names follow the template groups.
+        /// </summary>
+        private void TemplateGroupsCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            mFilteredTemplateGroups.Clear();
+            foreach (DeviceGroup group in mTemplateGroups)
+            {
+                mFilteredTemplateGroups.Add(group.Name);
+            }
+            OnPropertyChanged("TemplateGroups");
+        }
+
+        #region IDataModel
+
+        /// <summary>
+        /// Fetches the templates (WS-Transfer resource of the DSS), the template groups and the apply-summary setting.
+        /// </summary>
+        public void GetData()
+        {
+            System.Xml.XmlElement templatesElement = null;
+            RunGetData(() =>
+            {
+                IDigitalSendingService client = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
+                mTemplateGroupListResponse = WebServiceHelper.Invoke(() => client.GetTemplateGroupList(new GetTemplateGroupListRequest()));
+                mTurnOffTemplateApplySummaryResponse = WebServiceHelper.Invoke(() => client.GetTurnOffTemplateApplySummary(new GetTurnOffTemplateApplySummaryRequest()));
+                templatesElement = WebServiceHelper.GetResource(mServiceEndpointAddress, IXVEVO.Dss.App.Web.Framework.DssResourceUriConstants.Templates);
+            }, () =>
+            {
+                mReturnedTemplates = new List<BoundDevice>(templatesElement == null ? new BoundDevice[0] : (FromXml<BoundDevices>(templatesElement).BoundDevicesElement ?? new BoundDevice[0]));
+                mBoundTemplates.Clear();
+                foreach (BoundDevice template in mReturnedTemplates)
+                {
+                    mBoundTemplates.Add(template);
+                }
+                mTemplateGroups.Clear();
+                if (mTemplateGroupListResponse.TemplateGroupList != null)
+                {
+                    foreach (DeviceGroup group in FromXml<DeviceGroupList>(mTemplateGroupListResponse.TemplateGroupList).GroupList)
+                    {
+                        mTemplateGroups.Add(group);
+                    }
+                }
+                mTurnOffTemplateApplySummary = mTurnOffTemplateApplySummaryResponse.TurnOffTemplateApplySummary;
+                OnPropertyChanged("TurnOffTemplateApplySummary");
+            });
+        }
+
+        /// <summary>
+        /// Sends the template groups and the apply-summary setting to the DSS.
+        /// </summary>
+        public void SetData()
+        {
+            RunSetData(() =>
+            {
+                DeviceGroupList groups = new DeviceGroupList();
+                groups.GroupList = mTemplateGroups;
+                SetTemplateGroupList groupsRequest = new SetTemplateGroupList();
+                groupsRequest.TemplateGroupList = ToXml(groups);
+                SetTurnOffTemplateApplySummary summaryRequest = new SetTurnOffTemplateApplySummary();
+                summaryRequest.TurnOffTemplateApplySummary = mTurnOffTemplateApplySummary;
+                IDigitalSendingService client = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
+                WebServiceHelper.Invoke(() => { client.SetTemplateGroupList(groupsRequest); return true; });
+                WebServiceHelper.Invoke(() => { client.SetTurnOffTemplateApplySummary(summaryRequest); return true; });
+            });
+        }
+
+        #endregion IDataModel
+
 
     }
 }

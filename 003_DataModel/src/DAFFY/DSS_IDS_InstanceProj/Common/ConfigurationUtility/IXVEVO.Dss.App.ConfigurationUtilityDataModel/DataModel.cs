@@ -370,6 +370,29 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
             DuplicateDeviceID?.Invoke(this, e);
         }
 
+        /// <summary>
+        /// Deserializes a settings element received from a service, whatever its element name and namespace.
+        /// </summary>
+        protected static T FromXml<T>(XmlElement element)
+        {
+            global::System.Xml.Serialization.XmlRootAttribute root = new global::System.Xml.Serialization.XmlRootAttribute(element.LocalName);
+            root.Namespace = element.NamespaceURI;
+            return (T)new global::System.Xml.Serialization.XmlSerializer(typeof(T), root).Deserialize(new XmlNodeReader(element));
+        }
+
+        /// <summary>
+        /// Serializes settings into an element to send to a service.
+        /// </summary>
+        protected static XmlElement ToXml<T>(T value)
+        {
+            XmlDocument document = new XmlDocument();
+            using (XmlWriter writer = document.CreateNavigator().AppendChild())
+            {
+                new global::System.Xml.Serialization.XmlSerializer(typeof(T)).Serialize(writer, value);
+            }
+            return document.DocumentElement;
+        }
+
         #endregion Protected Methods
 
         #region IDirtyValidationRuleComparer

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.Xml;
 using System.Threading;
 
 using IXVEVO.Common.System.Diagnostics;
@@ -107,10 +109,22 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         /// <summary>
         /// Use one ChannelFactory per HttpBinding identified.  We create and cache it the first time it's used.
         /// </summary>
-        internal ChannelFactory<Resource> ResourceChannelFactory { get; }
-        internal ChannelFactory<Resource> RolePolicyResourceChannelFactory { get; }
-        internal ChannelFactory<DataSource> DataSourceChannelFactory { get; }
-        internal ChannelFactory<ResourceFactory> ResourceFactoryChannelFactory { get; }
+        internal ChannelFactory<Resource> ResourceChannelFactory
+        {
+            get { return _resourceChannelFactory ?? (_resourceChannelFactory = new ChannelFactory<Resource>("Resource")); }
+        }
+        internal ChannelFactory<Resource> RolePolicyResourceChannelFactory
+        {
+            get { return _rolePolicyResourceChannelFactory ?? (_rolePolicyResourceChannelFactory = new ChannelFactory<Resource>("RolePolicyResource")); }
+        }
+        internal ChannelFactory<DataSource> DataSourceChannelFactory
+        {
+            get { return _dataSourceChannelFactory ?? (_dataSourceChannelFactory = new ChannelFactory<DataSource>("DataSource")); }
+        }
+        internal ChannelFactory<ResourceFactory> ResourceFactoryChannelFactory
+        {
+            get { return _resourceFactoryChannelFactory ?? (_resourceFactoryChannelFactory = new ChannelFactory<ResourceFactory>("ResourceFactory")); }
+        }
         internal static ChannelFactory<Resource> _resourceChannelFactory;
         internal static ChannelFactory<Resource> _rolePolicyResourceChannelFactory;
         internal static ChannelFactory<DataSource> _dataSourceChannelFactory;
@@ -167,6 +181,53 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
                     ThisIsNotSleep.WaitOne(RetryInterval * (attempt + 1));
                 }
             }
+        }
+
+        /// <summary>
+        /// WS-Management namespace of the ResourceURI header that names the resource of a WS-Transfer request.
+        /// </summary>
+        private const String WsManagementNamespace = "http://schemas.dmtf.org/wbem/wsman/1/wsman.xsd";
+
+        /// <summary>
+        /// WS-Transfer (2004/09) action prefix.
+        /// </summary>
+        private const String WsTransferActionPrefix = "http://schemas.xmlsoap.org/ws/2004/09/transfer/";
+
+        /// <summary>
+        /// Gets the XML representation of the WS-Transfer resource <paramref name="resourceUri"/> at <paramref name="address"/>.
+        /// </summary>
+        public XmlElement GetResource(EndpointAddress address, String resourceUri)
+        {
+            Resource channel = ResourceChannelFactory.CreateChannel(address);
+            MessageVersion version = ResourceChannelFactory.Endpoint.Binding.MessageVersion;
+            using (Message response = Invoke(() => channel.Get(CreateTransferRequest(version, "Get", resourceUri, null))))
+            {
+                XmlDocument document = new XmlDocument();
+                document.Load(response.GetReaderAtBodyContents());
+                return document.DocumentElement;
+            }
+        }
+
+        /// <summary>
+        /// Replaces the WS-Transfer resource <paramref name="resourceUri"/> at <paramref name="address"/> with <paramref name="representation"/>.
+        /// </summary>
+        public void PutResource(EndpointAddress address, String resourceUri, XmlElement representation)
+        {
+            Resource channel = ResourceChannelFactory.CreateChannel(address);
+            MessageVersion version = ResourceChannelFactory.Endpoint.Binding.MessageVersion;
+            Invoke(() => channel.Put(CreateTransferRequest(version, "Put", resourceUri, representation))).Close();
+        }
+
+        /// <summary>
+        /// Builds a WS-Transfer request naming its resource in the ResourceURI header.
+        /// </summary>
+        private static Message CreateTransferRequest(MessageVersion version, String operation, String resourceUri, XmlElement body)
+        {
+            Message request = body == null
+                ? Message.CreateMessage(version, WsTransferActionPrefix + operation)
+                : Message.CreateMessage(version, WsTransferActionPrefix + operation, new XmlNodeReader(body));
+            request.Headers.Add(MessageHeader.CreateHeader("ResourceURI", WsManagementNamespace, resourceUri));
+            return request;
         }
 
         /// <summary>

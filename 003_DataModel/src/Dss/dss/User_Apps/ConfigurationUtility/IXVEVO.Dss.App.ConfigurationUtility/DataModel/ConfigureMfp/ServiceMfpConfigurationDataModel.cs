@@ -9,18 +9,15 @@ using System.Threading;
 using System.Windows.Input;
 
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.Xml;
 using IXVEVO.Common.System;
-using IXVEVO.Dss.App.CodeFramework;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.IncomingFaxRouting;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Templates;
-using IXVEVO.Dss.App.StaticResource.StringResources;
-using IXVEVO.Dss.Diagnostics.Trace;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.Device.Services;
+using IXVEVO.Mfp.App.Web.Services.DigitalSendServiceData.Gen.Data;
 
 using IXVEVO.Dss.App.Web.Services;
+using IXVEVO.Dss.App.Web.Framework;
+using System.Xml;
 using System.Net.NetworkInformation;
 using IXVEVO.Mfp.App.Web.Services.Framework;
 
@@ -31,7 +28,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
     /// Mfp and Data model interaction. On the inputs, the service method will
     /// return the method and need to display in Main window.
     /// </summary>
-    public class ServiceMfpConfigurationDataModel : DataModel, IDataModel
+    public class ServiceMfpConfigurationDataModel : Framework.DataModel, IDataModel
     {
         private HPTrace _trace;
         private EndpointAddress mServiceEndpointAddress;
@@ -533,5 +530,177 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
 
         System.Windows.Controls.ListView m_BoundDevicesListView = null;
         System.Windows.Controls.TreeView m_DeviceGroupsTreeView = null;
+
+        #region Constructor
+
+        /// <summary>
+        /// Creates the main window's model of the devices bound to the DSS <paramref name="dssNetworkId"/>, with its
+        /// template and import/export models and the commands that open the device windows.
+        /// </summary>
+        public ServiceMfpConfigurationDataModel(string dssNetworkId)
+        {
+            _trace = new HPTrace(HPTrace.ConfigurationUtility, "ServiceMfpConfigurationDataModel");
+            mDssNetworkId = dssNetworkId;
+            Helper.DssNetworkId = dssNetworkId;
+            if (_appSettingsReader == null)
+            {
+                _appSettingsReader = new DssCuAppSettingsReader();
+            }
+            mMaxRetries = (uint)AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "MaxEndpointRetries", 2);
+            mMaxConnectRetries = (uint)AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "MaxConnectRetries", 2);
+            mRetryInterval = (uint)AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "RetryInterval", 1000);
+            mServiceEndpointAddress = new EndpointAddress(DigitalSendingServiceProxy.ServiceAddress);
+            mBoundDevices = new ObservableCollection<BoundDevice>();
+            mSelectedBoundDevices = new ObservableCollection<BoundDevice>();
+            mDiscoveredDevices = new ObservableCollection<DiscoveredDevice>();
+            mDeviceRootGroup = new ObservableCollection<DeviceGroup>();
+            mExpandedDeviceGroups = new ObservableCollection<DeviceGroup>();
+            mSelectedDeviceGroups = new List<DeviceGroup>();
+            mAddMfpSearches = new ObservableCollection<string>();
+            hostNames = new ObservableCollection<string>();
+            mPendingTemplatesToBeApplied = new Dictionary<BoundDevice, List<BoundDevice>>();
+            mDeviceStatusDictionary = new Dictionary<BindStatus, List<BoundDevice>>();
+            mInvalidCredentialsList = new List<BoundDevice>();
+            mReclaimSuccessful = new ThreadSafeEventHelper<ReclaimSuccessfulEventArgs>();
+            mLoadBoundDevicesSyncLock = new object();
+            mTaskCounterLock = new object();
+            m_AsyncReclaimLock = new object();
+            mTemplateApplySummaryDataModel = new TemplateApplySummaryDataModel();
+            mImportExportDataModel = new ImportExportDevicesDataModel(this);
+
+            mAddDeviceCommand = new RelayCommand(parameter => OpenAddDeviceWindow?.Invoke(this, EventArgs.Empty));
+            mConfigureDeviceCommand = new RelayCommand(parameter => OpenConfigureDeviceWindow?.Invoke(parameter, EventArgs.Empty), parameter => parameter is BoundDevice);
+            mDeviceSignInCommand = new RelayCommand(parameter => OpenDeviceSignInWindow?.Invoke(parameter, EventArgs.Empty));
+            mAddGroupCommand = new RelayCommand(parameter => { mIsNewGroup = true; mGroupName = string.Empty; OpenGroupsWindow?.Invoke(this, EventArgs.Empty); });
+            mRenameGroupCommand = new RelayCommand(parameter => { mIsNewGroup = false; mGroupName = mSelectedDeviceGroup.Name; OpenGroupsWindow?.Invoke(this, EventArgs.Empty); }, parameter => mSelectedDeviceGroup != null);
+            mOkGroupButtonCommand = new RelayCommand(parameter => SaveGroup(), parameter => !string.IsNullOrEmpty(mGroupName));
+            mRemoveGroupCommand = new RelayCommand(parameter => RemoveGroup(), parameter => mSelectedDeviceGroup != null);
+            mRenameDeviceNameCommand = new RelayCommand(parameter => { mDeviceName = ((BoundDevice)parameter).DeviceName; OpenRenameDeviceWindow?.Invoke(parameter, EventArgs.Empty); }, parameter => parameter is BoundDevice);
+        }
+
+        #endregion Constructor
+
+        /// <summary>
+        /// The group selected in the device group tree.
+        /// </summary>
+        public void SelectDeviceGroup(DeviceGroup deviceGroup)
+        {
+            mSelectedDeviceGroup = deviceGroup;
+            OnPropertyChanged("SelectedDeviceGroup");
+        }
+
+        /// <summary>
+        /// Adds the group named GroupName (under the selected group, else at the root) or renames the selected group,
+        /// then sends the device group list to the DSS.
+        /// </summary>
+        private void SaveGroup()
+        {
+            if (mIsNewGroup)
+            {
+                DeviceGroup group = new DeviceGroup();
+                group.Name = mGroupName;
+                group.Devices = new Collection<string>();
+                if (mSelectedDeviceGroup == null)
+                {
+                    mDeviceRootGroup.Add(group);
+                }
+                else
+                {
+                    group.Parent = mSelectedDeviceGroup;
+                    if (mSelectedDeviceGroup.SubGroups == null)
+                    {
+                        mSelectedDeviceGroup.SubGroups = new DeviceGroupList();
+                        mSelectedDeviceGroup.SubGroups.GroupList = new ObservableCollection<DeviceGroup>();
+                    }
+                    mSelectedDeviceGroup.SubGroups.GroupList.Add(group);
+                }
+            }
+            else
+            {
+                mSelectedDeviceGroup.Name = mGroupName;
+            }
+            CloseGroupWindow?.Invoke(this, EventArgs.Empty);
+            SetData();
+        }
+
+        /// <summary>
+        /// Removes the selected group and sends the device group list to the DSS.
+        /// </summary>
+        private void RemoveGroup()
+        {
+            if (mSelectedDeviceGroup.Parent == null)
+            {
+                mDeviceRootGroup.Remove(mSelectedDeviceGroup);
+            }
+            else
+            {
+                mSelectedDeviceGroup.Parent.SubGroups.GroupList.Remove(mSelectedDeviceGroup);
+            }
+            mSelectedDeviceGroup = null;
+            SetData();
+        }
+
+        #region IDataModel
+
+        /// <summary>
+        /// Fetches the device groups and the bound devices of the DSS; the bound devices are also sorted by bind status.
+        /// </summary>
+        public void GetData()
+        {
+            XmlElement groupsElement = null;
+            XmlElement devicesElement = null;
+            RunGetData(() =>
+            {
+                mClient = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
+                groupsElement = WebServiceHelper.Invoke(() => mClient.GetDeviceGroupList(new GetDeviceGroupListRequest())).DeviceGroupList;
+                devicesElement = WebServiceHelper.GetResource(mServiceEndpointAddress, DssResourceUriConstants.BoundDevices);
+            }, () =>
+            {
+                lock (mLoadBoundDevicesSyncLock)
+                {
+                    mDeviceRootGroup.Clear();
+                    if (groupsElement != null)
+                    {
+                        foreach (DeviceGroup group in FromXml<DeviceGroupList>(groupsElement).GroupList)
+                        {
+                            mDeviceRootGroup.Add(group);
+                        }
+                    }
+                    mBoundDevices.Clear();
+                    mDeviceStatusDictionary.Clear();
+                    bdArray = devicesElement == null ? new BoundDevice[0] : (FromXml<BoundDevices>(devicesElement).BoundDevicesElement ?? new BoundDevice[0]);
+                    foreach (BoundDevice device in bdArray)
+                    {
+                        mBoundDevices.Add(device);
+                        if (!mDeviceStatusDictionary.ContainsKey(device.BindStatus))
+                        {
+                            mDeviceStatusDictionary[device.BindStatus] = new List<BoundDevice>();
+                        }
+                        mDeviceStatusDictionary[device.BindStatus].Add(device);
+                    }
+                }
+                OnPropertyChanged("BoundDevices");
+                OnPropertyChanged("DeviceRootGroup");
+            });
+        }
+
+        /// <summary>
+        /// Sends the device group list to the DSS.
+        /// </summary>
+        public void SetData()
+        {
+            RunSetData(() =>
+            {
+                DeviceGroupList groups = new DeviceGroupList();
+                groups.GroupList = mDeviceRootGroup;
+                SetDeviceGroupList request = new SetDeviceGroupList();
+                request.DeviceGroupList = ToXml(groups);
+                mClient = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
+                WebServiceHelper.Invoke(() => { mClient.SetDeviceGroupList(request); return true; });
+            });
+        }
+
+        #endregion IDataModel
+
     }
 }

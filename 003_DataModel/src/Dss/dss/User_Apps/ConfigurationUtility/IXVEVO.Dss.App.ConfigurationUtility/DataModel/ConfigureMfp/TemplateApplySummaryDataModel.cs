@@ -4,9 +4,7 @@ using IXVEVO.Common.System.Diagnostics;
 using System.ComponentModel;
 
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.Diagnostics.Trace;
 using System.Collections.ObjectModel;
-using IXVEVO.Dss.Diagnostics;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
 {
