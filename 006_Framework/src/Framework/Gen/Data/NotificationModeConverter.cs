@@ -1,4 +1,6 @@
 namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
+    using IXVEVO.Common.Types.DataDictionary;
+
     /// <summary>
     /// Maps <see cref="NotificationMode"/> to and from its XML token (used by the <c>...AsString</c> settings properties).
     /// </summary>

@@ -1,5 +1,6 @@
 namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
     using System.Xml.Serialization;
+    using IXVEVO.Common.Types.DataDictionary;
 
     /// <remarks/>
     [System.SerializableAttribute()]

@@ -1,10 +1,13 @@
-namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
+namespace IXVEVO.Common.Types.DataDictionary
+{
     using System.Xml.Serialization;
 
     /// <summary>
-    /// File type of the document sent by a digital-send job. The XML holds the token named by each member's <see cref="XmlEnumAttribute"/>; see DSFileTypeConverter.
+    /// File type of the document sent by a digital-send job. The XML holds the token named by each member's <see cref="XmlEnumAttribute"/>; see IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data.DSFileTypeConverter.
     /// </summary>
-    public enum DSFileType {
+    [XmlType(Namespace = "http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public enum DSFileType
+    {
         /// <summary>PDF.</summary>
         [XmlEnum("pdf")]
         Pdf,
