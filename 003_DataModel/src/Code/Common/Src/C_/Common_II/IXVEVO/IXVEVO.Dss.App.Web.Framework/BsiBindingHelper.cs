@@ -2,7 +2,6 @@ using System;
 using System.Configuration;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using IXVEVO.Dss.App.Service.Proxies;
 using BSIService = IXVEVO.Mfp.App.Web.Services.Framework;
 
 namespace IXVEVO.Dss.App.Web.Framework
