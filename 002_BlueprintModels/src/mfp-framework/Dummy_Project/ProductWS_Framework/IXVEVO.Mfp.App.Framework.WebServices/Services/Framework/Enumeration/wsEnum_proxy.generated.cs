@@ -9,10 +9,10 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Enumeration
     {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.dmtf.org/wbem/wsman/1/wsman.xsd")]
-        public IXVEVO.Mfp.App.Web.Services.Framework.Management.ResourceURI ResourceURI;
+        public IXVEVO.Dss.App.Web.Framework.DataAccess.Client.ResourceURI ResourceURI;
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.dmtf.org/wbem/wsman/1/wsman.xsd")]
-        public IXVEVO.Mfp.App.Web.Services.Framework.Management.SelectorSet SelectorSet;
+        public IXVEVO.Dss.App.Web.Framework.DataAccess.Client.SelectorSet SelectorSet;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.xmlsoap.org/ws/2004/09/enumeration", Order=0)]
         public Enumerate Enumerate;
@@ -21,7 +21,7 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Enumeration
         {
         }
         
-        public EnumerateOpRequest(IXVEVO.Mfp.App.Web.Services.Framework.Management.ResourceURI ResourceURI, IXVEVO.Mfp.App.Web.Services.Framework.Management.SelectorSet SelectorSet, Enumerate Enumerate)
+        public EnumerateOpRequest(IXVEVO.Dss.App.Web.Framework.DataAccess.Client.ResourceURI ResourceURI, IXVEVO.Dss.App.Web.Framework.DataAccess.Client.SelectorSet SelectorSet, Enumerate Enumerate)
         {
             this.ResourceURI = ResourceURI;
             this.SelectorSet = SelectorSet;
