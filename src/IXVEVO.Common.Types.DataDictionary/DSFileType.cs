@@ -1,7 +1,7 @@
-using System.Xml.Serialization;
-
 namespace IXVEVO.Common.Types.DataDictionary
 {
+    using global::System.Xml.Serialization;
+
     /// <summary>
     /// File type of the document sent by a digital-send job. The XML holds the token named by each member's <see cref="XmlEnumAttribute"/>; see IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data.DSFileTypeConverter.
     /// </summary>

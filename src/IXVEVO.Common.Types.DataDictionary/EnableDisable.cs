@@ -1,8 +1,8 @@
-using System;
-using System.Xml.Serialization;
-
 namespace IXVEVO.Common.Types.DataDictionary
 {
+    using global::System;
+    using global::System.Xml.Serialization;
+
     /// <summary>
     /// Data dictionary value "enabled" / "disabled". The value is the token written in the settings XML
     /// (<c>&lt;dd:EnableDisable&gt;enabled&lt;/dd:EnableDisable&gt;</c>); the constants can be used in attributes

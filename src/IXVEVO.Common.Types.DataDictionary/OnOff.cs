@@ -1,7 +1,7 @@
-using System.Xml.Serialization;
-
 namespace IXVEVO.Common.Types.DataDictionary
 {
+    using global::System.Xml.Serialization;
+
     /// <summary>
     /// Data dictionary value "on" / "off" (control-panel key sound, automatic scan corrections ...).
     /// </summary>

@@ -1,7 +1,7 @@
-using System.Xml.Serialization;
-
 namespace IXVEVO.Common.Types.DataDictionary
 {
+    using global::System.Xml.Serialization;
+
     /// <summary>
     /// Data dictionary value for one-sided or two-sided pages (scan plex mode, fax duplex mode).
     /// </summary>
