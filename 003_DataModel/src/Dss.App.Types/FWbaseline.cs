@@ -3,7 +3,6 @@ namespace IXVEVO.Dss.App.Types
     using System;
     using System.Collections.Generic;
     using IXVEVO.Common.System.Diagnostics;
-    using IXVEVO.Common.System.Utility;
 
     public partial class FWbaseline
     {
@@ -57,6 +56,7 @@ namespace IXVEVO.Dss.App.Types
         {
             private string mrevision;
             private DateTime mdatecode;
+            private string mversion;
 
             public string Revision
             {

@@ -9,6 +9,14 @@ namespace IXVEVO.Dss.App.Types
         private string localizedLogTag;
         #endregion
 
+        #region Constructors
+
+        public LocalizedLogTagAttribute(string localizedLogTag)
+        {
+            this.LocalizedLogTag = localizedLogTag;
+        }
+        #endregion
+
         #region Properties
 
         public string LocalizedLogTag

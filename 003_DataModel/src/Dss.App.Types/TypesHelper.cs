@@ -4,7 +4,6 @@ namespace IXVEVO.Dss.App.Types
     using System.Resources;
 
     using IXVEVO.Common.System.Diagnostics;
-    using IXVEVO.Common.System.Utility;
     using IXVEVO.Mfp.App.Framework;
 
     /// <summary>

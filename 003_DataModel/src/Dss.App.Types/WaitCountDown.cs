@@ -9,5 +9,10 @@ namespace IXVEVO.Dss.App.Types
         int mMaxCount;
         readonly object mCountdownlock;
         public event EventHandler WaitComplete;
+
+        public void Dispose()
+        {
+            this.mAutoEvent?.Dispose();
+        }
     }
 }

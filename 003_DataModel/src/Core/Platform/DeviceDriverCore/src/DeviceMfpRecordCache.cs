@@ -5,8 +5,6 @@ using System.Threading;
 using IXVEVO.Common.System.Components;
 using IXVEVO.Mfp.App.Framework;
 using System.Collections.Generic;
-using IXVEVO.Gemini.Services;
-using IXVEVO.Gemini.Services.Device;
 
 namespace IXVEVO.Dss.App.Web.Framework
 {
@@ -19,6 +17,32 @@ namespace IXVEVO.Dss.App.Web.Framework
         public static DeviceMfpRecordCache Instance
         {
             get;
+        }
+
+        /// <summary>
+        /// Starts the cache: the whole cache is emptied every mCleanEntireCacheTimeoutInMinutes minutes.
+        /// </summary>
+        public void Start()
+        {
+            this.mMfpRecordCache = new Dictionary<Guid, CacheObject>();
+            if (this.mCleanEntireCacheTimeoutInMinutes > 0)
+            {
+                TimeSpan period = TimeSpan.FromMinutes(this.mCleanEntireCacheTimeoutInMinutes);
+                this.mCleanCacheTimer = new Timer(state => { lock (this.mMfpRecordCache) { this.mMfpRecordCache.Clear(); } }, null, period, period);
+            }
+        }
+
+        /// <summary>
+        /// Stops the cache timer and drops the cached records.
+        /// </summary>
+        public void Stop()
+        {
+            this.mCleanCacheTimer?.Dispose();
+            this.mCleanCacheTimer = null;
+            if (this.mMfpRecordCache != null)
+            {
+                lock (this.mMfpRecordCache) { this.mMfpRecordCache.Clear(); }
+            }
         }
         /// <summary>
         /// This private class holds the cached MfpRecord and the expiration time for the cache
