@@ -158,21 +158,36 @@ namespace IXVEVO.Common.System.Components
 				}
 				foreach (Type candidate in types)
 				{
-					if (candidate == null || candidate.IsAbstract || !type.IsAssignableFrom(candidate))
+					if (candidate == null)
 					{
 						continue;
 					}
-					if (name == null && this.GetComponentInfo(candidate, out creation, out failureAction))
+					try
 					{
-						return candidate;
+						if (name == null)
+						{
+							if (!candidate.IsAbstract && type.IsAssignableFrom(candidate)
+								&& this.GetComponentInfo(candidate, out creation, out failureAction))
+							{
+								return candidate;
+							}
+							continue;
+						}
+						bool byComponentName = name == this.GetComponentName(candidate);
+						if ((!byComponentName && name != candidate.FullName && name != candidate.Name)
+							|| candidate.IsAbstract || !type.IsAssignableFrom(candidate))
+						{
+							continue;
+						}
+						if (byComponentName)
+						{
+							return candidate;
+						}
+						named = named ?? candidate;
 					}
-					if (name != null && name == this.GetComponentName(candidate))
+					catch (TypeLoadException)
 					{
-						return candidate;
-					}
-					if (name != null && named == null && (name == candidate.FullName || name == candidate.Name))
-					{
-						named = candidate;
+						// a type this runtime cannot load is no component
 					}
 				}
 			}
