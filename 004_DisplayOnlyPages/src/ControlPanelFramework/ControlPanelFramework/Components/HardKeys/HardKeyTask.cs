@@ -3,7 +3,6 @@ using IXVEVO.Common.System.Components;
 using System.Threading;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Mfp.Framework.Activity;
 
 using System.Windows.Forms;
 

@@ -27,6 +27,38 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 			add { this.mCanExecuteChangedHelper.AddHandler(value); }
 			remove { this.mCanExecuteChangedHelper.RemoveHandler(value); }
 		}
+
+		/// <summary>
+		/// A reset is possible while a form is shown above the home screen.
+		/// </summary>
+		public bool CanExecute(object parameter)
+		{
+			return !FormsManager.Instance.AtHomeScreen;
+		}
+
+		/// <summary>
+		/// Resets the UI to the home screen: closes every form shown above it, top first.
+		/// </summary>
+		public void Execute(object parameter)
+		{
+			object[] forms = FormsManager.Instance.FormStack.ToArray();
+			for (int i = 0; i < forms.Length - 1; i++)
+			{
+				((IForm)forms[i]).Close();
+			}
+		}
+
+		public string ContentionTitle { get; set; }
+
+		public StringInfo ContentionTitleString { get; set; }
+
+		public string ContentionText { get; set; }
+
+		public StringInfo ContentionTextString { get; set; }
+
+		public object ContentionProvider { get; set; }
+
+		public object ContentionConsumer { get; set; }
 		#endregion
 		#region Member Variables
 		private ThreadSafeEventHelper mCanExecuteChangedHelper = new ThreadSafeEventHelper();

@@ -35,6 +35,15 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 		}
 		#endregion
 		
+		/// <summary>
+		/// Result of the authentication of a credential session
+		/// </summary>
+		public CredentialResultEventArgs(int sessionId, IAuthResult result)
+		{
+			mSessionId = sessionId;
+			mResult = result;
+		}
+
 		#region Member Variables        
 		private readonly int mSessionId = 0;
 		private readonly IAuthResult mResult = null;

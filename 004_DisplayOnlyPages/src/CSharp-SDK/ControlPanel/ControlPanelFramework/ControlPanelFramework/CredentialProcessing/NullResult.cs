@@ -1,5 +1,4 @@
 using IXVEVO.Mfp.App.Framework.Security;
-using IXVEVO.Common.System.Security;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
 {

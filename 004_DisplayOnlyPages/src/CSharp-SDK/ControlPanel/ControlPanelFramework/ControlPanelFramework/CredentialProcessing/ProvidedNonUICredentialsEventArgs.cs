@@ -10,6 +10,15 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 		private readonly CredentialForm mForm = null;
 		private readonly bool mPressOkButton = true;
 
+		/// <summary>
+		/// Credentials provided without the credential screen; pressOkButton submits them at once
+		/// </summary>
+		public ProvideNonUICredentialsEventArgs(CredentialForm form, bool pressOkButton)
+		{
+			mForm = form;
+			mPressOkButton = pressOkButton;
+		}
+
 		public CredentialForm NonUICredentialForm
 		{
 			get

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.Framework.Security;
 using IXVEVO.Common.System;
-using IXVEVO.Common.System.Security;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
 {

@@ -4,7 +4,6 @@ using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System;
 using IXVEVO.Common.System.Components;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Mfp.Framework.Activity;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework 
 {
@@ -161,16 +160,16 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 		#endregion
 
 		#region Member Variable
-        private HPHardKeyState mClearKeyState = null;
-        private HPHardKeyState mInterruptKeyState = null;
-        private HPHardKeyState mPowerOffKeyState = null;
-        private HPHardKeyState mResetKeyState = null;
-        private HPHardKeyState mSleepKeyState = null;
-        private HPHardKeyState mStartKeyState = null;
+        private HPHardKeyState mClearKeyState;
+        private HPHardKeyState mInterruptKeyState;
+        private HPHardKeyState mPowerOffKeyState;
+        private HPHardKeyState mResetKeyState;
+        private HPHardKeyState mSleepKeyState;
+        private HPHardKeyState mStartKeyState;
 		private ThreadSafeEventHelper mStartKeyStateChangedHelper = new ThreadSafeEventHelper();
-		private HPHardKeyState mStopKeyState = null;
-        private HPHardKeyState mMenuKeyState = null;
-        private HPHardKeyState mHelpKeyState = null;
+		private HPHardKeyState mStopKeyState;
+        private HPHardKeyState mMenuKeyState;
+        private HPHardKeyState mHelpKeyState;
 		#endregion
 	}
 }

@@ -1,3 +1,4 @@
+using System;
 using IXVEVO.Mfp.App.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
@@ -78,6 +79,11 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 			}
 		}
 		#endregion
+
+		/// <summary>
+		/// Implements IContainControlHelper; the parameters' data does not change once the popup shows
+		/// </summary>
+		public event EventHandler DataChanged;
 
 		#region Member Variables
 		private int mMinimumDisplayTime;

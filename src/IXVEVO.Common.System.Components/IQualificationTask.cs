@@ -1,4 +1,4 @@
-namespace IXVEVO.Mfp.App.Framework
+namespace IXVEVO.Common.System.Components
 {
     /// <summary>
     /// A task the qualification (automated test) framework can look up by name.
