@@ -44,5 +44,25 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
                 return ControlPanelFrameworkFactory.Instance.GlobalInstance.Resolve<IHPControlHelper>();
             }
         }
+    
+        #region ISingleton Members
+
+        /// <summary>
+        /// Creates the single credential screen launch command.
+        /// </summary>
+        public void Start()
+        {
+            this.mCredentialScreenPopupLaunchCommand = new CredentialScreenPopupLaunchCommand();
+        }
+
+        /// <summary>
+        /// Releases the credential screen launch command.
+        /// </summary>
+        public void Stop()
+        {
+            this.mCredentialScreenPopupLaunchCommand.Dispose();
+        }
+
+        #endregion
     }
 }

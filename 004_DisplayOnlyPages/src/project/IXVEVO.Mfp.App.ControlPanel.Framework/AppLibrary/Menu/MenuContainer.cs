@@ -6,7 +6,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 {
     public class MenuContainer : MenuItem, IMenuContainer
     {
-        private IList<IMenu> mChildren;
+        private IList<IMenu> mChildren = new List<IMenu>();
         public IList<IMenu> Children { get { return mChildren; } }
         #region IMenuContainer Members
 

@@ -17,7 +17,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
   
         private bool mEnabled;
         //thread-safe event helper for EnabledChanged event
-        private  ThreadSafeEventHelper mEnabledChangedHelper;
+        private  ThreadSafeEventHelper mEnabledChangedHelper = new ThreadSafeEventHelper();
         #endregion
 
         //Culture Id pertaining to the language this menu
@@ -81,5 +81,19 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
         public bool Visible { get; set; }
 
         public IMenuPermissionRegistrationInfo NewPermission{ get; protected set; }
+    
+        /// <summary>
+        /// orders menu entries by priority, then by title
+        /// </summary>
+        public int CompareTo( object obj )
+        {
+            MenuItem other = obj as MenuItem;
+            if( other == null )
+            {
+                return 1;
+            }
+            int result = this.Priority.CompareTo( other.Priority );
+            return result != 0 ? result : string.Compare( this.Title, other.Title, StringComparison.CurrentCulture );
+        }
     }
 }
