@@ -1,0 +1,11 @@
+// Stand-in for IWebNotificationCenter of Apple's WebKit for Windows COM type library (WebKit.Interop); the native WebKit.dll is not here.
+
+namespace WebKit.Interop
+{
+    /// <summary>
+    /// WebKit COM interface IWebNotificationCenter.
+    /// </summary>
+    public interface IWebNotificationCenter
+    {
+    }
+}
