@@ -29,6 +29,8 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 		/// <summary>
 		/// Double wide
 		/// </summary>
-		Long
+		Long,
+		/// <summary>Default</summary>
+		Default
     }
 }

@@ -20,6 +20,8 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         /// <summary>
         /// Allows multiple selections and allows deselection
         /// </summary>
-        MultipleWithDeselect = 3
+        MultipleWithDeselect = 3,
+        /// <summary>Single selection shown as a radio list</summary>
+        RadioList = 4
     }
 }

@@ -25,7 +25,9 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         SpinHex = 5,
         /// <summary> Spins PIN code.  Large numbers are not allowed.  Min and Max must be set.  
         /// This mode only available in Auto edit mode. </summary>
-        SpinPin = 6
+        SpinPin = 6,
+        /// <summary>Double value mode</summary>
+        DoubleMode = 7
     }
     /// <summary>
     /// Display state of the Number Spinner control.
@@ -35,6 +37,8 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         /// <summary>Default state</summary>
         Normal = 0,
         /// <summary>Display exact text zero numbers are not actual zero</summary>
-        DisplayBlank = 1
+        DisplayBlank = 1,
+        /// <summary>Initial state, nothing entered yet</summary>
+        Initial = 2
     }
 }

@@ -11,6 +11,12 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         /// <summary>Large settings button</summary>
         LargeSettingsButton = 0,
         /// <summary>Small settings button</summary>
-        SmallSettingsButton = 1
+        SmallSettingsButton = 1,
+        /// <summary>Large button</summary>
+        Large = 2,
+        /// <summary>Small button</summary>
+        Small = 3,
+        /// <summary>Application button</summary>
+        AppButton = 4
     }
 }

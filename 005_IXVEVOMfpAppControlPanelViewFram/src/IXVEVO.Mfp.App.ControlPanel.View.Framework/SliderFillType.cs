@@ -13,6 +13,8 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         /// <summary>Gradient fill</summary>
         GradientFill = 1,
         /// <summary>Color fill</summary>
-        ColorFill = 2
+        ColorFill = 2,
+        /// <summary>Gradient</summary>
+        Gradient = 3
     }
 }

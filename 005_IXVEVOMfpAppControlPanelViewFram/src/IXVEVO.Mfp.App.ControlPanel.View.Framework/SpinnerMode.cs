@@ -10,6 +10,8 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         /// <summary>Spin multiple characters</summary>
         SpinMultipleCharacter = 1,
         /// <summary>Spin by character</summary>
-        SpinByCharacter = 2
+        SpinByCharacter = 2,
+        /// <summary>Characters shift in from the right</summary>
+        RightShiftMode = 3
     }
 }

@@ -10,6 +10,12 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         /// <summary>Not activated</summary>
         NonActivated = 1,
         /// <summary>None</summary>
-        None = 2
+        None = 2,
+        /// <summary>Shows contention (flag)</summary>
+        Contention = 4,
+        /// <summary>Shows status (flag)</summary>
+        Status = 8,
+        /// <summary>Shows security (flag)</summary>
+        Security = 16
     }
 }

@@ -11,6 +11,8 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         /// <summary>Normal</summary>
         Normal = 0,
         /// <summary>Wide</summary>
-        Wide = 1
+        Wide = 1,
+        /// <summary>Large tabs</summary>
+        SizeLarge = 2
     }
 }

@@ -10,6 +10,10 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         /// <summary>PM</summary>
         PM = 1,
         /// <summary>24 hour clock</summary>
-        TwentyFourHour = 2
+        TwentyFourHour = 2,
+        /// <summary>Hours and minutes, 24 hour clock</summary>
+        HH_MM = 3,
+        /// <summary>Hours and minutes with AM/PM</summary>
+        HH_MM_AM = 4
     }
 }

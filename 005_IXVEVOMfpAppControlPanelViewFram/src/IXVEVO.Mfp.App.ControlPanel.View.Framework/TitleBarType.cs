@@ -36,6 +36,8 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         HomeStart = 28,
         HomeOnly = 29,
         StartHelp = 30,
-        StartOnly = 31
+        StartOnly = 31,
+        /// <summary>One page wizard</summary>
+        OnePageWizard = 32
     }
 }

@@ -8,6 +8,8 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         /// <summary>Right</summary>
         Right = 0,
         /// <summary>Middle</summary>
-        Middle = 1
+        Middle = 1,
+        /// <summary>Trim at the end</summary>
+        End = 2
     }
 }

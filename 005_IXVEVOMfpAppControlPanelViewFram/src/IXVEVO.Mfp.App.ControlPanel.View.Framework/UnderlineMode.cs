@@ -10,6 +10,8 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         /// <summary>Dotted line</summary>
         DottedLine = 1,
         /// <summary>None</summary>
-        None = 2
+        None = 2,
+        /// <summary>No underline</summary>
+        Off = 3
     }
 }

@@ -24,6 +24,8 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         /// <summary>
         /// Major Mode Title 1275x1650 Style
         /// </summary>
-        MajorModeTitle = 3
+        MajorModeTitle = 3,
+        /// <summary>No style</summary>
+        None = 4
     }
 }
