@@ -34,10 +34,8 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
     using System.Collections;
     using System.Collections.Generic;
     using System.Resources;
-    using System.Grs;
     using IXVEVO.Mfp.App.Framework;
     using IXVEVO.Mfp.App.ControlPanel.Framework;
-    using IXVEVO.Mfp.App.Framework.AppGrs;
 
     #endregion Imports directives
 
@@ -363,6 +361,57 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
       
         #endregion HPControl Members
 
+        #region Contention
 
+        /// <summary>
+        /// Component whose contention prompts the control's command shows.
+        /// </summary>
+        public IContentionConsumer ContentionConsumer { get; set; }
+
+        #endregion Contention
+
+        #region IHPControlSecurity Members
+
+        private bool mPermissionVerified;
+
+        /// <summary>
+        /// Checks whether the user may use the control: always when security is off or the permission was verified,
+        /// else as the permission checker says (a password is needed when there is none).
+        /// </summary>
+        public CheckPermissionResult CheckPermission()
+        {
+            if( ( false == this.SecurityEnabled ) || this.mPermissionVerified )
+            {
+                return CheckPermissionResult.Permitted;
+            }
+            return ( null != this.PermissionChecker ) ? this.PermissionChecker() : CheckPermissionResult.PasswordRequired;
+        }
+
+        /// <summary>
+        /// Verifies the permission through the permission verifier and keeps the answer until ResetPermission.
+        /// </summary>
+        public bool VerifyPermission()
+        {
+            this.mPermissionVerified = ( false == this.SecurityEnabled )
+                || ( ( null != this.PermissionVerifier ) && this.PermissionVerifier() );
+            return this.mPermissionVerified;
+        }
+
+        /// <summary>
+        /// Forgets a verified permission so the user is asked again.
+        /// </summary>
+        public void ResetPermission()
+        {
+            this.mPermissionVerified = false;
+        }
+
+        #endregion IHPControlSecurity Members
+
+
+
+        /// <summary>
+        /// Raised when the data shown by the control changes.
+        /// </summary>
+        public event EventHandler DataChanged;
     }
 }

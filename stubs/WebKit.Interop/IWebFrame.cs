@@ -9,5 +9,8 @@ namespace WebKit.Interop
     {
         /// <summary>DOM document of the frame.</summary>
         IDOMDocument DOMDocument { get; }
+
+        /// <summary>Loads an HTML string, relative links resolved against baseURL.</summary>
+        void loadHTMLString(string @string, string baseURL);
     }
 }

@@ -9,5 +9,8 @@ namespace WebKit.Interop
     {
         /// <summary>Main frame of the view.</summary>
         IWebFrame MainFrame { get; }
+
+        /// <summary>Loads the page at the URL into the main frame.</summary>
+        void setMainFrameURL(string urlString);
     }
 }

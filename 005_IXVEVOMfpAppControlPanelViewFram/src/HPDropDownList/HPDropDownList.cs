@@ -226,5 +226,45 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         #endregion
 
         private delegate void ControlPanelKeyboardLayoutChanged(object sender, EventArgs e);
+
+        #region ISupportInitialize Members
+
+        /// <summary>
+        /// Holds layout until EndInit.
+        /// </summary>
+        public void BeginInit()
+        {
+            SuspendLayout();
+        }
+
+        /// <summary>
+        /// Ends initialization and lays the control out.
+        /// </summary>
+        public void EndInit()
+        {
+            ResumeLayout(true);
+        }
+
+        #endregion
+
+        #region IScrollableControl Members
+
+        /// <summary>
+        /// Scrolls to the first child control with the given name or text.
+        /// </summary>
+        public System.Windows.Forms.Control ScrollToItem(ScrollableControlType type, string text)
+        {
+            return ScrollableControlSearch.ScrollToItem(this, type, text);
+        }
+
+        /// <summary>
+        /// Scrolls to the given occurrence of a child control whose property has the given value.
+        /// </summary>
+        public System.Windows.Forms.Control ScrollToItemByProperty(string propertyName, object propertyValue, uint occurrence)
+        {
+            return ScrollableControlSearch.ScrollToItemByProperty(this, propertyName, propertyValue, occurrence);
+        }
+
+        #endregion
     }
 }

@@ -144,5 +144,25 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             set { mRightSideTabs = value; }
         }
         #endregion
+
+        #region IScrollableControl Members
+
+        /// <summary>
+        /// Scrolls to the first child control with the given name or text.
+        /// </summary>
+        public System.Windows.Forms.Control ScrollToItem(ScrollableControlType type, string text)
+        {
+            return ScrollableControlSearch.ScrollToItem(this, type, text);
+        }
+
+        /// <summary>
+        /// Scrolls to the given occurrence of a child control whose property has the given value.
+        /// </summary>
+        public System.Windows.Forms.Control ScrollToItemByProperty(string propertyName, object propertyValue, uint occurrence)
+        {
+            return ScrollableControlSearch.ScrollToItemByProperty(this, propertyName, propertyValue, occurrence);
+        }
+
+        #endregion
     }
 }

@@ -7,7 +7,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
     using System.Windows.Forms;
     using IXVEVO.Mfp.App.Framework;
     using IXVEVO.Mfp.App.ControlPanel.Framework;
-    using IXVEVO.Mfp.PPL.Base;
     #endregion Imports Directive
 
     #region CellGridControl Class
@@ -167,6 +166,26 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
                 return this.mCells.Count;
             }
         }
+
+        #region IScrollableControl Members
+
+        /// <summary>
+        /// Scrolls to the first child control with the given name or text.
+        /// </summary>
+        public System.Windows.Forms.Control ScrollToItem(ScrollableControlType type, string text)
+        {
+            return ScrollableControlSearch.ScrollToItem(this, type, text);
+        }
+
+        /// <summary>
+        /// Scrolls to the given occurrence of a child control whose property has the given value.
+        /// </summary>
+        public System.Windows.Forms.Control ScrollToItemByProperty(string propertyName, object propertyValue, uint occurrence)
+        {
+            return ScrollableControlSearch.ScrollToItemByProperty(this, propertyName, propertyValue, occurrence);
+        }
+
+        #endregion
         
     }
     #endregion CellGrideControl Class

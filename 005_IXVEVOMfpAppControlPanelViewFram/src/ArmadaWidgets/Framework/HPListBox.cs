@@ -278,5 +278,47 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             get { return mFocusedIndex; }
         }
         #endregion
+
+        #region ISupportInitialize Members
+
+        /// <summary>
+        /// Marks the control as initializing and holds layout until EndInit.
+        /// </summary>
+        public void BeginInit()
+        {
+            mInitializing = true;
+            SuspendLayout();
+        }
+
+        /// <summary>
+        /// Ends initialization and lays the control out.
+        /// </summary>
+        public void EndInit()
+        {
+            mInitializing = false;
+            ResumeLayout(true);
+        }
+
+        #endregion
+
+        #region IScrollableControl Members
+
+        /// <summary>
+        /// Scrolls to the first child control with the given name or text.
+        /// </summary>
+        public System.Windows.Forms.Control ScrollToItem(ScrollableControlType type, string text)
+        {
+            return ScrollableControlSearch.ScrollToItem(this, type, text);
+        }
+
+        /// <summary>
+        /// Scrolls to the given occurrence of a child control whose property has the given value.
+        /// </summary>
+        public System.Windows.Forms.Control ScrollToItemByProperty(string propertyName, object propertyValue, uint occurrence)
+        {
+            return ScrollableControlSearch.ScrollToItemByProperty(this, propertyName, propertyValue, occurrence);
+        }
+
+        #endregion
     }
 }

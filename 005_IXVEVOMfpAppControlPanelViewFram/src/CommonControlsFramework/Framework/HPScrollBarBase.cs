@@ -254,5 +254,70 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             /// </summary>
             TenthPaging
         }
+
+        #region Track and thumb geometry
+
+        /// <summary>
+        /// Track between the decrement and increment buttons (square buttons at both ends).
+        /// </summary>
+        protected Rectangle TrackArea(bool vertical)
+        {
+            int button = vertical ? Width : Height;
+            return vertical ? new Rectangle(0, button, Width, Math.Max(0, Height - 2 * button))
+                            : new Rectangle(button, 0, Math.Max(0, Width - 2 * button), Height);
+        }
+
+        /// <summary>
+        /// Thumb inside the track: its length in proportion to LargeChange, its position to Value.
+        /// </summary>
+        protected Rectangle ThumbIn(Rectangle track, bool vertical)
+        {
+            int length = vertical ? track.Height : track.Width;
+            int range = Math.Max(1, Maximum - Minimum + 1);
+            int thumb = Math.Min(length, Math.Max(ThumbMinimumHeight, length * LargeChange / range));
+            int travel = Math.Max(1, EffectiveMaxValue - Minimum);
+            int offset = (length - thumb) * Math.Min(Math.Max(Value - Minimum, 0), travel) / travel;
+            return vertical ? new Rectangle(track.X, track.Y + offset, track.Width, thumb)
+                            : new Rectangle(track.X + offset, track.Y, thumb, track.Height);
+        }
+
+        /// <summary>
+        /// Which scroll a press at the given point asks for.
+        /// </summary>
+        protected ScrollEventType ScrollTypeAt(Point point, bool vertical)
+        {
+            Rectangle track = CalculateBackgroundArea();
+            Rectangle thumb = CalculateThumbRectangle();
+            int at = vertical ? point.Y : point.X;
+            if (at < (vertical ? track.Top : track.Left)) return ScrollEventType.SmallDecrement;
+            if (at >= (vertical ? track.Bottom : track.Right)) return ScrollEventType.SmallIncrement;
+            if (at < (vertical ? thumb.Top : thumb.Left)) return ScrollEventType.LargeDecrement;
+            if (at >= (vertical ? thumb.Bottom : thumb.Right)) return ScrollEventType.LargeIncrement;
+            return ScrollEventType.ThumbTrack;
+        }
+
+        #endregion
+
+        #region ISupportInitialize Members
+
+        /// <summary>
+        /// Holds layout until EndInit.
+        /// </summary>
+        public void BeginInit()
+        {
+            mTimerState = TimerState.Uninitialized;
+            SuspendLayout();
+        }
+
+        /// <summary>
+        /// Ends initialization and lays the scroll bar out.
+        /// </summary>
+        public void EndInit()
+        {
+            mTimerState = TimerState.Initialized;
+            ResumeLayout(true);
+        }
+
+        #endregion
     }
 }

@@ -6,7 +6,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 
     using IXVEVO.Mfp.App.Framework;
     using IXVEVO.Mfp.App.ControlPanel.Framework;
-    using IXVEVO.Mfp.Pja.Framework;
     #endregion Imports Directives
 
     public class HPDataDrivenControl : HPControl, ILayoutItem, IBindableControl

@@ -5,8 +5,6 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
-using IXVEVO.Mfp.Pja.Common;
-using IXVEVO.Mfp.Pja.Framework;
 using IXVEVO.Mfp.Pja.QueueObjects;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework

@@ -6,10 +6,6 @@ using System.Resources;
 using System.Windows.Forms;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Mfp.Framework.ControlPanel;
-using IXVEVO.Mfp.Framework.Common;
-using IXVEVO.Mfp.App.Styles;
-using Hp.Mfp.Framework.PlatformInterface;
 
 #endregion Using Directives
 

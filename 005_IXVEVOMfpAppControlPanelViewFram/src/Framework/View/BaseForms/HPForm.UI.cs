@@ -5,9 +5,6 @@ using System.Resources;
 using System.Windows.Forms;
 using IXVEVO.Common.System;
 using IXVEVO.Common.System.Components;
-using IXVEVO.Mfp.Framework;
-using IXVEVO.Mfp.Framework.ControlPanel;
-using IXVEVO.Mfp.App.Styles;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 

@@ -6,9 +6,6 @@ using System.Threading;
 using System.Windows.Forms;
 using IXVEVO.Common.System;
 using IXVEVO.Common.Types;
-using IXVEVO.Mfp.Framework;
-using IXVEVO.Mfp.Framework.ControlPanel;
-using IXVEVO.Mfp.App.Styles;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 using System.Collections.Generic;
@@ -324,5 +321,100 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 
         #endregion
 
+        #region IWebBrowserCallbackForm Members
+
+        private int mMastheadVisible = 1;
+
+        /// <summary>
+        /// A web page asks for text input. The form has no keyboard of its own: the fields keep
+        /// their values and the answer is given at once.
+        /// </summary>
+        public void TextInputRequest(List<InputField> items, out bool async)
+        {
+            async = false;
+        }
+
+        /// <summary>
+        /// Whether the masthead (title bar) of the form is shown: 1 shown, 0 hidden.
+        /// </summary>
+        public int GetMastheadVisible()
+        {
+            return mMastheadVisible;
+        }
+
+        /// <summary>
+        /// Shows (1) or hides (0) the masthead of the form.
+        /// </summary>
+        public void SetMastheadVisible(int visible)
+        {
+            mMastheadVisible = visible;
+        }
+
+        /// <summary>
+        /// Shows the message of a JavaScript alert in a message box.
+        /// </summary>
+        public void JavaScriptAlert(string message)
+        {
+            MessageBox.Show(this, message, Text, MessageBoxButtons.OK);
+        }
+
+        /// <summary>
+        /// Asks the question of a JavaScript confirm: 1 when the user agrees, else 0.
+        /// </summary>
+        public int JavaScriptConfirm(string message)
+        {
+            return MessageBox.Show(this, message, Text, MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK ? 1 : 0;
+        }
+
+        /// <summary>
+        /// Answers a JavaScript prompt. The form has no keyboard, so the default value is the answer.
+        /// </summary>
+        public string JavaScriptPrompt(string message, string defaultValue)
+        {
+            return defaultValue;
+        }
+
+        /// <summary>
+        /// Tells the web view whether focus can leave it for another control of this form (1) or not (0).
+        /// </summary>
+        public void canTakeFocus(WebKit.Interop.WebView sender, int forward, out int result)
+        {
+            result = (FocusEnabled && Controls.Count > 1) ? 1 : 0;
+        }
+
+        /// <summary>
+        /// Moves focus from the web view to the next (forward != 0) or previous control of this form.
+        /// </summary>
+        public void takeFocus(WebKit.Interop.WebView sender, int forward)
+        {
+            if (FocusEnabled)
+            {
+                SelectNextControl(ActiveControl, forward != 0, true, true, true);
+            }
+        }
+
+        /// <summary>
+        /// The web page scrolled: repaint the form.
+        /// </summary>
+        public void OnScroll()
+        {
+            Invalidate();
+        }
+
+        /// <summary>
+        /// The web page closes its window: close the form.
+        /// </summary>
+        public void WindowClose()
+        {
+            Close();
+        }
+
+        #endregion
+
+
+        /// <summary>
+        /// Raised when the data shown by the control changes.
+        /// </summary>
+        public event EventHandler DataChanged;
     }
 }

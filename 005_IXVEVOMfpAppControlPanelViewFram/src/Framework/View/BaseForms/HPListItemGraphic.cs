@@ -7,6 +7,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System.Components;
+using IXVEVO.Mfp.App.ControlPanel.View.Framework.Keyboard;
 
 #endregion Using Directives
 
@@ -411,6 +412,18 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         {
             set { mBorderStyle = value; }
             get { return mBorderStyle; }
+        }
+
+        #endregion
+
+        #region TouchEventListener support
+
+        /// <summary>
+        /// Method that handles a touch of this list item: it raises the item's click.
+        /// </summary>
+        public virtual TouchEventMethod GetMethodReference(TouchEventOwner aOwner)
+        {
+            return delegate(TouchEventOwner owner, MouseEventArgs e) { OnClick(e); };
         }
 
         #endregion

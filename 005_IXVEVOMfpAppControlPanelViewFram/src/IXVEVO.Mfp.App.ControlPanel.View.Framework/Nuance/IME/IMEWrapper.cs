@@ -94,5 +94,26 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework.Nuance.IME
             get { return mParsedCandidates; }
         }
         #endregion
+
+        #region IDisposable Members
+
+        /// <summary>
+        /// Releases the memory the language engine holds, once, when it was initialized.
+        /// </summary>
+        public void Dispose()
+        {
+            if (!mDisposed)
+            {
+                if (mInitialized)
+                {
+                    ZiNativeMethods.ReleaseMemory();
+                    mInitialized = false;
+                }
+                mDisposed = true;
+            }
+            GC.SuppressFinalize(this);
+        }
+
+        #endregion
     }
 }

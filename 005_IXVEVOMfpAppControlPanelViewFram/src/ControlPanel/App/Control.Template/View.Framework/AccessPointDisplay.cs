@@ -9,7 +9,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
     using System.Windows.Forms;
 
     using IXVEVO.Mfp.App.ControlPanel.Framework;
-    using IXVEVO.Mfp.App.ControlPanel.Framework.Properties;
     using IXVEVO.Mfp.App.Framework;
     #endregion Imports Directives
 

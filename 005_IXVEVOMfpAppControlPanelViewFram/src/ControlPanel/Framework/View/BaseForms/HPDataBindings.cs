@@ -40,5 +40,26 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
                 return mDataBindings[key];
             }
         }
+
+        /// <summary>
+        /// Creates the data bindings of an object that is not a control.
+        /// </summary>
+        public HPDataBindings()
+        {
+        }
+
+        /// <summary>
+        /// Creates the data bindings of a control, starting from the control's property descriptors.
+        /// </summary>
+        public HPDataBindings(Object parentControl)
+        {
+            mParentControl = parentControl;
+            PropertyDescriptors = System.ComponentModel.TypeDescriptor.GetProperties(parentControl);
+        }
+
+        /// <summary>
+        /// Property descriptors of the bound control.
+        /// </summary>
+        public System.ComponentModel.PropertyDescriptorCollection PropertyDescriptors { get; set; }
     }
 }

@@ -2,8 +2,6 @@ using System.Resources;
 using IXVEVO.Common.System.Components;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Mfp.App.Framework.DisplayComponents;
-using IXVEVO.Mfp.Framework;
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {
 	[UnmanagedComponent("ControlFactory", ComponentCreation.Singleton)]
@@ -29,5 +27,34 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 				return mInstance;
 			}
 		}
+
+		#region ISingleton Members
+
+		/// <summary>
+		/// Started by the component manager: the instance it created becomes the factory's instance.
+		/// </summary>
+		public void Start()
+		{
+			lock (mLock)
+			{
+				mInstance = this;
+			}
+		}
+
+		/// <summary>
+		/// Stopped by the component manager: the next use creates a new instance.
+		/// </summary>
+		public void Stop()
+		{
+			lock (mLock)
+			{
+				if (mInstance == this)
+				{
+					mInstance = null;
+				}
+			}
+		}
+
+		#endregion
 	}
 }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Mfp.Bni.Util;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {

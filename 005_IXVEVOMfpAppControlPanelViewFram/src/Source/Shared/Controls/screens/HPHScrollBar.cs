@@ -83,5 +83,25 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             }
         }
 
+        #region HPScrollBarBase Members
+
+        protected override Rectangle CalculateBackgroundArea()
+        {
+            return TrackArea(false);
+        }
+
+        protected override Rectangle CalculateThumbRectangle()
+        {
+            m_ThumbRectangle = ThumbIn(CalculateBackgroundArea(), false);
+            return m_ThumbRectangle;
+        }
+
+        protected override System.Windows.Forms.ScrollEventType TestMousePosition(System.Windows.Forms.MouseEventArgs e)
+        {
+            return ScrollTypeAt(e.Location, false);
+        }
+
+        #endregion
+
     }
 }

@@ -2,7 +2,6 @@ using System.Drawing;
 using IXVEVO.Mfp.App.Framework;
 using System.Collections.Generic;
 using System;
-using Resources = IXVEVO.Mfp.App.ControlPanel.View.Framework.Resources;
 using System.ComponentModel;
 using IXVEVO.Common.Types;
 
@@ -243,5 +242,62 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 
        
         #endregion
+
+        #region IComparable Members
+
+        /// <summary>
+        /// Orders list items by their text.
+        /// </summary>
+        public int CompareTo(object obj)
+        {
+            HPListItem other = obj as HPListItem;
+            return (other == null) ? 1 : string.Compare(Text, other.Text, StringComparison.CurrentCulture);
+        }
+
+        #endregion
+
+        #region IHPControlSecurity Members
+
+        private bool mPermissionVerified;
+
+        /// <summary>
+        /// The item may be used when security is off or its permission was verified; else a password is needed.
+        /// </summary>
+        public CheckPermissionResult CheckPermission()
+        {
+            return (!SecurityEnabled || mPermissionVerified) ? CheckPermissionResult.Permitted : CheckPermissionResult.PasswordRequired;
+        }
+
+        /// <summary>
+        /// An item without permission data (or without security) needs no verification; one with permission
+        /// data is verified by the list holding it.
+        /// </summary>
+        public bool VerifyPermission()
+        {
+            mPermissionVerified = !SecurityEnabled || Permissions.Count == 0;
+            return mPermissionVerified;
+        }
+
+        /// <summary>
+        /// Forgets a verified permission so the user is asked again.
+        /// </summary>
+        public void ResetPermission()
+        {
+            mPermissionVerified = false;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// The item got the focus: it becomes the selected item.
+        /// </summary>
+        private void HasSelected()
+        {
+            if (!mSelected)
+            {
+                mSelected = true;
+                mListItemSelectedChanged(this, EventArgs.Empty);
+            }
+        }
     }
 }

@@ -5,9 +5,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.Types;
-using Resources = IXVEVO.Mfp.App.ControlPanel.View.Framework.Resources;
-using Application = IXVEVO.Mfp.App.Framework.Application;
-using IXVEVO.Mfp.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {

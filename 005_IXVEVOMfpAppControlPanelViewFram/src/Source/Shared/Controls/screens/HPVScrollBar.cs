@@ -41,5 +41,25 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         private bool mSpinMode = false; //regular or spin box mode
         private bool mResizing = false; //resizing in process
 
+        #region HPScrollBarBase Members
+
+        protected override Rectangle CalculateBackgroundArea()
+        {
+            return TrackArea(true);
+        }
+
+        protected override Rectangle CalculateThumbRectangle()
+        {
+            m_ThumbRectangle = ThumbIn(CalculateBackgroundArea(), true);
+            return m_ThumbRectangle;
+        }
+
+        protected override System.Windows.Forms.ScrollEventType TestMousePosition(System.Windows.Forms.MouseEventArgs e)
+        {
+            return ScrollTypeAt(e.Location, true);
+        }
+
+        #endregion
+
     }
 }

@@ -5,8 +5,6 @@ using System.IO;
 using System.Reflection;
 using System.Xml.Serialization;
 
-using IXVEVO.Platform.Framework;
-using IXVEVO.Mfp.Framework;
 
 using IXVEVO.Mfp.App.Framework;
 
@@ -245,5 +243,19 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             get { return m_WebBrowser.ScrollBarsEnabled; }
             set { m_WebBrowser.ScrollBarsEnabled = value; }
         }
+
+        #region Construction
+
+        /// <summary>
+        /// Creates the browser control and the delegate that loads its pages.
+        /// </summary>
+        public HPWebBrowser()
+        {
+            m_WebBrowser = new HPWebKitBrowser { Dock = DockStyle.Fill };
+            m_JediDelegate = new HPWebKitJediDelegate(m_WebBrowser);
+            Controls.Add(m_WebBrowser);
+        }
+
+        #endregion
     }
 }

@@ -507,5 +507,21 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 
         private uint mConnectionTimeout;
         #endregion
+
+        /// <summary>
+        /// The WebKit view the browser shows.
+        /// </summary>
+        internal IWebView WebView
+        {
+            get { return mWebView; }
+        }
+
+        /// <summary>
+        /// The HTML document shown, or null when the page is not HTML.
+        /// </summary>
+        public IDOMHTMLDocument HTMLDocument
+        {
+            get { return Document as IDOMHTMLDocument; }
+        }
     }
 }

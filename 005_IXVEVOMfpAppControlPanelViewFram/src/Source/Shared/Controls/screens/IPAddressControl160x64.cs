@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using IXVEVO.Common.Types;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Platform.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {
@@ -114,6 +113,40 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             {
                 mRangeLabelId = value;
             }
+        }
+
+        /// <summary>
+        /// Creates the four octet spinners (0 to 255) with the dots between them and the range and default labels.
+        /// </summary>
+        public IPAddressControl160x64()
+        {
+            mSpinner1 = CreateOctetSpinner();
+            mSpinner2 = CreateOctetSpinner();
+            mSpinner3 = CreateOctetSpinner();
+            mSpinner4 = CreateOctetSpinner();
+            mDotLabel1 = new HPLabel { Text = "." };
+            mDotLabel2 = new HPLabel { Text = "." };
+            mDtoLabel3 = new HPLabel { Text = "." };
+            mRangeLabel = new HPLabel();
+            mDefaultLabel = new HPLabel();
+            mCurrentSpinner = mSpinner1;
+            Controls.AddRange(new Control[] { mSpinner1, mDotLabel1, mSpinner2, mDotLabel2, mSpinner3, mDtoLabel3, mSpinner4, mRangeLabel, mDefaultLabel });
+        }
+
+        /// <summary>
+        /// The address the four spinners show.
+        /// </summary>
+        public System.Net.IPAddress Value
+        {
+            get
+            {
+                return new System.Net.IPAddress(new byte[] { (byte)mSpinner1.Value, (byte)mSpinner2.Value, (byte)mSpinner3.Value, (byte)mSpinner4.Value });
+            }
+        }
+
+        private static NumberSpinnerGraphic CreateOctetSpinner()
+        {
+            return new NumberSpinnerGraphic { Mode = NumberSpinnerMode.SpinInteger, MinimumValue = 0, MaximumValue = 255 };
         }
     }
 }

@@ -1,7 +1,6 @@
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.ControlPanel.View.Framework;
 using System.Windows.Forms;
-using Resources = IXVEVO.Mfp.App.ControlPanel.View.Framework.Resources;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {

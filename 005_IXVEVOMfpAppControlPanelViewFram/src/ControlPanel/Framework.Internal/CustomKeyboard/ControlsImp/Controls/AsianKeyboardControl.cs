@@ -5,7 +5,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
     using System.Collections.Generic;
     using System.Windows.Forms;
     using IXVEVO.Mfp.App.ControlPanel.Framework;
-    using IXVEVO.Mfp.Pja.LanguageServices;
 
     #endregion Imports Directives
 

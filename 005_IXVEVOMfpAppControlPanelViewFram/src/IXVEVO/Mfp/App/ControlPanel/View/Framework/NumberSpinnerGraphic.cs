@@ -173,5 +173,71 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             } /* set */
         } /* Value */
         #endregion
+
+        #region IScrollableControl Members
+
+        /// <summary>
+        /// Scrolls to the first child control with the given name or text.
+        /// </summary>
+        public System.Windows.Forms.Control ScrollToItem(ScrollableControlType type, string text)
+        {
+            return ScrollableControlSearch.ScrollToItem(this, type, text);
+        }
+
+        /// <summary>
+        /// Scrolls to the given occurrence of a child control whose property has the given value.
+        /// </summary>
+        public System.Windows.Forms.Control ScrollToItemByProperty(string propertyName, object propertyValue, uint occurrence)
+        {
+            return ScrollableControlSearch.ScrollToItemByProperty(this, propertyName, propertyValue, occurrence);
+        }
+
+        #endregion
+
+        #region Value rendering
+
+        /// <summary>
+        /// Text of a value: hexadecimal in SpinHex mode, with DecimalDigits decimals in the double modes,
+        /// else as an integer.
+        /// </summary>
+        private string RenderValue(double value)
+        {
+            switch (mNumberSpinnerMode)
+            {
+                case NumberSpinnerMode.SpinHex:
+                    return ((long)value).ToString("X", System.Globalization.CultureInfo.CurrentCulture);
+                case NumberSpinnerMode.DoubleMode:
+                case NumberSpinnerMode.SpinDouble:
+                case NumberSpinnerMode.SpinDoubleByDigit:
+                    return value.ToString(mDoubleValueFormatString + mDecimalDigits, System.Globalization.CultureInfo.CurrentCulture);
+                default:
+                    return ((long)value).ToString(mIntValueFormatString, System.Globalization.CultureInfo.CurrentCulture);
+            }
+        }
+
+        /// <summary>
+        /// The value kept within MinimumValue..MaximumValue (unless the limit checks are off during keypad entry).
+        /// </summary>
+        private double ValidateValue(double value)
+        {
+            if (mDisableLimitChecksWhileNumberKeypadEntry)
+            {
+                return value;
+            }
+            return Math.Max(mMinimumValue, Math.Min(mMaximumValue, value));
+        }
+
+        /// <summary>
+        /// Raises <see cref="ValueChanged"/>.
+        /// </summary>
+        protected virtual void OnValueChanged(EventArgs e)
+        {
+            if (ValueChanged != null)
+            {
+                ValueChanged(this, e ?? EventArgs.Empty);
+            }
+        }
+
+        #endregion
     } /* NumberSpinnerGraphic */
 } /* IXVEVO.Mfp.App.ControlPanel.View.Framework */

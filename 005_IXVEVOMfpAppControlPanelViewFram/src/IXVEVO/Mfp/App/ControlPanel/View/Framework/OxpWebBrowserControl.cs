@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Windows.Forms;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Platform.Framework;
 using WebKit;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework

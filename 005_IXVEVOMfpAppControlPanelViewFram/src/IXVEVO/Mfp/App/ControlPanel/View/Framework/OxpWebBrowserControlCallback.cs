@@ -1,5 +1,4 @@
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Platform.Framework;
 using WebKit.Interop;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework

@@ -198,5 +198,17 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         #endregion
 
         #endregion
+
+        /// <summary>
+        /// Sets LastCellHighlighted from the cell now highlighted.
+        /// </summary>
+        private void UpdateLastCellHightlighted()
+        {
+            bool last = mTextCells != null && mCurrentLabelIndex == mTextCells.Count - 1;
+            if (last != mLastCellHighlighted)
+            {
+                LastCellHighlighted = last;
+            }
+        }
     } /* SpinnerGraphicBase160x64 */
 } /* IXVEVO.Mfp.App.ControlPanel.View.Framework */

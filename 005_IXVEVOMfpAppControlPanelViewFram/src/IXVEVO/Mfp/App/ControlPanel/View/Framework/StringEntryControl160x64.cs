@@ -1,6 +1,5 @@
 using System;
 using IXVEVO.Mfp.App.Framework;
-using ApplicationFramework = IXVEVO.Mfp.App.Framework.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {

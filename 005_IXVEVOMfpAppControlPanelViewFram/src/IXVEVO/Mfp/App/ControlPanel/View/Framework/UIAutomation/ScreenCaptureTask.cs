@@ -1,8 +1,6 @@
 using System;
 using IXVEVO.Mfp.App.ControlPanel.View.Framework;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Platform.Framework;
-using IXVEVO.Platform.Services;
 using IXVEVO.Common.System;
 using IXVEVO.Common.System.Components;
 

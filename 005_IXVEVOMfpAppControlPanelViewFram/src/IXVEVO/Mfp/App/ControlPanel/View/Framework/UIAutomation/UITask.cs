@@ -1,7 +1,5 @@
 using System.Threading;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Platform.Framework;
-using IXVEVO.Platform.Services;
 using IXVEVO.Common.System;
 using IXVEVO.Common.System.Components;
 

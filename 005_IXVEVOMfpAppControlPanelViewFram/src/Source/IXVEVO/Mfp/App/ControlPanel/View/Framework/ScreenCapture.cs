@@ -3,12 +3,8 @@ using System.Threading;
 using System.Windows.Forms;
 
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Platform.Framework;
-using IXVEVO.Platform.Services;
 using IXVEVO.Common.System.Components;
 
-using ApplicationFramework = IXVEVO.Mfp.App.Framework.Framework;
-using FormManager = IXVEVO.Mfp.App.Framework.FormManager;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {

@@ -1,0 +1,9 @@
+namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
+{
+    /// <summary>
+    /// A dialog shown over a form.
+    /// </summary>
+    public interface IHPDialog
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
+{
+    /// <summary>
+    /// Page number box of an image preview.
+    /// </summary>
+    public class ImagePreviewNumericTextBox : HPNumericTextBox
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace IXVEVO.Mfp.App.Framework
+{
+    /// <summary>
+    /// A control that binds to data.
+    /// </summary>
+    public interface IBindableControl
+    {
+    }
+}

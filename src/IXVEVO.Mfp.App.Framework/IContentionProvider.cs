@@ -1,0 +1,9 @@
+namespace IXVEVO.Mfp.App.Framework
+{
+    /// <summary>
+    /// Component that reports contention for the device.
+    /// </summary>
+    public interface IContentionProvider
+    {
+    }
+}

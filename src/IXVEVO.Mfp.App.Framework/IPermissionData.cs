@@ -1,0 +1,9 @@
+namespace IXVEVO.Mfp.App.Framework
+{
+    /// <summary>
+    /// Permission a control asks for.
+    /// </summary>
+    public interface IPermissionData
+    {
+    }
+}
