@@ -12,6 +12,9 @@ namespace IXVEVO.Dss.App.Tests.ControlPanel
         public FormResult Result { get; set; }
         public ClosingReason ClosingReason { get; private set; }
         public IForm FormParent { get; set; }
+        public FormType TypeOfForm { get; set; }
+        public int Priority { get; set; }
+        public bool Displaying { get { return this.ShownWith != null; } }
         public PopupParameters ShownWith { get; private set; }
         public event FormClosedEventHandler FormClosed;
 

@@ -28,6 +28,21 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
         IForm FormParent { get; set; }
 
         /// <summary>
+        /// Kind of form.
+        /// </summary>
+        FormType TypeOfForm { get; set; }
+
+        /// <summary>
+        /// Display priority of the form.
+        /// </summary>
+        int Priority { get; set; }
+
+        /// <summary>
+        /// true while the form is shown.
+        /// </summary>
+        bool Displaying { get; }
+
+        /// <summary>
         /// Shows the form.
         /// </summary>
         void Show();

@@ -6,10 +6,6 @@ using System.Resources;
 using System.Windows.Forms;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Mfp.Framework.ControlPanel;
-using IXVEVO.Mfp.Framework.Common;
-using IXVEVO.Mfp.App.Styles;
-using Hp.Mfp.Framework.PlatformInterface;
 
 #endregion Using Directives
 
@@ -439,6 +435,19 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         private static Image HelpFocusedImage
         {
             get { return sHelpFocusedImage; }
+        }
+        #endregion
+
+        #region IPopupDialog
+        /// <summary>
+        /// Shows the dialog for a launch command: takes the control helper and the form type
+        /// from the command's parameters.
+        /// </summary>
+        public virtual void Show(PopupParameters parameters)
+        {
+            this.ControlHelper = parameters.ControlHelper;
+            this.TypeOfForm = parameters.TypeOfForm;
+            this.Show();
         }
         #endregion
     }
