@@ -1,4 +1,5 @@
 using System;
+using IXVEVO.Mfp.App.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
 {
