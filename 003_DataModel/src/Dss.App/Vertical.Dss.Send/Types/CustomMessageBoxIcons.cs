@@ -47,5 +47,24 @@ namespace IXVEVO.Dss.App.Types
         /// Message Box Warning Icon (Tri-Animated)
         /// </summary>
         public static BitmapSource Warning { get; } = HighResIcon(WinFormsIconName.Warning);
+
+        /// <summary>
+        /// Makes a bitmap of the Windows system icon of that name, at its full resolution.
+        /// </summary>
+        private static BitmapSource HighResIcon(WinFormsIconName iconName)
+        {
+            System.Drawing.Icon icon;
+            switch (iconName)
+            {
+                case WinFormsIconName.Asterisk: icon = System.Drawing.SystemIcons.Asterisk; break;
+                case WinFormsIconName.Information: icon = System.Drawing.SystemIcons.Information; break;
+                case WinFormsIconName.Error: icon = System.Drawing.SystemIcons.Error; break;
+                case WinFormsIconName.Question: icon = System.Drawing.SystemIcons.Question; break;
+                case WinFormsIconName.Exclamation: icon = System.Drawing.SystemIcons.Exclamation; break;
+                case WinFormsIconName.Warning: icon = System.Drawing.SystemIcons.Warning; break;
+                default: icon = System.Drawing.SystemIcons.Hand; break;
+            }
+            return Imaging.CreateBitmapSourceFromHIcon(icon.Handle, System.Windows.Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
+        }
     }
 }
