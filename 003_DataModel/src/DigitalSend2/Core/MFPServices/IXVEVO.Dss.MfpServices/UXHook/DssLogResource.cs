@@ -1,9 +1,5 @@
 using IXVEVO.Common.System.Components;
-using IXVEVO.Common.System.Exceptions;
-using IXVEVO.Dss.App.Framework;
-using IXVEVO.Mfp.App.Web.Services.Framework.Exceptions;
 using IXVEVO.Mfp.App.Web.Services.Framework.Resource;
-using IXVEVO.Mfp.App.Web.Services.Framework.ServiceModel;
 
 namespace IXVEVO.Dss.App.Web.Services
 {

@@ -2,7 +2,6 @@ using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.ServiceModel.Web;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Mfp.App.Web.Services.Framework.ServiceModel;
 
 namespace IXVEVO.Dss.App.Web.Services
 {

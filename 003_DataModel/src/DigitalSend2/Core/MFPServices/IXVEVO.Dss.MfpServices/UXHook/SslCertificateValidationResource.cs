@@ -1,13 +1,8 @@
 using System;
 using System.Xml.Serialization;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.Exceptions;
-using IXVEVO.Common.System.Text;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Mfp.App.Framework.Action;
-using IXVEVO.Mfp.App.Web.Services.Framework.Exceptions;
 using IXVEVO.Mfp.App.Web.Services.Framework.Resource;
-using IXVEVO.Mfp.Vertical.Admin;
 using WsConstants = IXVEVO.Dss.App.Web.Services.WSConstants;
 
 namespace IXVEVO.Dss.App.Web.Services

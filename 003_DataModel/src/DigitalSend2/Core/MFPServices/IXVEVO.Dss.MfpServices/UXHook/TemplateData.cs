@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using IXVEVO.Dss.App.ServerSettings;
 
 namespace IXVEVO.Dss.App.Web.Services
 {
