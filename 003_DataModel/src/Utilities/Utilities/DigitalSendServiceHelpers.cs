@@ -5,14 +5,10 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Configuration;
 using System.ServiceModel.Description;
-using IXVEVO.Common.System.Configuration;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.Web.Framework;
-using IXVEVO.Dss.Common.Types;
 using IXVEVO.Mfp.App.Web.Services.Framework;
-using IXVEVO.Mfp.App.Web.Services.RolePolicyAgent.Data;
-using IXVEVO.Mfp.Types;
 
 namespace IXVEVO.Dss.App.Utilities
 {
