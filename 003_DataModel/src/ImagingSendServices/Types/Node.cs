@@ -1,7 +1,8 @@
-using IXVEVO.Mfp.Pja.Framework;
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Xml.Linq;
 using System.Xml.Serialization;
 
 namespace IXVEVO.Dss.App.WorkflowTree
@@ -83,5 +84,32 @@ namespace IXVEVO.Dss.App.WorkflowTree
         /// </summary>
         /// <returns>Oxpd string</returns>
         public abstract string GenerateOxp();
+
+        /// <summary>
+        /// Creates a copy of this node.
+        /// </summary>
+        /// <returns>Copy of this node</returns>
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
+
+        /// <summary>
+        /// Builds the oxpd element of this node, holding the oxpd of the given child nodes in order.
+        /// </summary>
+        /// <param name="elementName">Oxpd element name of this node type</param>
+        /// <param name="children">Child nodes whose oxpd goes inside the element</param>
+        /// <returns>Oxpd string</returns>
+        protected string GenerateOxpElement(string elementName, IEnumerable<Node> children)
+        {
+            XElement element = new XElement(elementName,
+                new XAttribute("id", NodeId.ToString(CultureInfo.InvariantCulture)),
+                new XAttribute("path", GetNodePath));
+            foreach (Node child in children)
+            {
+                element.Add(XElement.Parse(child.GenerateOxp()));
+            }
+            return element.ToString(SaveOptions.DisableFormatting);
+        }
     }
 }

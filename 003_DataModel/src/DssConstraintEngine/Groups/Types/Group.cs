@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 namespace IXVEVO.Dss.App.WorkflowTree
 {
@@ -24,5 +25,15 @@ namespace IXVEVO.Dss.App.WorkflowTree
 
         #endregion
 
+        /// <summary>
+        /// Generate the oxpd of this group with all of its children,
+        /// and the oxpd of this group with only its Menu children.
+        /// </summary>
+        /// <returns>Oxpd string</returns>
+        public override string GenerateOxp()
+        {
+            GroupWithOnlyMenusOxpdData = GenerateOxpElement("group", Children.OfType<Menu>());
+            return GenerateOxpElement("group", Children);
+        }
     }
 }

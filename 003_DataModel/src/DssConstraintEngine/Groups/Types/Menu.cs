@@ -7,5 +7,14 @@ namespace IXVEVO.Dss.App.WorkflowTree
     public partial class Menu : ParentNode
     {
         public int NumberOfPublicChildren { get; }
+
+        /// <summary>
+        /// Generate the oxpd of this menu with its children.
+        /// </summary>
+        /// <returns>Oxpd string</returns>
+        public override string GenerateOxp()
+        {
+            return GenerateOxpElement("menu", Children);
+        }
     }
 }

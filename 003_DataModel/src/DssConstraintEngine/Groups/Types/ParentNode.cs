@@ -16,7 +16,7 @@ namespace IXVEVO.Dss.App.WorkflowTree
         public Collection<Node> Children
         {
             get;
-        }
+        } = new Collection<Node>();
 
         /// <summary>
         /// Are the prompts alphabetically sorted by DisplayName? New Groups and Menus will sort the prompts first, then save the setting.
@@ -28,6 +28,6 @@ namespace IXVEVO.Dss.App.WorkflowTree
         /// <summary>
         /// Number of children in this node.
         /// </summary>
-        public int NumberOfChildren { get; }
+        public int NumberOfChildren { get { return Children.Count; } }
     }
 }

@@ -1,5 +1,4 @@
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Mfp.Pja.Framework;
 using System.Linq;
 
 namespace IXVEVO.Dss.App.WorkflowTree
@@ -25,6 +24,16 @@ namespace IXVEVO.Dss.App.WorkflowTree
         {
             get;
             private set;
+        }
+
+        /// <summary>
+        /// Generate the form oxpd of this job.
+        /// </summary>
+        /// <returns>Oxpd string</returns>
+        public override string GenerateOxp()
+        {
+            FormOxpdData = GenerateOxpElement("form", Enumerable.Empty<Node>());
+            return FormOxpdData;
         }
     }
 }

@@ -1,6 +1,7 @@
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Mfp.Pja.Framework;
 using System;
+using System.Linq;
+using System.Xml.Linq;
 using System.Xml.Serialization;
 
 namespace IXVEVO.Dss.App.WorkflowTree
@@ -21,6 +22,17 @@ namespace IXVEVO.Dss.App.WorkflowTree
         public Guid Tag
         {
             get { return mTag; }
+        }
+
+        /// <summary>
+        /// Generate the oxpd of this prompt: its type and the tag used to populate target prompts.
+        /// </summary>
+        /// <returns>Oxpd string</returns>
+        public override string GenerateOxp()
+        {
+            XElement prompt = XElement.Parse(GenerateOxpElement("prompt", Enumerable.Empty<Node>()));
+            prompt.Add(new XAttribute("type", GetType().Name), new XAttribute("tag", Tag));
+            return prompt.ToString(SaveOptions.DisableFormatting);
         }
     }
 }

@@ -1,9 +1,3 @@
-using IXVEVO.Dss.App.Utility;
-using IXVEVO.Dss.App.WorkflowTree.Attributes;
-using IXVEVO.Dss.App.WorkflowTree.Contracts;
-using IXVEVO.Dss.Common.Diagnostics;
-using IXVEVO.Dss.Device;
-
 namespace IXVEVO.Dss.App.WorkflowTree
 { 
     public enum DateFormatType
