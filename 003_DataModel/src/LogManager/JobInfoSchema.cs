@@ -3,6 +3,7 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
+using IXVEVO.Dss.App.Dsmp.Service;
 
 [Serializable]
 [GeneratedCode("xsd", "2.0.50727.3038")]
@@ -99,7 +100,7 @@ public class job_info
     }
 
     [XmlAttribute]
-    [DefaultValue(global::result.not_sent)]
+    [DefaultValue(result.not_sent)]
     public result result
     {
         get { return this.resultField; }
@@ -282,7 +283,7 @@ public class email_info
     }
 
     [XmlAttribute]
-    [DefaultValue(global::result.not_sent)]
+    [DefaultValue(result.not_sent)]
     public result result
     {
         get { return this.resultField; }
@@ -325,7 +326,7 @@ public class email_destination
     }
 
     [XmlAttribute]
-    [DefaultValue(global::result.not_sent)]
+    [DefaultValue(result.not_sent)]
     public result result
     {
         get { return this.resultField; }
@@ -379,7 +380,7 @@ public class fax_info
     }
 
     [XmlAttribute]
-    [DefaultValue(global::notification.off)]
+    [DefaultValue(notification.off)]
     public notification notification
     {
         get { return this.notificationField; }
@@ -387,7 +388,7 @@ public class fax_info
     }
 
     [XmlAttribute]
-    [DefaultValue(global::result.not_sent)]
+    [DefaultValue(result.not_sent)]
     public result result
     {
         get { return this.resultField; }
@@ -434,7 +435,7 @@ public class fax_destination
     }
 
     [XmlAttribute]
-    [DefaultValue(global::result.not_sent)]
+    [DefaultValue(result.not_sent)]
     public result result
     {
         get { return this.resultField; }
@@ -457,7 +458,7 @@ public class fax_destination
     }
 
     [XmlAttribute]
-    [DefaultValue(global::result.not_sent)]
+    [DefaultValue(result.not_sent)]
     public result notification_result
     {
         get { return this.notification_resultField; }
@@ -524,7 +525,7 @@ public class folder_info
     }
 
     [XmlAttribute]
-    [DefaultValue(global::result.not_sent)]
+    [DefaultValue(result.not_sent)]
     public result result
     {
         get { return this.resultField; }
@@ -568,7 +569,7 @@ public class folder_destination
     }
 
     [XmlAttribute]
-    [DefaultValue(global::result.not_sent)]
+    [DefaultValue(result.not_sent)]
     public result result
     {
         get { return this.resultField; }
@@ -616,7 +617,7 @@ public class workflow_info
     }
 
     [XmlAttribute]
-    [DefaultValue(global::result.not_sent)]
+    [DefaultValue(result.not_sent)]
     public result result
     {
         get { return this.resultField; }
@@ -766,7 +767,7 @@ public class workflow_destination
     }
 
     [XmlAttribute]
-    [DefaultValue(global::result.not_sent)]
+    [DefaultValue(result.not_sent)]
     public result result
     {
         get { return this.resultField; }

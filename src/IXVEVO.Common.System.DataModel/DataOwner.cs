@@ -1,0 +1,15 @@
+namespace IXVEVO.Common.System.DataModel
+{
+    /// <summary>
+    /// Who owns (writes) the data of a data contract.
+    /// </summary>
+    public enum DataOwner
+    {
+        Platform,
+        Intent,
+        DSS,
+        CertifiedDomain,
+        Both,
+        Service
+    }
+}

@@ -1,0 +1,11 @@
+namespace IXVEVO.Common.System.DataModel
+{
+    /// <summary>
+    /// Where the data of a data contract is persisted.
+    /// </summary>
+    public enum DataPersistence
+    {
+        Database,
+        Disk
+    }
+}

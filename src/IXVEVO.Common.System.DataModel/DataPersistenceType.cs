@@ -1,0 +1,10 @@
+namespace IXVEVO.Common.System.DataModel
+{
+    /// <summary>
+    /// Form in which the data of a data contract is persisted.
+    /// </summary>
+    public enum DataPersistenceType
+    {
+        Xml
+    }
+}
