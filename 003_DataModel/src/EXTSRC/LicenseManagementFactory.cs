@@ -15,7 +15,7 @@ namespace IXVEVO.Dss.App.LicenseManagement
 
         public class LicenseManagementDataSingleton
         {
-            public static ILicenseManagementDataFactory.LicenseManagementDataSingleton Instance { get; }
+            public static ILicenseManagementDataFactory.LicenseManagementDataSingleton Instance { get; } = new LicenseManagementDataSingleton();
         }
     }
 }

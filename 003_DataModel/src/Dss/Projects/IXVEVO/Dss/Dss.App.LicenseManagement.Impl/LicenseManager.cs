@@ -1,24 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 
-using log4net;
-
-using IXVEVO.Platform.Framework;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Mfp.Framework;
-using IXVEVO.Common.Services;
 using IXVEVO.Common.System.Components;
-using IXVEVO.Common.System.Configuration;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Mfp.Pja.Framework;
-using IXVEVO.Mfp.Vertical.Admin;
-using IXVEVO.Mfp.Vertical.AnalogFax;
-using IXVEVO.Mfp.Vertical.Send.Core;
-using IXVEVO.Common.Types.DataDictionary;
-using IXVEVO.Mfp.Vertical.Imaging;
 
 namespace IXVEVO.Dss.App.LicenseManagement
 {
@@ -104,6 +93,8 @@ namespace IXVEVO.Dss.App.LicenseManagement
         private LicenseType[] mLicenseType;
         private int[] mNumberOfFeaturesLicensed;
         private ILicenseManagementData mLicenseManagementDataIntf;
+        private readonly List<string> mSavedLicenseKeys = new List<string>();
+        private readonly object mSeatLock = new object();
         [DllImport("IXVEVO.Dss.App.LicenseManagement.FlexLmImpl.dll")]
         static extern IntPtr CreateCFlexImplClass();
 
@@ -124,11 +115,160 @@ namespace IXVEVO.Dss.App.LicenseManagement
         {
             get;
             private set;
-        }
+        } = new LicenseManager();
 
         public HPTrace TraceLog { get { return mTraceLog; } }
-        public int TotalSeatsInSystem { get; set; }
-        public int TotalSeatsInUse { get; set; }
+        public int TotalSeatsInSystem { get { return totalSeatsInSystem; } set { totalSeatsInSystem = value; } }
+        public int TotalSeatsInUse { get { return totalSeatsInUse; } set { totalSeatsInUse = value; } }
+
+        #endregion
+
+        #region Construction
+
+        private LicenseManager()
+        {
+            mTraceLog = new HPTrace("IXVEVO.Dss.App.LicenseManagement.LicenseManager", 0);
+        }
+
+        #endregion
+
+        #region License keys
+
+        /// <summary>
+        /// Validates a license key (5 chunks of 4 hex chars) through the FlexLM library and saves it when valid.
+        /// The implementation-independent FREE and TRIAL keys are not entered by users.
+        /// </summary>
+        /// <param name="licenseKey">License key, for example 1234-5678-9ABC-DEF1-2345</param>
+        /// <returns>Result of the validation</returns>
+        public LicenseKeyResult ValidateAndSaveLicenseKey(string licenseKey)
+        {
+            if (licenseKey == null)
+                return LicenseKeyResult.FailedInvalidLicense;
+            string key = licenseKey.Trim().ToUpperInvariant();
+            if (key == FREE_SEAT_LICENSE_KEY || key == TRIAL_SEAT_LICENSE_KEY)
+                return LicenseKeyResult.FailedInvalidLicenseType;
+            key = FormatLicenseKey(key);
+            if (key == null)
+                return LicenseKeyResult.FailedInvalidLicense;
+            lock (mSeatLock)
+            {
+                if (mSavedLicenseKeys.Contains(key))
+                    return LicenseKeyResult.FailedAlreadyExists;
+                if (!ValidateWithFlexLm(key))
+                    return LicenseKeyResult.FailedInvalidLicense;
+                mSavedLicenseKeys.Add(key);
+                return LicenseKeyResult.Succeeded;
+            }
+        }
+
+        /// <summary>
+        /// Puts a key into the 5 chunks of 4 form separated by '-'.
+        /// </summary>
+        /// <param name="licenseKey">Key with or without '-' separators</param>
+        /// <returns>The formatted key, or null when it is not 20 valid license chars</returns>
+        private static string FormatLicenseKey(string licenseKey)
+        {
+            string chars = licenseKey.Replace("-", string.Empty);
+            if (chars.Length != CHUNK_SIZE * NUMBER_OF_CHUNKS || chars.Any(c => VALID_LICENSE_CHARS.IndexOf(c) < 0))
+                return null;
+            return string.Join("-", Enumerable.Range(0, NUMBER_OF_CHUNKS).Select(i => chars.Substring(i * CHUNK_SIZE, CHUNK_SIZE)));
+        }
+
+        /// <summary>
+        /// Asks the FlexLM library whether a key is valid. A library that cannot be loaded refuses every key.
+        /// </summary>
+        /// <param name="licenseKey">Formatted license key</param>
+        /// <returns>True only when the FlexLM library accepts the key</returns>
+        private bool ValidateWithFlexLm(string licenseKey)
+        {
+            IntPtr flexImpl = IntPtr.Zero;
+            try
+            {
+                flexImpl = CreateCFlexImplClass();
+                return flexImpl != IntPtr.Zero && ValidateLicense(flexImpl, licenseKey);
+            }
+            catch (DllNotFoundException)
+            {
+                return false;
+            }
+            catch (EntryPointNotFoundException)
+            {
+                return false;
+            }
+            catch (BadImageFormatException)
+            {
+                return false;
+            }
+            finally
+            {
+                if (flexImpl != IntPtr.Zero)
+                    DisposeCFlexImplClass(flexImpl);
+            }
+        }
+
+        #endregion
+
+        #region ISeatProvider Members
+
+        /// <summary>
+        /// Adds the free seat license (one seat) once the FlexLM library accepts it.
+        /// </summary>
+        public void CreateFreeSeatLicense()
+        {
+            lock (mSeatLock)
+            {
+                if (!mSavedLicenseKeys.Contains(FREE_SEAT_LICENSE_KEY) && ValidateWithFlexLm(FREE_SEAT_LICENSE_KEY))
+                {
+                    mSavedLicenseKeys.Add(FREE_SEAT_LICENSE_KEY);
+                    totalSeatsInSystem++;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Takes one seat when a licensed seat is still free.
+        /// </summary>
+        /// <returns>Succeeded when a seat was taken, else Failed</returns>
+        public SeatResult RequestSeat()
+        {
+            lock (mSeatLock)
+            {
+                if (totalSeatsInUse >= totalSeatsInSystem)
+                    return SeatResult.Failed;
+                totalSeatsInUse++;
+                return SeatResult.Succeeded;
+            }
+        }
+
+        /// <summary>
+        /// Gives back one seat in use.
+        /// </summary>
+        /// <returns>False when no seat was in use</returns>
+        public bool ReturnSeat()
+        {
+            lock (mSeatLock)
+            {
+                if (totalSeatsInUse == 0)
+                    return false;
+                totalSeatsInUse--;
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// Removes the free seat license and its seat.
+        /// </summary>
+        /// <returns>Succeeded, or FailedRemove when there is no free seat license</returns>
+        public LicenseKeyResult RemoveFreeSeatLicense()
+        {
+            lock (mSeatLock)
+            {
+                if (!mSavedLicenseKeys.Remove(FREE_SEAT_LICENSE_KEY))
+                    return LicenseKeyResult.FailedRemove;
+                totalSeatsInSystem--;
+                return LicenseKeyResult.Succeeded;
+            }
+        }
 
         #endregion
     }

@@ -5,24 +5,11 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.ObjectModel;
 
-using HP.Platform.Attributes;
-using HP.Common.System.DataModel;
-using HP.Common.System.DataModel.Classification;
-using HP.Platform.Resource;
-using IXVEVO.Dss.App.ResourceManager;
-using HP.Common.Types;
-
-using DataModel = IXVEVO.Dss.App.Types;
-using HP.Common.System.Diagnostics;
-using IXVEVO.Dss.App.Dsmp.LegacyHelper;
-using HP.Common.System.Exceptions;
-using DSSObject = IXVEVO.Dss.App.Types.DssObject;
+using IXVEVO.Common.System.DataModel;
+using IXVEVO.Common.System.DataModel.Classification;
+using IXVEVO.Common.System.DataModel.PersistProvider;
 
 using LM = IXVEVO.Dss.App.LicenseManagement;
-
-using IXVEVO.Dss.App.DssLogManager;
-using HP.Common.Services;
-using IXVEVO.Dss.App.ServerSettings;
 
 #endregion
 
@@ -91,7 +78,7 @@ namespace IXVEVO.Dss.App.LicenseManagement
         /// Indicates trial license status.
         /// </summary>
         [DataMember]
-        [DefaultValue(LicenseManager.TrialLicensePeriodStatus.InTrial)]
+        [DefaultValue(LicenseManager.TrialLicensePeriodStatus.Ongoing)]
         LicenseManager.TrialLicensePeriodStatus TrialLicensePeriod { get; set;}
 
         [DataMember]

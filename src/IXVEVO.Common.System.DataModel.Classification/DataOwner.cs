@@ -1,4 +1,4 @@
-namespace IXVEVO.Common.System.DataModel
+namespace IXVEVO.Common.System.DataModel.Classification
 {
     /// <summary>
     /// Who owns (writes) the data of a data contract.

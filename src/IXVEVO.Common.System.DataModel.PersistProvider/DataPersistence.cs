@@ -1,4 +1,4 @@
-namespace IXVEVO.Common.System.DataModel
+namespace IXVEVO.Common.System.DataModel.PersistProvider
 {
     /// <summary>
     /// Where the data of a data contract is persisted.

@@ -1,6 +1,6 @@
 using System;
 
-namespace IXVEVO.Common.System.DataModel
+namespace IXVEVO.Common.System.DataModel.Classification
 {
     /// <summary>
     /// States who owns the data of a data contract.

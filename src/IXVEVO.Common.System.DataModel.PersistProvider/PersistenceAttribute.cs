@@ -1,6 +1,6 @@
 using System;
 
-namespace IXVEVO.Common.System.DataModel
+namespace IXVEVO.Common.System.DataModel.PersistProvider
 {
     /// <summary>
     /// States where, and in which form, the data of a data contract is persisted.

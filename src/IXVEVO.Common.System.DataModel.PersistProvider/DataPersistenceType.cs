@@ -1,4 +1,4 @@
-namespace IXVEVO.Common.System.DataModel
+namespace IXVEVO.Common.System.DataModel.PersistProvider
 {
     /// <summary>
     /// Form in which the data of a data contract is persisted.

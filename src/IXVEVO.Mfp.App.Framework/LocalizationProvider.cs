@@ -1,0 +1,9 @@
+namespace IXVEVO.Mfp.App.Framework
+{
+    /// <summary>
+    /// Provides localized strings to the application components.
+    /// </summary>
+    public class LocalizationProvider
+    {
+    }
+}
