@@ -1,12 +1,9 @@
 using System.Collections.Generic;
 using IXVEVO.Dss.App.Web.Services;
-using IXVEVO.Mfp.Security.Cryptography;
 using IXVEVO.Dss.App.Types;
 using System.ServiceModel;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
-using IXVEVO.Dss.Common.Types;
-using IXVEVO.Mfp.Common.Framework;
 
 namespace IXVEVO.Dss.App.Web.Framework
 {
