@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using IXVEVO.Dss.SPR.Job.Pub;
-using IXVEVO.Dss.Job;
-using IXVEVO.Mfp.Pja.Jobs;
 using System.Xml.XPath;
-using static IXVEVO.Dss.App.DssLogManager.Common.CommonVariables;
 
 namespace IXVEVO.Dss.App.DssLogManager
 {

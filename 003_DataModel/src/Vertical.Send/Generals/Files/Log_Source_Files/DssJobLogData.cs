@@ -14,11 +14,11 @@ namespace IXVEVO.Dss.App.DssLogManager
     [Security()]
     public class DssJobLogData
     {
-        List<DssJobLogEntryData> _DssJobLog;
+        List<DssJobLogEntryData> _DssJobLog = new List<DssJobLogEntryData>();
 
         [XmlElementAttribute("DssJobLog")]
         [Security(PermissionSetName = "GuestFull")]
-        public List<DssJobLogEntryData> LogEntries { get; }
+        public List<DssJobLogEntryData> LogEntries { get { return _DssJobLog; } }
 
         private LocalizationProvider mProvider;
     }

@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.Web.Services.Framework.Security;
 using IXVEVO.Mfp.App.Web.Services.SystemConfiguration.Data;
-using IXVEVO.Mfp.App.Framework.Global;
-using IXVEVO.Mfp.Pja.Framework;
 using IXVEVO.Mfp.Pja.Types;
 using IXVEVO.Dss.App.Types;
 
