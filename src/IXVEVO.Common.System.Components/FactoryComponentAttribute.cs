@@ -2,24 +2,27 @@ using System;
 
 namespace IXVEVO.Common.System.Components
 {
-    /// <summary>
-    /// Registers a class, under a name, as the factory component the component manager asks for instances.
-    /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
-    public class FactoryComponentAttribute : Attribute
-    {
-        /// <summary>
-        /// Registers the factory under a name.
-        /// </summary>
-        /// <param name="name">Factory component name</param>
-        public FactoryComponentAttribute(string name)
-        {
-            Name = name;
-        }
+	/// <summary>
+	/// Marks a class that a component manager creates anew for each request (a factory product).
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+	public sealed class FactoryComponentAttribute : Attribute
+	{
+		/// <summary>
+		/// Names the component.
+		/// </summary>
+		/// <param name="name">Component name.</param>
+		/// <param name="failureAction">What to do when it cannot be created.</param>
+		public FactoryComponentAttribute(string name, FailureAction failureAction = FailureAction.Abort)
+		{
+			this.Name = name;
+			this.FailureAction = failureAction;
+		}
 
-        /// <summary>
-        /// Factory component name.
-        /// </summary>
-        public string Name { get; }
-    }
+		/// <summary>Component name.</summary>
+		public string Name { get; private set; }
+
+		/// <summary>What to do when it cannot be created.</summary>
+		public FailureAction FailureAction { get; private set; }
+	}
 }

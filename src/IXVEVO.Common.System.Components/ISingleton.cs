@@ -1,9 +1,14 @@
 namespace IXVEVO.Common.System.Components
 {
-    /// <summary>
-    /// Marks a component of which one instance serves the whole application (reached through its static Instance).
-    /// </summary>
-    public interface ISingleton
-    {
-    }
+	/// <summary>
+	/// A component of which a component manager keeps one instance.
+	/// </summary>
+	public interface ISingleton
+	{
+		/// <summary>Called when the component is started.</summary>
+		void Start();
+
+		/// <summary>Called when the component is stopped.</summary>
+		void Stop();
+	}
 }

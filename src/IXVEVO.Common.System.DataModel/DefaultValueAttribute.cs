@@ -2,24 +2,22 @@ using System;
 
 namespace IXVEVO.Common.System.DataModel
 {
-    /// <summary>
-    /// Value a data-contract member holds until it is set.
-    /// </summary>
-    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
-    public class DefaultValueAttribute : Attribute
-    {
-        /// <summary>
-        /// States the default value.
-        /// </summary>
-        /// <param name="value">Default value</param>
-        public DefaultValueAttribute(object value)
-        {
-            Value = value;
-        }
+	/// <summary>
+	/// Default value of a data-model property.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false, Inherited = true)]
+	public sealed class DefaultValueAttribute : Attribute
+	{
+		/// <summary>
+		/// Creates the attribute.
+		/// </summary>
+		/// <param name="value">The default value.</param>
+		public DefaultValueAttribute(object value)
+		{
+			this.Value = value;
+		}
 
-        /// <summary>
-        /// Default value.
-        /// </summary>
-        public object Value { get; }
-    }
+		/// <summary>The default value.</summary>
+		public object Value { get; private set; }
+	}
 }

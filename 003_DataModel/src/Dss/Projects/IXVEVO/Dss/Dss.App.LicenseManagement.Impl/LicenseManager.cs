@@ -208,6 +208,58 @@ namespace IXVEVO.Dss.App.LicenseManagement
 
         #endregion
 
+        #region ISingleton Members
+
+        /// <summary>
+        /// Starts the daily licensing check: every TIMER_PERIOD the saved keys are validated again.
+        /// </summary>
+        public void Start()
+        {
+            lock (mSeatLock)
+            {
+                if (mStarted)
+                    return;
+                mTimer = new Timer(CheckLicenses, null, TIMER_PERIOD, TIMER_PERIOD);
+                mStarted = true;
+            }
+        }
+
+        /// <summary>
+        /// Stops the daily licensing check.
+        /// </summary>
+        public void Stop()
+        {
+            lock (mSeatLock)
+            {
+                if (!mStarted)
+                    return;
+                mTimer.Dispose();
+                mTimer = null;
+                mStarted = false;
+            }
+        }
+
+        /// <summary>
+        /// Validates the saved keys again; a key the FlexLM library refuses now is dropped, with the free seat it gave.
+        /// </summary>
+        private void CheckLicenses(object state)
+        {
+            lock (mSeatLock)
+            {
+                foreach (string key in mSavedLicenseKeys.ToList())
+                {
+                    if (!ValidateWithFlexLm(key))
+                    {
+                        mSavedLicenseKeys.Remove(key);
+                        if (key == FREE_SEAT_LICENSE_KEY)
+                            totalSeatsInSystem--;
+                    }
+                }
+            }
+        }
+
+        #endregion
+
         #region ISeatProvider Members
 
         /// <summary>

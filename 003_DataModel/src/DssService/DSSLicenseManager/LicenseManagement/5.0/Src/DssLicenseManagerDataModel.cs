@@ -7,7 +7,6 @@ using System.Collections.ObjectModel;
 
 using IXVEVO.Common.System.DataModel;
 using IXVEVO.Common.System.DataModel.Classification;
-using IXVEVO.Common.System.DataModel.PersistProvider;
 
 using LM = IXVEVO.Dss.App.LicenseManagement;
 

@@ -8,6 +8,26 @@ namespace IXVEVO.Dss.App.LicenseManagement
     {
         public static DefaultSeatProvider Instance { get; } = new DefaultSeatProvider();
 
+        #region ISingleton Members
+
+        /// <summary>
+        /// Starts the license manager that provides the seats.
+        /// </summary>
+        public void Start()
+        {
+            LicenseManager.Instance.Start();
+        }
+
+        /// <summary>
+        /// Stops the license manager that provides the seats.
+        /// </summary>
+        public void Stop()
+        {
+            LicenseManager.Instance.Stop();
+        }
+
+        #endregion
+
         #region ISeatProvider Members
 
         /// <summary>
