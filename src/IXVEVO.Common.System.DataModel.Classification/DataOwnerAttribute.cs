@@ -2,24 +2,22 @@ using System;
 
 namespace IXVEVO.Common.System.DataModel.Classification
 {
-    /// <summary>
-    /// States who owns the data of a data contract.
-    /// </summary>
-    [AttributeUsage(AttributeTargets.Interface | AttributeTargets.Class)]
-    public class DataOwnerAttribute : Attribute
-    {
-        /// <summary>
-        /// States the owner of the data.
-        /// </summary>
-        /// <param name="owner">Owner of the data</param>
-        public DataOwnerAttribute(DataOwner owner)
-        {
-            Owner = owner;
-        }
+	/// <summary>
+	/// Names the owner of a data contract's values.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = false, Inherited = true)]
+	public sealed class DataOwnerAttribute : Attribute
+	{
+		/// <summary>
+		/// Creates the attribute.
+		/// </summary>
+		/// <param name="owner">The owner of the values.</param>
+		public DataOwnerAttribute(DataOwner owner)
+		{
+			this.Owner = owner;
+		}
 
-        /// <summary>
-        /// Owner of the data.
-        /// </summary>
-        public DataOwner Owner { get; }
-    }
+		/// <summary>The owner of the values.</summary>
+		public DataOwner Owner { get; private set; }
+	}
 }

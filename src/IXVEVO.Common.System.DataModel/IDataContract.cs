@@ -1,9 +1,9 @@
 namespace IXVEVO.Common.System.DataModel
 {
-    /// <summary>
-    /// A data contract: an interface whose [DataMember] properties the data model stores and hands out.
-    /// </summary>
-    public interface IDataContract
-    {
-    }
+	/// <summary>
+	/// Marks an interface as a data contract of the data model: its [DataMember] properties are the values kept.
+	/// </summary>
+	public interface IDataContract
+	{
+	}
 }
