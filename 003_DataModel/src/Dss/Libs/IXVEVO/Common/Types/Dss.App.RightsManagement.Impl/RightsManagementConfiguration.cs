@@ -15,7 +15,7 @@ namespace IXVEVO.Dss.App.RightsManagement
       private string _defaultProvider;
 
       private Dictionary<string, IRightsManagementDestinationConfiguration>
-         _destinationConfigurations;
+         _destinationConfigurations = new Dictionary<string, IRightsManagementDestinationConfiguration>();
 
       #endregion members
 

@@ -1,6 +1,5 @@
 using IXVEVO.Common.Types.RightsManagement;
 using IXVEVO.Common.System.Components;
-using IXVEVO.Common.System.Configuration;
 using IXVEVO.Common.System.Diagnostics;
 
 namespace IXVEVO.Dss.App.RightsManagement
@@ -30,7 +29,7 @@ namespace IXVEVO.Dss.App.RightsManagement
          get { return _configFile; }
       }
 
-      public static RightsManagementFactory Instance { get; private set; }
+      public static RightsManagementFactory Instance { get; private set; } = new RightsManagementFactory();
 
       public string ConfigFilePath { get; private set; }
 
