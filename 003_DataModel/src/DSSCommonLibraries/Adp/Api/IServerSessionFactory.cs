@@ -1,5 +1,4 @@
 using System;
-using IXVEVO.Dss.App.ServerUsage.StatusReports;
 using IXVEVO.Dss.App.ServerUsage.AdpStructures;
 
 namespace IXVEVO.Dss.App.ServerUsage.ADPComponent
@@ -9,7 +8,7 @@ namespace IXVEVO.Dss.App.ServerUsage.ADPComponent
     /// </summary>
     public interface IServerSession : IDisposable
     {
-        HP.Fms.Server.Service.Web.BigData.AdpInstruction Instruction { get; set; }
+        IXVEVO.Fms.Server.Service.Web.BigData.AdpInstruction Instruction { get; set; }
         AdpCollectionResults Results { get; set; }
         void Publish();
         void PublishUnsolicited();

@@ -1,4 +1,3 @@
-using HP.Fms.Server.Service.Web.BigData;
 
 namespace IXVEVO.Dss.App.ServerUsage.ADPComponent
 {

@@ -1,5 +1,4 @@
-using IXVEVO.Dss.App.ServerSettings;
-using HP.Fms.Server.Service.Web.BigData;
+using IXVEVO.Fms.Server.Service.Web.BigData;
 
 namespace IXVEVO.Dss.App.ServerUsage.ADPComponent
 {

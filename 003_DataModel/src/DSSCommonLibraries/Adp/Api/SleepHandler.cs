@@ -1,7 +1,5 @@
-using IXVEVO.Dss.App.ServerUsage.StatusReports;
 using System;
 using System.Threading;
-using IXVEVO.Dss.App.DssLogManager;
 
 namespace IXVEVO.Dss.App.ServerUsage.ADPComponent
 {
@@ -34,6 +32,24 @@ namespace IXVEVO.Dss.App.ServerUsage.ADPComponent
         /// Object to monitor the break in the sleep sequence.
         /// </summary>
         private static AutoResetEvent waitEvent = new AutoResetEvent(false);
+
+        /// <summary>
+        /// Sleeps for the given time unless Set releases the sleep first.
+        /// </summary>
+        /// <param name="totalSleepTime">Time to sleep.</param>
+        /// <returns><c>true</c> when the whole time was slept; <c>false</c> when released by Set.</returns>
+        public bool LightSleep(TimeSpan totalSleepTime)
+        {
+            return !waitEvent.WaitOne(totalSleepTime);
+        }
+
+        /// <summary>
+        /// Releases a thread sleeping in LightSleep (or the next one to sleep).
+        /// </summary>
+        public void Set()
+        {
+            waitEvent.Set();
+        }
     }
     #endregion
 }
