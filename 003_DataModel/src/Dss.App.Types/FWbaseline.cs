@@ -2,13 +2,11 @@ namespace IXVEVO.Dss.App.Types
 {
     using System;
     using System.Collections.Generic;
-    using IXVEVO.Common.System.Diagnostics;
-    using IXVEVO.Common.System.Utility;
 
     public partial class FWbaseline
     {
         #region private members
-        private readonly DateTime SUPPORTED_JEDI_DATECODE = new DateTime(0000, 00, 00);
+        private readonly DateTime SUPPORTED_JEDI_DATECODE = new DateTime(0001, 01, 01);
         private readonly string SUPPORTED_JEDI_REVISION = "$IXVEVO\\FIRMWARE\\Revs\\SIMULATOR\\FC98_SE1596SR_SIM\\prod\\Release\\PLATFORM_VERSION_$REV: 0000000000 $".Substring(33, 5);
         private readonly string SUPPORTED_JEDI_VERSION = " 0000000, 0000000, 0000000, 0000000, 0000000, 0000000, 2200000, 0000000, 0000000, 0000000, 0000000, 0000000, 0000000, 0000000, 0000000, 0000000, 0000000, 0000000, 0006000".Split(",".ToCharArray(), StringSplitOptions.RemoveEmptyEntries)[0];
 
@@ -21,7 +19,7 @@ namespace IXVEVO.Dss.App.Types
         public static FWbaseline Instance
         {
             get;
-        }
+        } = new FWbaseline();
 
         public DateTime BaselineDateCodeJEDI
         {
@@ -57,6 +55,7 @@ namespace IXVEVO.Dss.App.Types
         {
             private string mrevision;
             private DateTime mdatecode;
+            private string mversion;
 
             public string Revision
             {

@@ -1,15 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using IXVEVO.Common.System.Types;
-using IXVEVO.Mfp.App.Web.Services.Framework.Utility;
-using IXVEVO.Platform.Vertical.Common.UIControl.Types;
-using IXVEVO.Dss.SharePointClient.Types;
-using IXVEVO.Dss.App.ConfigMgrGui.Utilities.UI;
-using IXVEVO.Dss.App.ExceptionManagement.UC;
-using IXVEVO.Dss.App.PrintCapture.UC;
-using IXVEVO.Dss.App.SubscriptionMgmt.UC;
-
 namespace IXVEVO.Dss.App.DssLogManager
 {
     public partial class DashBoard
@@ -172,6 +163,20 @@ namespace IXVEVO.Dss.App.DssLogManager
         {
             get;
             internal set;
+        }
+        /// <summary>
+        /// Jobs of the DSS: e-mail, fax, folder, SharePoint and workflow.
+        /// </summary>
+        private int Total
+        {
+            get { return DSSEmailTotal + DSSFaxTotal + DSSFolderTotal + SharePointTotal + WorkflowTotal; }
+        }
+        /// <summary>
+        /// Jobs of the devices' embedded e-mail, fax and folder.
+        /// </summary>
+        private int embedeedTotal
+        {
+            get { return EmbeddedEmailTotal + EmbeddedFaxTotal + EmbeddedFolderTotal; }
         }
         public bool IsEmpty
         {

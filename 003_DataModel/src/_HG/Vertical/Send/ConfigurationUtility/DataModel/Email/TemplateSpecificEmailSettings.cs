@@ -35,6 +35,15 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
         private PropertyChangedEventHandler ant;
 
         public event PropertyChangedEventHandler PropertyChanged;
+
+        /// <summary>
+        /// Raises PropertyChanged for the named property.
+        /// </summary>
+        /// <param name="propertyName">Name of the changed property</param>
+        private void OnPropertyChanged(string propertyName)
+        {
+            this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
         #endregion
 
     }
