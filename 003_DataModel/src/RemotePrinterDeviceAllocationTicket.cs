@@ -2,15 +2,10 @@ namespace IXVEVO.Dss.Pja.Resources.RemotePrinter
 {
     using System;
     using System.CodeDom.Compiler;
-    using IXVEVO.Common.System.Diagnostics.Constants;
-    using IXVEVO.Common.System.ConstraintEngine;
     using IXVEVO.Common.System.DataModel;
     using IXVEVO.Common.System.DataModel.Classification;
-    using IXVEVO.Common.System.DataModel.PersistProvider;
-    using IXVEVO.Mfp.Pja.Framework;
     using IXVEVO.Mfp.Pja.Resources;
     using IXVEVO.Common.System.Diagnostics;
-    using IXVEVO.Mfp.Pja.QueueObjects.Job;
     using IXVEVO.Mfp.Pja.Types;
 
     /// <summary>

@@ -3,20 +3,12 @@ namespace IXVEVO.Dss.Pja.Resources.RemotePrinter
     using System;
     using System.CodeDom.Compiler;
     using System.Collections.ObjectModel;
-    using IXVEVO.Common.System.Diagnostics.Constants;
-    using IXVEVO.Common.System.ConstraintEngine;
     using IXVEVO.Common.System.DataModel;
     using IXVEVO.Common.System.DataModel.Classification;
-    using IXVEVO.Common.System.DataModel.PersistProvider;
-    using IXVEVO.Mfp.Pja.Framework;
     using IXVEVO.Mfp.Pja.Resources;
     using IXVEVO.Mfp.Pja.Types;
-    using IXVEVO.Mfp.Pja.QueueObjects.Job;
     using IXVEVO.Common.System.Diagnostics;
-    using IXVEVO.Common.System.State;
     using IXVEVO.Dss.App.Types;
-    using IXVEVO.Common.System.MessageTransport;
-    using IXVEVO.Common.System.MessageTransport.Queues;
 
 
 

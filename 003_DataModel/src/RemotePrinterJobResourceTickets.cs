@@ -2,19 +2,11 @@ namespace IXVEVO.Dss.Pja.Jobs.RemotePrinter
 {
     using System;
     using System.CodeDom.Compiler;
-    using IXVEVO.Common.System.Diagnostics.Constants;
-    using IXVEVO.Common.System.ConstraintEngine;
     using IXVEVO.Common.System.DataModel;
     using IXVEVO.Common.System.DataModel.Classification;
-    using IXVEVO.Common.System.DataModel.PersistProvider;
     using IXVEVO.Common.System.Diagnostics;
-    using IXVEVO.Mfp.Pja.Framework;
-    using IXVEVO.Mfp.Pja.Jobs.Preview;
-    using IXVEVO.Mfp.Pja.Jobs.Scan;
     using IXVEVO.Mfp.Pja.Jobs.DigitalSend;
-    using IXVEVO.Mfp.Pja.QueueObjects.Job;
     using IXVEVO.Mfp.Pja.Types;
-    using IXVEVO.Common.System.IO;
     using IXVEVO.Dss.Pja.Resources.RemotePrinter;
 
     /// <summary>

@@ -4,16 +4,9 @@ namespace  IXVEVO.Dss.Pja.Jobs.RemotePrinter
     using System.CodeDom.Compiler;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
-    using IXVEVO.Common.System.Diagnostics.Constants;
     using IXVEVO.Common.System.Diagnostics;
-    using IXVEVO.Common.System.ConstraintEngine;
     using IXVEVO.Common.System.DataModel;
     using IXVEVO.Common.System.DataModel.Classification;
-    using IXVEVO.Common.System.DataModel.PersistProvider;
-    using IXVEVO.Mfp.Pja.Framework;
-    using IXVEVO.Mfp.Pja.QueueObjects.Job;
-    using IXVEVO.Mfp.Pja.Jobs.Preview;
-    using IXVEVO.Mfp.Pja.Jobs.Scan;
     using IXVEVO.Mfp.Pja.Jobs.DigitalSend;
     using IXVEVO.Dss.Pja.Resources.RemotePrinter;
     using IXVEVO.Mfp.Pja.Types;

@@ -2,23 +2,13 @@ namespace IXVEVO.Dss.Pja.Jobs.RemotePrinter
 {
     using System;
     using System.CodeDom.Compiler;
-    using IXVEVO.Common.System.Diagnostics.Constants;
     using IXVEVO.Common.System.Diagnostics;
-    using IXVEVO.Common.System.ConstraintEngine;
     using IXVEVO.Common.System.DataModel;
     using IXVEVO.Common.System.DataModel.Classification;
-    using IXVEVO.Common.System.DataModel.PersistProvider;
     using IXVEVO.Mfp.Pja.Jobs.DigitalSend;
-    using IXVEVO.Mfp.Pja.QueueObjects.Job;
-    using IXVEVO.Mfp.Pja.Jobs.Preview;
-    using IXVEVO.Mfp.Pja.Jobs.Scan;
-    using IXVEVO.Mfp.Pja.Components.Security;
-    using IXVEVO.Mfp.Pja.Properties;
     using IXVEVO.Mfp.Pja.Types;
     using IXVEVO.Dss.App.Types;
     using IXVEVO.Dss.Pja.Resources.RemotePrinter;
-    using IXVEVO.Mfp.Pja.SolutionServices.Configuration;
-    using IXVEVO.Mfp.Vertical.Admin.UI.Widgets;
 
 
 

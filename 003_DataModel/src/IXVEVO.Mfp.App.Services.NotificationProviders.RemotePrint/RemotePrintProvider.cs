@@ -1,7 +1,6 @@
 using System;
 using IXVEVO.Common.Types.DataDictionary;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Mfp.Pja.Framework;
 using IXVEVO.Common.System.Components;
 using IXVEVO.Mfp.App.Framework;
 
@@ -74,5 +73,41 @@ namespace IXVEVO.Mfp.App.Services.NotificationProviders.RemotePrint
         }
 
         #endregion
+
+        #region ISingleton Members
+
+        /// <summary>
+        /// Starts the provider: standard delivery, printed by the remote print notification page producer component.
+        /// </summary>
+        public void Start()
+        {
+            mNotificationDeliveryType = JobNotificationDeliveryType.Standard;
+            mNotificationPageProducerId = new Guid(((UnmanagedComponentAttribute)Attribute.GetCustomAttribute(
+                typeof(IXVEVO.Mfp.App.Services.InternalPages.RemotePrintNotificationPage.PrintNotificationPageProducer),
+                typeof(UnmanagedComponentAttribute))).Name);
+        }
+
+        /// <summary>
+        /// Stops the provider: the details of the last job are dropped.
+        /// </summary>
+        public void Stop()
+        {
+            mPrintNotificationDetails = null;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Holds the single instance, created on first use.
+        /// </summary>
+        private class Nested
+        {
+            // Explicit static constructor so the instance is not created before first use.
+            static Nested()
+            {
+            }
+
+            internal static readonly RemotePrintProvider Instance = new RemotePrintProvider();
+        }
     }
 }

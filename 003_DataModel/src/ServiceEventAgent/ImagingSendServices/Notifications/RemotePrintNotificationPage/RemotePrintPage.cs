@@ -3,10 +3,6 @@ using IXVEVO.Common.System.Components;
 using IXVEVO.Common.Types.DataDictionary;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.Services.NotificationProviders.RemotePrint;
-using IXVEVO.Mfp.Framework.InternalPages.Producer;
-using IXVEVO.Mfp.Framework.InternalPages.Services;
-using IXVEVO.Mfp.Framework.Services;
-using IXVEVO.Mfp.Pja.Framework;
 
 namespace IXVEVO.Mfp.App.Services.InternalPages.RemotePrintNotificationPage
 {
