@@ -3,8 +3,6 @@ namespace IXVEVO.Dss.App.Types
     using IXVEVO.Common.System.Diagnostics;
     using IXVEVO.Mfp.App.Framework;
     using IXVEVO.Mfp.App.Framework.Security;
-    using IXVEVO.Mfp.Framework;
-    using IXVEVO.Mfp.Framework.Diagnostics;
 
     /// <summary>
     /// Provides variables common within the Digital Send Solution for EventLogging

@@ -1,12 +1,6 @@
 using System;
-using IXVEVO.Dss.Common.Types;
-using IXVEVO.Mfp.Security;
-using IXVEVO.Mfp.Types;
-using IXVEVO.Mfp.Common.Framework;
 using IXVEVO.Mfp.App.Web.Services.Framework;
-using IXVEVO.Mfp.BusinessLogic;
 using IXVEVO.Dss.App.Web.Services;
-using IXVEVO.Mfp.App.Web.Services.RolePolicyAgent.Data;
 using System.Xml.Serialization;
 using IXVEVO.Dss.App.Types;
 

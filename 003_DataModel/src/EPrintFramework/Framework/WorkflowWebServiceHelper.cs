@@ -2,10 +2,6 @@ namespace IXVEVO.Dss.App.Web.Framework
 {
     using IXVEVO.Common.System.Diagnostics;
     using IXVEVO.Dss.App.Web.Services;
-    using IXVEVO.Dss.Common.Types.Templates;
-    using IXVEVO.Mfp.App.Web.Services.RolePolicyAgent.Data;
-    using IXVEVO.Mfp.Security;
-    using IXVEVO.Mfp.Types;
 
     /// <summary>
     /// Workflow WebService helper

@@ -1,10 +1,6 @@
-using HP.Common.System.Resources;
 using IXVEVO.Dss.App.DssLogManager;
 using IXVEVO.Dss.App.ServerSettings;
-using IXVEVO.Dss.App.ServerUsage.ADPComponent.Properties;
 using IXVEVO.Dss.App.ServerUsage.AdpStructures;
-using IXVEVO.Dss.App.ServerUsage.StatusReports;
-using HP.Fms.Server.Service.Web.BigData;
 using System;
 using System.IO.Compression;
 using System.Net;

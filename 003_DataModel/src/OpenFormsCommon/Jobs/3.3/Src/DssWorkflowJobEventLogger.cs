@@ -1,4 +1,3 @@
-using HP.Common.System.Diagnostics;
 using IXVEVO.Dss.App.DssLogManager;
 
 namespace IXVEVO.Dss.App.Jobs

@@ -1,8 +1,3 @@
-using HP.DocMgmtLib;
-using HP.Fms.Core.Framework;
-using IXVEVO.Mfp.Pja.Framework;
-using IXVEVO.Mfp.Common.Scan.Types;
-using IXVEVO.Mfp.Pja.Monitor;
 using IXVEVO.Dss.App.Types;
 
 namespace IXVEVO.Dss.App.Jobs

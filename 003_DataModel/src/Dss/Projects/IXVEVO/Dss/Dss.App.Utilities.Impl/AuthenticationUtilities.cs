@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System.Data.SqlClient;
 
 using IXVEVO.Common.System.Components;
-using IXVEVO.Common.System.Configuration;
 using IXVEVO.Common.System.Diagnostics;
 
 namespace IXVEVO.Dss.App.Utilities

@@ -1,11 +1,7 @@
 using IXVEVO.Dss.App.ServerUsage.AdpStructures;
-using IXVEVO.Dss.App.ServerUsage.Dsns;
-using IXVEVO.Dss.App.ServerUsage.Overrides;
-using IXVEVO.Dss.App.ServerUsage.StatusReports;
 using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
-using Constants = IXVEVO.Dss.App.ServerUsage.OverridesConstants;
 
 namespace IXVEVO.Dss.App.ServerUsage.Collectors
 {
