@@ -5,22 +5,10 @@ using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
 using System.ServiceModel.Web;
 using System.Xml.Serialization;
-using HP.Common.System.DataModel;  // IDataModel
-using IXVEVO.Dss.App.Hps;
-using IXVEVO.Dss.App.PersonalAddressBook;
-using HP.Platform.CounterSvc;
-using HP.Platform.Framework;
-using HP.Platform.Logging;
-using HP.Platform.Resource;
-using HP.Platform.Security.Authentication;
-using HP.Platform.Security.Roles;
-using HP.Platform.Security.Users;
-using HP.Platform.Service;
-using HP.Platform.Types;
+using IXVEVO.Common.System.DataModel;  // IDataModel
 using Microsoft.Win32;
 using MessageBox = System.Windows.Forms.MessageBox;
 using Environment = System.Environment;
-using HP.FutureSmart.Types;
 
 using IXVEVO.Dss.App.ServerSettings;
 using IXVEVO.Dss.App.Web.Services;

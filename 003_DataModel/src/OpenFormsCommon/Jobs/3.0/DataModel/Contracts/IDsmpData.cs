@@ -1,5 +1,5 @@
-using HP.Common.System.DataModel;
-using HP.Common.System.DataModel.Classification;
+using IXVEVO.Common.System.DataModel;
+using IXVEVO.Common.System.DataModel.Classification;
 
 
 using System;
@@ -7,8 +7,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
-using HP.Platform.Attributes;
-using HP.Common.Types;
+using IXVEVO.Common.Types;
 
 namespace IXVEVO.Dss.App.Jobs
 {

@@ -5,9 +5,8 @@ using System.Data;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
-using HP.Platform.Attributes;
-using HP.Common.System.DataModel;
-using HP.Common.System.DataModel.Classification;
+using IXVEVO.Common.System.DataModel;
+using IXVEVO.Common.System.DataModel.Classification;
 using IXVEVO.Dss.App.Types;
 
 namespace IXVEVO.Dss.App.ServerSettings

@@ -2,9 +2,8 @@ using IXVEVO.Dss.App.Web.Services;
 using System;
 using System.Xml.Serialization;
 
-using HP.Platform.Attributes;
-using HP.Common.System.DataModel;
-using HP.Common.System.DataModel.Classification;
+using IXVEVO.Common.System.DataModel;
+using IXVEVO.Common.System.DataModel.Classification;
 
 namespace IXVEVO.Dss.App.ServerSettings
 {
