@@ -1,5 +1,6 @@
 using System.ServiceModel;
 using System.Xml;
+using adobe.com.idp.services;
 
 namespace IXVEVO.Dss.App.RightsManagement
 {

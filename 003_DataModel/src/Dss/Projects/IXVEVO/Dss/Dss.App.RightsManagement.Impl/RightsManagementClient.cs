@@ -14,7 +14,7 @@ namespace IXVEVO.Dss.App.RightsManagement
       private string _configFile;
 
       private Dictionary<string, RightsManagementProviderConfiguration>
-         _configurations;
+         _configurations = new Dictionary<string, RightsManagementProviderConfiguration>();
 
       #endregion data members
 

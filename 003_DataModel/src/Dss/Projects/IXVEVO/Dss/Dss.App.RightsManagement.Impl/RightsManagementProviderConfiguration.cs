@@ -12,7 +12,7 @@ namespace IXVEVO.Dss.App.RightsManagement
       private string _configurationName;
       private string _policySet;
       private string _policyName;
-      private List<DSFileType> _fileTypes;
+      private List<DSFileType> _fileTypes = new List<DSFileType>();
       private Guid _guid;
       private string _defaultPublisherUsername;
       private string _defaultPublisherDomain;
