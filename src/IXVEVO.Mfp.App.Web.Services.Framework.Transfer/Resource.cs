@@ -1,31 +1,27 @@
 using System.ServiceModel;
-using System.ServiceModel.Channels;
+using IXVEVO.Dss.App.Web.Framework.DataAccess.Client;
 
 namespace IXVEVO.Mfp.App.Web.Services.Framework.Transfer
 {
     /// <summary>
-    /// WS-Transfer (2004/09) resource: Get, Put and Delete of the XML representation of the resource at the
-    /// endpoint address (selectors travel as address headers).
+    /// The WS-Transfer (2004/09) contract of a resource: read it (Get) and replace it (Put); the WS-Management
+    /// ResourceURI and SelectorSet headers of the messages pick the resource instance.
     /// </summary>
-    [ServiceContract(Namespace = "http://schemas.xmlsoap.org/ws/2004/09/transfer", ConfigurationName = "IXVEVO.Mfp.App.Web.Services.Framework.Transfer.Resource")]
+    [ServiceContract(Namespace = "http://schemas.xmlsoap.org/ws/2004/09/transfer")]
     public interface Resource
     {
         /// <summary>
-        /// Returns the representation of the resource.
+        /// Gets the representation of the resource.
         /// </summary>
         [OperationContract(Action = "http://schemas.xmlsoap.org/ws/2004/09/transfer/Get", ReplyAction = "http://schemas.xmlsoap.org/ws/2004/09/transfer/GetResponse")]
-        Message Get(Message request);
+        [XmlSerializerFormat]
+        GetResponse Get(GetRequest request);
 
         /// <summary>
-        /// Replaces the representation of the resource with the request body.
+        /// Replaces the representation of the resource.
         /// </summary>
         [OperationContract(Action = "http://schemas.xmlsoap.org/ws/2004/09/transfer/Put", ReplyAction = "http://schemas.xmlsoap.org/ws/2004/09/transfer/PutResponse")]
-        Message Put(Message request);
-
-        /// <summary>
-        /// Deletes the resource.
-        /// </summary>
-        [OperationContract(Action = "http://schemas.xmlsoap.org/ws/2004/09/transfer/Delete", ReplyAction = "http://schemas.xmlsoap.org/ws/2004/09/transfer/DeleteResponse")]
-        Message Delete(Message request);
+        [XmlSerializerFormat]
+        PutResponse Put(PutRequest request);
     }
 }

@@ -49,41 +49,22 @@ namespace IXVEVO.Dss.App.Types
         public static BitmapSource Warning { get; } = HighResIcon(WinFormsIconName.Warning);
 
         /// <summary>
-        /// Makes a WPF image of a Windows system icon at its largest size.
+        /// Makes a bitmap of the Windows system icon of that name, at its full resolution.
         /// </summary>
         private static BitmapSource HighResIcon(WinFormsIconName iconName)
         {
             System.Drawing.Icon icon;
             switch (iconName)
             {
-                case WinFormsIconName.Asterisk:
-                    icon = System.Drawing.SystemIcons.Asterisk;
-                    break;
-                case WinFormsIconName.Information:
-                    icon = System.Drawing.SystemIcons.Information;
-                    break;
-                case WinFormsIconName.Error:
-                    icon = System.Drawing.SystemIcons.Error;
-                    break;
-                case WinFormsIconName.Question:
-                    icon = System.Drawing.SystemIcons.Question;
-                    break;
-                case WinFormsIconName.Exclamation:
-                    icon = System.Drawing.SystemIcons.Exclamation;
-                    break;
-                case WinFormsIconName.Warning:
-                    icon = System.Drawing.SystemIcons.Warning;
-                    break;
-                default:
-                    // Hand and Stop are the same (red) icon.
-                    icon = System.Drawing.SystemIcons.Hand;
-                    break;
+                case WinFormsIconName.Asterisk: icon = System.Drawing.SystemIcons.Asterisk; break;
+                case WinFormsIconName.Information: icon = System.Drawing.SystemIcons.Information; break;
+                case WinFormsIconName.Error: icon = System.Drawing.SystemIcons.Error; break;
+                case WinFormsIconName.Question: icon = System.Drawing.SystemIcons.Question; break;
+                case WinFormsIconName.Exclamation: icon = System.Drawing.SystemIcons.Exclamation; break;
+                case WinFormsIconName.Warning: icon = System.Drawing.SystemIcons.Warning; break;
+                default: icon = System.Drawing.SystemIcons.Hand; break;
             }
-            using (System.Drawing.Icon large = new System.Drawing.Icon(icon, 256, 256))
-            {
-                return Imaging.CreateBitmapSourceFromHIcon(large.Handle, System.Windows.Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
-            }
+            return Imaging.CreateBitmapSourceFromHIcon(icon.Handle, System.Windows.Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
         }
-
     }
 }

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using System.ServiceModel.Channels;
 using System.Xml;
+using IXVEVO.Dss.App.Web.Framework.DataAccess.Client;
 using System.Threading;
 
 using IXVEVO.Common.System.Diagnostics;
@@ -184,28 +184,14 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         }
 
         /// <summary>
-        /// WS-Management namespace of the ResourceURI header that names the resource of a WS-Transfer request.
-        /// </summary>
-        private const String WsManagementNamespace = "http://schemas.dmtf.org/wbem/wsman/1/wsman.xsd";
-
-        /// <summary>
-        /// WS-Transfer (2004/09) action prefix.
-        /// </summary>
-        private const String WsTransferActionPrefix = "http://schemas.xmlsoap.org/ws/2004/09/transfer/";
-
-        /// <summary>
         /// Gets the XML representation of the WS-Transfer resource <paramref name="resourceUri"/> at <paramref name="address"/>.
         /// </summary>
         public XmlElement GetResource(EndpointAddress address, String resourceUri)
         {
             Resource channel = ResourceChannelFactory.CreateChannel(address);
-            MessageVersion version = ResourceChannelFactory.Endpoint.Binding.MessageVersion;
-            using (Message response = Invoke(() => channel.Get(CreateTransferRequest(version, "Get", resourceUri, null))))
-            {
-                XmlDocument document = new XmlDocument();
-                document.Load(response.GetReaderAtBodyContents());
-                return document.DocumentElement;
-            }
+            GetRequest request = new GetRequest();
+            request.ResourceURI = CreateResourceUri(resourceUri);
+            return Invoke(() => channel.Get(request)).GetResponseBody;
         }
 
         /// <summary>
@@ -214,20 +200,20 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         public void PutResource(EndpointAddress address, String resourceUri, XmlElement representation)
         {
             Resource channel = ResourceChannelFactory.CreateChannel(address);
-            MessageVersion version = ResourceChannelFactory.Endpoint.Binding.MessageVersion;
-            Invoke(() => channel.Put(CreateTransferRequest(version, "Put", resourceUri, representation))).Close();
+            PutRequest request = new PutRequest();
+            request.ResourceURI = CreateResourceUri(resourceUri);
+            request.PutRequestBody = representation;
+            Invoke(() => channel.Put(request));
         }
 
         /// <summary>
-        /// Builds a WS-Transfer request naming its resource in the ResourceURI header.
+        /// The WS-Management ResourceURI header naming the resource of a WS-Transfer request.
         /// </summary>
-        private static Message CreateTransferRequest(MessageVersion version, String operation, String resourceUri, XmlElement body)
+        private static ResourceURI CreateResourceUri(String resourceUri)
         {
-            Message request = body == null
-                ? Message.CreateMessage(version, WsTransferActionPrefix + operation)
-                : Message.CreateMessage(version, WsTransferActionPrefix + operation, new XmlNodeReader(body));
-            request.Headers.Add(MessageHeader.CreateHeader("ResourceURI", WsManagementNamespace, resourceUri));
-            return request;
+            ResourceURI header = new ResourceURI();
+            header.Value = resourceUri;
+            return header;
         }
 
         /// <summary>
