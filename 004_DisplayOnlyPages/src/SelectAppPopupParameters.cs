@@ -10,7 +10,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
     /// </summary>
     public class SelectAppPopupParameters : PopupParameters
     {
-        private IList<IJobApp> mApps;
+        private IList<IJobApp> mApps = new List<IJobApp>();
         private IJobApp mSelectedApp;
 
         /// <summary>

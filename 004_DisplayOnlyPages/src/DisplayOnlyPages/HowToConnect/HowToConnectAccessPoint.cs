@@ -3,24 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-
-using IXVEVO.Mfp.Framework;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Mfp.App.Framework.Security;
-using IXVEVO.Mfp.Pja.Framework;
 using IXVEVO.Common.System;
-using IXVEVO.Common.System.Windows;
-using IXVEVO.Common.Types.Service;
-using IXVEVO.NST.Jpf;
-using IXVEVO.Mfp.Framework.Service;
-using IXVEVO.NSTInformation;
-using IXVEVO.NST.Jpf.Configuration;
 using IXVEVO.Common.System.Components;
-using IXVEVO.NST.Remote;
-using IXVEVO.Common.Types.DataDictionary;
-using IXVEVO.Mfp.Framework.Hardware;
-using IXVEVO.NSTInformation.Transfer;
-
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
 {
     public partial class HowToConnectAccessPoint : IHomeScreenAccessPoint, IDisposable
@@ -31,22 +16,22 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
         private DisplayState mAppDisplayState = DisplayState.Deactivated;
         private ThreadSafeEventHelper mAppDisplayStateChangedHelper = new ThreadSafeEventHelper();
         private AppState mApplicationState;
-        private ThreadSafeEventHelper mApplicationStateChangedHelper;
+        private ThreadSafeEventHelper mApplicationStateChangedHelper = new ThreadSafeEventHelper();
         private bool mVisible = false;
-        private ThreadSafeEventHelper mVisibleChangedHelper;
+        private ThreadSafeEventHelper mVisibleChangedHelper = new ThreadSafeEventHelper();
         private string mDescription;
-        private ThreadSafeEventHelper mDescriptionChangedHelper;
+        private ThreadSafeEventHelper mDescriptionChangedHelper = new ThreadSafeEventHelper();
         private string mDescriptionId;
         private string mPopupMessage;
-        private ThreadSafeEventHelper mPopupMessageChangedHelper;
+        private ThreadSafeEventHelper mPopupMessageChangedHelper = new ThreadSafeEventHelper();
         private bool mShowing;
-        private ThreadSafeEventHelper mShowingChangedHelper;
+        private ThreadSafeEventHelper mShowingChangedHelper = new ThreadSafeEventHelper();
         private string mTitle;
-        private ThreadSafeEventHelper mTitleChangedHelper;
+        private ThreadSafeEventHelper mTitleChangedHelper = new ThreadSafeEventHelper();
         private string mTitleId;
-        private ThreadSafeEventHelper mDisabledImageNameChangedHelper;
+        private ThreadSafeEventHelper mDisabledImageNameChangedHelper = new ThreadSafeEventHelper();
         private string mDisabledImageName;
-        private ThreadSafeEventHelper mUpImageNameChangedHelper;
+        private ThreadSafeEventHelper mUpImageNameChangedHelper = new ThreadSafeEventHelper();
         private string mUpImageName;
 
         private BindingList<IHomeScreenAccessPoint> mBranchChildren;  // just here to make the interface work, this AP cannot be a container
@@ -367,6 +352,17 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
             {
                 this.mType = value;
             }
+        }
+        #endregion
+    
+        #region IDisposable Members
+        /// <summary>
+        /// Releases the control helper and the child list of the access point.
+        /// </summary>
+        public void Dispose()
+        {
+            this.mControlHelper = null;
+            this.mBranchChildren = null;
         }
         #endregion
     }
