@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System;
-using IXVEVO.Common.System.Components;
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
 {
     public partial class HowToConnectAccessPoint : IHomeScreenAccessPoint, IDisposable

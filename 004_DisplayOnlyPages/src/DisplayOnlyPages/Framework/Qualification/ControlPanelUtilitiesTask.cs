@@ -1,4 +1,3 @@
-using IXVEVO.Common.System;
 using IXVEVO.Common.System.Components;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework

@@ -1,4 +1,3 @@
-using IXVEVO.Mfp.App.Framework;
 using System;
 using System.ComponentModel;
 

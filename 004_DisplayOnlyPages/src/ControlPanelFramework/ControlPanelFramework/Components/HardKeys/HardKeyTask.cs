@@ -1,7 +1,5 @@
-using IXVEVO.Common.System;
 using IXVEVO.Common.System.Components;
 using System.Threading;
-using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Mfp.App.Framework;
 
 using System.Windows.Forms;

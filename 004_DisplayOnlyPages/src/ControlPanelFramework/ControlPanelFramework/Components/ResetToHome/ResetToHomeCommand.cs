@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using IXVEVO.Common.System;
-using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System.Components;
 using System.Windows.Forms;

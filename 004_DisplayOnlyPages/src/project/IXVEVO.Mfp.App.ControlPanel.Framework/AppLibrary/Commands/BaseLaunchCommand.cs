@@ -2,12 +2,10 @@ using System;
 using System.Threading;
 using System.Windows.Forms;
 
-using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 using IXVEVO.Common.System;
 using IXVEVO.Common.System.Components;
-using IXVEVO.Common.System.DataModel;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
 {

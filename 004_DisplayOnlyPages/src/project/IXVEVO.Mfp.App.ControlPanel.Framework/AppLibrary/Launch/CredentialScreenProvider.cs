@@ -1,5 +1,4 @@
 using IXVEVO.Common.System.Components;
-using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Mfp.App.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework

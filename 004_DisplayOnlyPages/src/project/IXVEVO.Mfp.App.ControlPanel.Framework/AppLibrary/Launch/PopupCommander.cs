@@ -1,10 +1,7 @@
-using IXVEVO.Common.System.Diagnostics;
 using System.Collections.Generic;
-using IXVEVO.Common.System.DataModel;
 using IXVEVO.Common.System;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 using IXVEVO.Common.System.Components;
-using IXVEVO.Mfp.App.Framework;
 using System.Diagnostics.CodeAnalysis;
 
 

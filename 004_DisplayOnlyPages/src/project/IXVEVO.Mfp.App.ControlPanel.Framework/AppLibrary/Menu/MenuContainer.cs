@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System.MenuInterfaces;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using IXVEVO.Common.System;
-using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System.MenuInterfaces;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
