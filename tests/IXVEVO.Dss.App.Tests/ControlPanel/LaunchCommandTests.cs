@@ -55,6 +55,25 @@ namespace IXVEVO.Dss.App.Tests.ControlPanel
         }
 
         [Fact]
+        public void ResetToHomeClosesEveryFormAboveTheHomeScreen()
+        {
+            FormsManager formsManager = FormsManager.Instance;
+            ResetToHomeCommand reset = (ResetToHomeCommand)UnmanagedComponentManager.Instance.Resolve(typeof(ResetToHomeCommand));
+            TestPopup home = new TestPopup();
+            formsManager.PushForm(home);
+            Assert.False(reset.CanExecute(null));
+            new DialogLaunchCommand().Execute(new PopupParameters { PopupName = "TestPopup" });
+            PopupCommander.Instance.ShowPopup(new PopupParameters { PopupName = "TestPopup" });
+
+            Assert.True(reset.CanExecute(null));
+            reset.Execute(null);
+
+            Assert.Same(home, formsManager.TopmostForm);
+            Assert.True(formsManager.AtHomeScreen);
+            formsManager.PopForm(home);
+        }
+
+        [Fact]
         public void UnknownPopupNameFailsTheCommandAndEndsIt()
         {
             PopupLaunchCommand command = new PopupLaunchCommand();
