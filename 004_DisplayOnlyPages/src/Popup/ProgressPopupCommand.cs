@@ -53,9 +53,91 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 
         #region Constructor
 
+        public ProgressPopupCommand()
+        {
+            this.mLock = new object();
+            this.mBackgroundWorkerComplete = new ManualResetEvent(false);
+            this.PopupClosed += this.OnProgressPopupClosed;
+        }
+
         #endregion
 
         #region Private Method
+
+        //
+        // Summary:
+        //    Shows the progress popup and starts the background operation with the parameters'
+        //    DoWorkArgument. The popup closes when the operation completes, shown at least
+        //    MinimumDisplayTime milliseconds.
+        //
+        protected override void OnExecute(object parameter)
+        {
+            lock (this.mLock)
+            {
+                this.mParameters = (ProgressPopupParameters)parameter;
+                this.mOperationComplete = false;
+                this.mBackgroundWorkerComplete.Reset();
+                this.mBackgroundWorker = new IXVEVO.Common.System.ComponentModel.BackgroundWorker();
+                this.mBackgroundWorker.WorkerSupportsCancellation = true;
+                this.mBackgroundWorker.DoWork += this.OnDoWork;
+                this.mBackgroundWorker.RunWorkerCompleted += this.OnRunWorkerCompleted;
+            }
+            base.OnExecute(parameter);
+            this.mBackgroundWorker.RunWorkerAsync(this.mParameters.DoWorkArgument);
+        }
+
+        // runs the operation, then keeps the popup up for the rest of its minimum display time
+        private void OnDoWork(object sender, DoWorkEventArgs e)
+        {
+            DateTime started = DateTime.UtcNow;
+            DoWorkEventHandler doWork = this.DoWork;
+            if (doWork != null)
+            {
+                doWork(sender, e);
+            }
+            int remaining = this.mParameters.MinimumDisplayTime - (int)(DateTime.UtcNow - started).TotalMilliseconds;
+            if (remaining > 0 && !this.CancellationPending)
+            {
+                Thread.Sleep(remaining);
+            }
+        }
+
+        // the operation ended: report it and close the popup if it is still showing
+        private void OnRunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            lock (this.mLock)
+            {
+                this.mOperationComplete = true;
+            }
+            this.mBackgroundWorkerComplete.Set();
+            RunWorkerCompletedEventHandler completed = this.RunWorkerCompleted;
+            if (completed != null)
+            {
+                completed(this, e);
+            }
+            if (this.Showing)
+            {
+                this.Popup.Close();
+            }
+        }
+
+        // the popup closed before the operation completed (cancelled by the user): cancel the operation
+        private void OnProgressPopupClosed(object sender, EventArgs e)
+        {
+            lock (this.mLock)
+            {
+                if (this.mOperationComplete || this.mBackgroundWorker == null)
+                {
+                    return;
+                }
+            }
+            this.mBackgroundWorker.CancelAsync();
+            EventHandler canceled = this.RunWorkerCanceled;
+            if (canceled != null)
+            {
+                canceled(this, EventArgs.Empty);
+            }
+        }
 
         #endregion
 
