@@ -59,14 +59,6 @@ namespace IXVEVO.Common.System.Diagnostics
 		}
 		#endregion
 
-		#region Properties
-		/// <summary>Name of the component this channel writes for.</summary>
-		public string ComponentName
-		{
-			get { return this.mComponentName; }
-		}
-		#endregion
-
 		#region Methods
 		/// <summary>
 		/// Returns the shared trace channel of a component, creating it on first use.

@@ -24,7 +24,7 @@ namespace IXVEVO.Dss.App.Tests.ControlPanel
 
         public void Close()
         {
-            this.ClosingReason = ClosingReason.UserAction;
+            this.ClosingReason = ClosingReason.Closed;
             this.FormClosed?.Invoke(this, new FormClosedEventArgs(CloseReason.UserClosing));
         }
     }

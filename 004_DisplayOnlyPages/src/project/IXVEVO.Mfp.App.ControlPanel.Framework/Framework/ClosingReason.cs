@@ -8,12 +8,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
         /// <summary>No reason given (the form closed itself).</summary>
         None = 0,
         /// <summary>The form was closed.</summary>
-        Closed,
-        /// <summary>Closed by the user.</summary>
-        UserAction,
-        /// <summary>Closed because its timeout elapsed.</summary>
-        Timeout,
-        /// <summary>Closed because the control panel was reset to the home screen.</summary>
-        Reset
+        Closed
     }
 }

@@ -6,8 +6,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
     public enum FormType
     {
         /// <summary>A form shown without being asked for (status, error).</summary>
-        Unexpected = 0,
-        /// <summary>A form the user asked for.</summary>
-        Expected
+        Unexpected = 0
     }
 }

@@ -6,8 +6,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
     public enum HPResetReason
     {
         /// <summary>The reset key was pressed.</summary>
-        ButtonPress = 0,
-        /// <summary>The inactivity timeout elapsed.</summary>
-        Timeout
+        ButtonPress = 0
     }
 }

@@ -188,15 +188,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
             this.mCommandExecutionCompleteHelper.Raise( this, EventArgs.Empty );
         }
 
-        /// <summary>
-        /// waits until the command has finished executing
-        /// </summary>
-        /// <returns>false when the timeout elapsed first</returns>
-        public bool WaitForCompletion( int millisecondsTimeout )
-        {
-            return this.mCommandCompletedEvent.WaitOne( millisecondsTimeout );
-        }
-
         public void Dispose()
         {
             this.mCommandCompletedEvent.Close();

@@ -41,14 +41,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
         }
 
         /// <summary>
-        /// The command of the popup shown last.
-        /// </summary>
-        public PopupLaunchCommand CurrentCommand
-        {
-            get { return this.mCurrentCommand; }
-        }
-
-        /// <summary>
         /// Shows a popup: executes a new launch command with the parameters and keeps it until the popup closes.
         /// </summary>
         /// <returns>The launch command of the popup.</returns>
