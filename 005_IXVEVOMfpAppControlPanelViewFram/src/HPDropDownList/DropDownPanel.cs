@@ -137,5 +137,18 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             }
         }
         #endregion
+
+        #region Borders
+
+        /// <summary>Width of the left border (outer and inner rectangle).</summary>
+        private const int mLeftBorder = 4;
+        /// <summary>Width of the right border.</summary>
+        private const int mRightBorder = 4;
+        /// <summary>Height of the top border.</summary>
+        private const int mTopBorder = 4;
+        /// <summary>Height of the bottom border.</summary>
+        private const int mBottomBorder = 4;
+
+        #endregion
     }
 }

@@ -266,5 +266,34 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         }
 
         #endregion
+
+        #region Drop down
+
+        /// <summary>
+        /// Shows the drop down panel over the control.
+        /// </summary>
+        private void InternalShowDropDown()
+        {
+            mShowingDropdown = true;
+            if (mPane != null)
+            {
+                mPane.Visible = true;
+                mPane.BringToFront();
+            }
+        }
+
+        /// <summary>
+        /// Hides the drop down panel.
+        /// </summary>
+        private void InternalHideDropDown()
+        {
+            mShowingDropdown = false;
+            if (mPane != null)
+            {
+                mPane.Visible = false;
+            }
+        }
+
+        #endregion
     }
 }

@@ -14,6 +14,10 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
     {
         public HPMessageBox()
         {
+            mMessageLabel = new HPLabel { Dock = DockStyle.Top };
+            mDetailsLabel = new HPLabel { Dock = DockStyle.Fill };
+            mButtonsList = new HPListBox160x64 { Dock = DockStyle.Bottom };
+            Controls.AddRange(new Control[] { mDetailsLabel, mMessageLabel, mButtonsList, mBackground });
         }
 
         #region Private Members
@@ -195,5 +199,95 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             Header = 0,
             Body = 1
         }
+
+        #region Layout
+
+        /// <summary>
+        /// Layout attachments of the message box.
+        /// </summary>
+        private readonly XA mXA = new XA();
+
+        /// <summary>
+        /// Background panel sized to the message and its buttons.
+        /// </summary>
+        private readonly Background mBackground = new Background();
+
+        private XA XA
+        {
+            get { return mXA; }
+        }
+
+        private Background MessageBoxBackground
+        {
+            get { return mBackground; }
+        }
+
+        /// <summary>
+        /// Takes the layout values of the given form type ("FormType.Name" keys) into the attachments.
+        /// </summary>
+        private void ApplyLayout(System.Type formType, System.Collections.Generic.IDictionary<string, object> resources, XA xa)
+        {
+            string prefix = formType.Name + ".";
+            foreach (System.Collections.Generic.KeyValuePair<string, object> resource in resources)
+            {
+                if (resource.Key.StartsWith(prefix, System.StringComparison.Ordinal))
+                {
+                    xa.SetValue(resource.Key.Substring(prefix.Length), resource.Value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Number of lines of the message text (at least one).
+        /// </summary>
+        private int SetDefaultMessageBoxLines()
+        {
+            return string.IsNullOrEmpty(mMessageText) ? 1 : mMessageText.Split('\n').Length;
+        }
+
+        /// <summary>
+        /// Attaches the message to the layout side, the buttons to the other side and the details between them.
+        /// </summary>
+        private void InitAttachmentPoints(DockStyle side)
+        {
+            mMessageLabel.Dock = side;
+            mButtonsList.Dock = (side == DockStyle.Bottom) ? DockStyle.Top : DockStyle.Bottom;
+            mDetailsLabel.Dock = DockStyle.Fill;
+            mBackground.Lines = mNumberOfLines;
+            mBackground.Buttons = mNumberOfButtons;
+            mBackground.FormWidth = ClientSize.Width;
+        }
+
+        /// <summary>
+        /// The layout was applied: lay the controls out again.
+        /// </summary>
+        protected virtual void OnLayoutLoaded(System.EventArgs e)
+        {
+            mMessageLabel.Text = mMessageText;
+            PerformLayout();
+            Invalidate();
+        }
+
+        /// <summary>
+        /// Background of the message box: as wide as the form, as high as its lines and buttons.
+        /// </summary>
+        private sealed class Background : Panel
+        {
+            private const int cLineHeight = 24;
+            private const int cButtonHeight = 40;
+
+            public int Lines { get; set; }
+
+            public int Buttons { get; set; }
+
+            public int FormWidth { get; set; }
+
+            public Size BackgroundSize
+            {
+                get { return new Size(FormWidth, Lines * cLineHeight + Buttons * cButtonHeight); }
+            }
+        }
+
+        #endregion
     }
 }

@@ -580,5 +580,68 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             }
         }
         #endregion
+
+        #region Synchronization
+
+        /// <summary>
+        /// Shows the value as text: in the custom format (and format provider) when one is set, else with
+        /// DigitsAfterDecimal decimals (none for integers). Raises ValueChanged when the value changed.
+        /// </summary>
+        private void Synchronize(bool valueChanged)
+        {
+            mSynchronizing = true;
+            try
+            {
+                IFormatProvider provider = mCustomNumberFormatInfo ?? mCurrentCultureInfo ?? CultureInfo.CurrentCulture;
+                string format = !string.IsNullOrEmpty(mCustomFormat) ? mCustomFormat
+                    : !string.IsNullOrEmpty(mNumberFormat) ? mNumberFormat
+                    : (NumberType == TextBoxNumberType.Int) ? "0" : "F" + m_NumberOfDigitsAfterDecimal;
+                base.Text = mValue.ToString(format, provider);
+            }
+            finally
+            {
+                mSynchronizing = false;
+            }
+            if (valueChanged)
+            {
+                ValueChanged(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// The text got highlighted: (re)start the auto highlight time, after which a click opens the keypad.
+        /// </summary>
+        private void MainTextBoxHighlightHandler(object sender, EventArgs e)
+        {
+            if (mHighlightTimer != null)
+            {
+                mHighlightTimer.Stop();
+                mHighlightTimer.Start();
+            }
+        }
+
+        /// <summary>
+        /// The text box lost the focus: the highlight ends.
+        /// </summary>
+        private void MainTextBoxNoHighlightHandler(object sender, EventArgs e)
+        {
+            if (!TextBoxHasFocus && mHighlightTimer != null)
+            {
+                mHighlightTimer.Stop();
+            }
+        }
+
+        /// <summary>
+        /// A click on an editable box asks for the numeric keypad.
+        /// </summary>
+        private void MainTextBoxFocusHandler(object sender, EventArgs e)
+        {
+            if (Editable)
+            {
+                KeypadDisplayed(this, EventArgs.Empty);
+            }
+        }
+
+        #endregion
     }
 }

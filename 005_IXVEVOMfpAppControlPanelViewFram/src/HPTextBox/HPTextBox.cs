@@ -350,5 +350,18 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             SbCtl = 2,
             SbBoth = 3
         }
+
+        #region Construction
+
+        /// <summary>
+        /// Creates the inner text box that holds the text.
+        /// </summary>
+        public HPTextBox()
+        {
+            m_textBox = new HPTextBoxIMEHelper { Dock = DockStyle.Fill };
+            Controls.Add(m_textBox);
+        }
+
+        #endregion
     }
 }

@@ -80,5 +80,23 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         }
 
         #endregion Properties
+
+        #region Input control and visibility
+
+        /// <summary>
+        /// Control in the cell that takes the input (a button of a candidate window, say).
+        /// </summary>
+        public System.Windows.Forms.Control InputControl { get; set; }
+
+        /// <summary>
+        /// Whether the cell is shown.
+        /// </summary>
+        public VisibilityState VisibilityStatus
+        {
+            get { return Visible ? VisibilityState.Visible : VisibilityState.Not_Visible; }
+            set { Visible = value == VisibilityState.Visible; }
+        }
+
+        #endregion
     }
 }

@@ -175,5 +175,10 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         #region Methods
 
         #endregion Methods
+
+        /// <summary>
+        /// Control the frames of an animated gif are drawn on.
+        /// </summary>
+        public System.Windows.Forms.Control Host { get; set; }
     }
 }

@@ -320,5 +320,50 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         }
 
         #endregion
+
+        #region Selection
+
+        /// <summary>
+        /// Index of the selected item, -1 when none is selected; setting it selects that item only.
+        /// </summary>
+        public int SelectedIndex
+        {
+            get
+            {
+                for (int i = 0; i < Items.Count; i++)
+                {
+                    if (Items[i].Selected)
+                    {
+                        return i;
+                    }
+                }
+                return -1;
+            }
+            set
+            {
+                for (int i = 0; i < Items.Count; i++)
+                {
+                    Items[i].Selected = (i == value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The selected item, null when none is selected; setting it selects that item only.
+        /// </summary>
+        public HPListItem SelectedItem
+        {
+            get
+            {
+                int index = SelectedIndex;
+                return (index < 0) ? null : Items[index];
+            }
+            set
+            {
+                SelectedIndex = (value == null) ? -1 : Items.IndexOf(value);
+            }
+        }
+
+        #endregion
     }
 }

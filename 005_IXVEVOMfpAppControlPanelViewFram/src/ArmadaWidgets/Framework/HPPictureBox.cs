@@ -71,5 +71,32 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         }
 
         #endregion
+
+        #region Image by name
+
+        private string mImageName;
+
+        /// <summary>
+        /// Name of the application image shown; setting it loads the image.
+        /// </summary>
+        public string ImageName
+        {
+            get { return mImageName; }
+            set
+            {
+                mImageName = value;
+                ImageNormal = IXVEVO.Mfp.App.Framework.Application.GetImage(value);
+            }
+        }
+
+        /// <summary>
+        /// The image shown.
+        /// </summary>
+        public object Image
+        {
+            get { return ImageNormal; }
+        }
+
+        #endregion
     }
 }

@@ -41,5 +41,10 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         }
 
         #endregion Properties
+
+        /// <summary>
+        /// Color of the line under the button text.
+        /// </summary>
+        public Color UnderlineColor { get; set; }
     }
 }

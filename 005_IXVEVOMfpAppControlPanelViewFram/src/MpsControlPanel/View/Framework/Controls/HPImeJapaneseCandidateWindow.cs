@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using IXVEVO.Mfp.App.Framework;
+using IXVEVO.Mfp.Bni.Util;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {

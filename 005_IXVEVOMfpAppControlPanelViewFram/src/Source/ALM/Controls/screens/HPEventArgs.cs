@@ -22,5 +22,23 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         }
 
         
+
+        /// <summary>
+        /// Control the event is about.
+        /// </summary>
+        public System.Windows.Forms.Control Control
+        {
+            get { return (System.Windows.Forms.Control)mProperties["Control"]; }
+            set { mProperties["Control"] = value; }
+        }
+
+        /// <summary>
+        /// Whether that control has the focus.
+        /// </summary>
+        public bool IsFocused
+        {
+            get { return mProperties["IsFocused"] is bool && (bool)mProperties["IsFocused"]; }
+            set { mProperties["IsFocused"] = value; }
+        }
     }
 }

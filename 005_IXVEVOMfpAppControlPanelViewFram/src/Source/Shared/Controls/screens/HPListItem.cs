@@ -299,5 +299,10 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
                 mListItemSelectedChanged(this, EventArgs.Empty);
             }
         }
+
+        /// <summary>
+        /// List box that shows this item.
+        /// </summary>
+        public HPListBox ListBox { get; set; }
     }
 }

@@ -153,7 +153,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             {
                 get {
                     // take the keymap directly from the device
-                    return base.KeyCodeLabelMap; 
+                    return mKeyCodeLabelMap; 
                 }
             }
 		}
