@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
-using IXVEVO.Common.System.DataIntegrity;
 using IXVEVO.Mfp.App.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
@@ -11,7 +10,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
     /// </summary>
     public class SelectAppPopupParameters : PopupParameters
     {
-        private IList<IJobApp> mApps;
+        private IList<IJobApp> mApps = new List<IJobApp>();
         private IJobApp mSelectedApp;
 
         /// <summary>

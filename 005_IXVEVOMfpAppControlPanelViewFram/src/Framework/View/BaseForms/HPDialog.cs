@@ -437,6 +437,19 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             get { return sHelpFocusedImage; }
         }
         #endregion
+
+        #region IPopupDialog
+        /// <summary>
+        /// Shows the dialog for a launch command: takes the control helper and the form type
+        /// from the command's parameters.
+        /// </summary>
+        public virtual void Show(PopupParameters parameters)
+        {
+            this.ControlHelper = parameters.ControlHelper;
+            this.TypeOfForm = parameters.TypeOfForm;
+            this.Show();
+        }
+        #endregion
     }
     #endregion Underlying Class
 }

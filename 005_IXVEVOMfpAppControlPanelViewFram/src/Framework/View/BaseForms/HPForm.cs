@@ -195,6 +195,14 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         }
 
         /// <summary>
+        /// Identifier of the form: the name of its class.
+        /// </summary>
+        public string ID
+        {
+            get { return this.GetType().Name; }
+        }
+
+        /// <summary>
         /// Provides access to the feature color of the active form.
         /// If the feature color is set then it is returned
         /// otherwise the default black is used.
