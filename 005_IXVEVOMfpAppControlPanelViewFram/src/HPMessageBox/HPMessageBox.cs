@@ -2,6 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using IXVEVO.Mfp.App.ControlPanel.View.Framework.Keyboard;
 using IXVEVO.Mfp.App.Framework;
+using IXVEVO.Mfp.App.ControlPanel.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {
@@ -286,6 +287,26 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             {
                 get { return new Size(FormWidth, Lines * cLineHeight + Buttons * cButtonHeight); }
             }
+        }
+
+        #endregion
+
+        #region IPopupDialog
+
+        /// <summary>
+        /// Shows the message box for a popup command: takes the message and detail texts of
+        /// message box parameters, then shows like any dialog.
+        /// </summary>
+        public override void Show(PopupParameters parameters)
+        {
+            MessageBoxPopupParameters messageBox = parameters as MessageBoxPopupParameters;
+            if (messageBox != null)
+            {
+                MessageText = messageBox.MessageText;
+                mMessageLabel.Text = messageBox.MessageText;
+                DetailText = messageBox.DetailText;
+            }
+            base.Show(parameters);
         }
 
         #endregion

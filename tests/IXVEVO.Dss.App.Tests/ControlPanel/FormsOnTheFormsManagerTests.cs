@@ -1,0 +1,37 @@
+using IXVEVO.Mfp.App.ControlPanel.Framework;
+using IXVEVO.Mfp.App.ControlPanel.View.Framework;
+using Xunit;
+
+namespace IXVEVO.Dss.App.Tests.ControlPanel
+{
+	/// <summary>
+	/// The 005 forms shown by the 004 launch commands: an HPDialog and an HPMessageBox go on top of the
+	/// forms manager and leave it when they close.
+	/// </summary>
+	[Collection("ControlPanel")]
+	public class FormsOnTheFormsManagerTests
+	{
+		[Fact]
+		public void DialogAndMessageBoxGoOnTopAndClosingPopsThem()
+		{
+			FormsManager formsManager = FormsManager.Instance;
+			new DialogLaunchCommand().Execute(new PopupParameters { PopupName = typeof(HPDialog).FullName });
+			HPDialog dialog = Assert.IsType<HPDialog>(formsManager.TopmostForm);
+			Assert.True(formsManager.AtHomeScreen);
+
+			PopupCommander.Instance.ShowPopup(new MessageBoxPopupParameters { PopupName = typeof(HPMessageBox).FullName, MessageText = "Paper low", DetailText = "Load tray 2" });
+			HPMessageBox messageBox = Assert.IsType<HPMessageBox>(formsManager.TopmostForm);
+			Assert.Equal("Paper low", messageBox.MessageText);
+			Assert.Equal("Load tray 2", messageBox.DetailText);
+			Assert.Same(dialog, messageBox.FormParent);
+			Assert.False(formsManager.AtHomeScreen);
+
+			messageBox.Close();
+			Assert.Same(dialog, formsManager.TopmostForm);
+			Assert.True(formsManager.AtHomeScreen);
+
+			dialog.Close();
+			Assert.Null(formsManager.TopmostForm);
+		}
+	}
+}
