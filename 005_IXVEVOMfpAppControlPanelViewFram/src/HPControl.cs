@@ -413,5 +413,21 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         /// Raised when the data shown by the control changes.
         /// </summary>
         public event EventHandler DataChanged;
+
+        /// <summary>
+        /// Makes this control the selected one of its container (a tab page, say): shown, in front and focused.
+        /// </summary>
+        public void HPSelect()
+        {
+            Visible = true;
+            BringToFront();
+            Select();
+        }
+
+        /// <summary>
+        /// Whether the control's name is given on to the graphics it draws (for automation to find them).
+        /// </summary>
+        [DefaultValue(false)]
+        public bool PropagateNameToGraphic { get; set; }
     }
 }

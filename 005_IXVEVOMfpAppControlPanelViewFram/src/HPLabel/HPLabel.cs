@@ -266,5 +266,26 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         }
 
         #endregion
+
+        #region Layout and binding helpers
+
+        /// <summary>
+        /// Horizontal position of the label.
+        /// </summary>
+        public int XLocation
+        {
+            get { return Left; }
+            set { Left = value; }
+        }
+
+        /// <summary>
+        /// Shows the text the owner's bindings give for a label id.
+        /// </summary>
+        public void SetBindingLabelID(HPDataDrivenControl owner, string labelId)
+        {
+            Text = owner.BindingHandleText(labelId);
+        }
+
+        #endregion
     }
 }

@@ -85,7 +85,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             set
             {
                 mTabSize = value;
-                OnSizeChanged(this, new EventArgs());
+                OnSizeChanged(new EventArgs());
                 Invalidate(); // Cannot use instant invalidation in C# ....
             }
         }
@@ -164,5 +164,13 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         }
 
         #endregion
+
+        /// <summary>
+        /// The selected tab changed: the tab strip is drawn again for it.
+        /// </summary>
+        private void OnSelectedIndexChanged(object sender, EventArgs e)
+        {
+            Invalidate();
+        }
     }
 }

@@ -187,6 +187,19 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 
         #endregion
         
+
+        /// <summary>
+        /// First row shown (the grid scrolls by rows); setting it shows the cells from that row on.
+        /// </summary>
+        public int ScrollValue
+        {
+            get { return this.mStartingCellNumber / Math.Max(1, this.mColumns); }
+            set
+            {
+                this.mStartingCellNumber = value * this.mColumns;
+                this.Invalidate();
+            }
+        }
     }
     #endregion CellGrideControl Class
 }

@@ -365,5 +365,20 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         }
 
         #endregion
+
+        /// <summary>
+        /// Height of one item line; the items are laid out again when it changes.
+        /// </summary>
+        public int LineHeight
+        {
+            get { return mLineHeight; }
+            set
+            {
+                mLineHeight = value;
+                PerformLayout();
+            }
+        }
+
+        private int mLineHeight;
     }
 }

@@ -285,5 +285,48 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             set { this.mHPFocused = value; }
         }
 
+
+        #region Button type
+
+        private ButtonType mButtonType = ButtonType.Normal;
+        private UInt16 mCustomButtonWidth;
+
+        /// <summary>
+        /// Kind of button; a small button is narrower, a custom one as wide as CustomButtonWidth.
+        /// </summary>
+        public ButtonType ButtonType
+        {
+            get { return mButtonType; }
+            set
+            {
+                mButtonType = value;
+                if (value == ButtonType.Small)
+                {
+                    Width = sSmallerButtonWidth;
+                }
+                else if (value == ButtonType.Custom)
+                {
+                    Width = mCustomButtonWidth;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Width of a custom button.
+        /// </summary>
+        public UInt16 CustomButtonWidth
+        {
+            get { return mCustomButtonWidth; }
+            set
+            {
+                mCustomButtonWidth = value;
+                if (mButtonType == ButtonType.Custom)
+                {
+                    Width = value;
+                }
+            }
+        }
+
+        #endregion
     }
 }

@@ -69,5 +69,22 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             get { return this.mIsDataBound; }
         }
         #endregion Properties
+
+        #region Binding text
+
+        /// <summary>
+        /// Text to show for a bound text: the data object bound under that name when there is one, else the text itself.
+        /// </summary>
+        public string BindingHandleText(string text)
+        {
+            if ((text != null) && (this.mDataObjects != null) && this.mDataObjects.ContainsKey(text))
+            {
+                object data = this.mDataObjects[text];
+                return (data == null) ? string.Empty : data.ToString();
+            }
+            return text;
+        }
+
+        #endregion
     }
 }

@@ -31,8 +31,8 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         [DefaultValue("")]
         public virtual string Heading
         {
-            get { return mListBox.HeaderLabelText; }
-            set { mListBox.HeaderLabelText = value; }
+            get { return mListBox.Heading; }
+            set { mListBox.Heading = value; }
         }
 
         /// <summary>
@@ -84,12 +84,12 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         {
             get
             {
-                return mListBox.ListBoxBorderStyle;
+                return mListBox.BorderStyle;
             }
 
             set
             {
-                mListBox.ListBoxBorderStyle = value;
+                mListBox.BorderStyle = value;
             }
         }
     }

@@ -117,13 +117,13 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         #region Images
 
         // Static references allow us to share images between different instances of this class.
-        private static Image sClearNormalImage;
-        private static Image sClearPressedImage;
-        private static Image sClearDisabledImage;
+        private static Bitmap sClearNormalImage;
+        private static Bitmap sClearPressedImage;
+        private static Bitmap sClearDisabledImage;
 
-        private static Image sBackspaceNormalImage;
-        private static Image sBackspacePressedImage;
-        private static Image sBackspaceDisabledImage;
+        private static Bitmap sBackspaceNormalImage;
+        private static Bitmap sBackspacePressedImage;
+        private static Bitmap sBackspaceDisabledImage;
 
         private static string mBackspaceNormalImageName = @"KeyReplacement\BackspaceGfx.bmp";
         private static string mBackspaceDisabledImageName = @"KeyReplacement\BackspaceDisabledGfx.bmp";

@@ -410,5 +410,10 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             private set;
         }
         #endregion Properties
+
+        /// <summary>
+        /// Horizontal position where the button's corner triangle starts.
+        /// </summary>
+        public int DefaultTriangleStart { get; set; }
     }
 }

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.Types;
+using Application = IXVEVO.Mfp.App.Framework.Application;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {

@@ -83,5 +83,18 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 
         } /* HighlightedCharacter */
         #endregion
+
+        /// <summary>
+        /// Creates one slider cell per character, laid out from left to right, replacing the cells shown before.
+        /// </summary>
+        private void CreateSliderCells(int count)
+        {
+            Controls.Clear();
+            for (int i = 0; i < count; i++)
+            {
+                mSliderCells[i] = new SliderCell { Location = new System.Drawing.Point(i * sCellWidth, 0), Size = new System.Drawing.Size(sCellWidth, sCellHeight) };
+                Controls.Add(mSliderCells[i]);
+            }
+        }
     }
 }
