@@ -448,7 +448,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 			get
 			{
 				IResourceManager resourceManager =
-					Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IResourceManager>();
+					CommonServiceLocator.ServiceLocator.Current.GetInstance<IResourceManager>();
 
 				return resourceManager.GetString(UXResourceGroups.sALMText, GlobalResourceNames.sAutoText);
 			}
@@ -517,6 +517,61 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         {
             return ScrollableControlSearch.ScrollToItemByProperty(this, propertyName, propertyValue, occurrence);
         }
+
+        #endregion
+
+        #region Change notifications
+
+        /// <summary>
+        /// Raises ValueChanged and draws the knob at the new value.
+        /// </summary>
+        protected virtual void OnValueChanged(EventArgs e)
+        {
+            if (mValueChanged != null)
+            {
+                mValueChanged(this, e);
+            }
+            Invalidate();
+        }
+
+        /// <summary>
+        /// Raises AutomaticModeChanged and draws the slider again.
+        /// </summary>
+        protected virtual void OnAutomaticModeChanged(EventArgs e)
+        {
+            if (mAutomaticModeChanged != null)
+            {
+                mAutomaticModeChanged(this, e);
+            }
+            Invalidate();
+        }
+
+        /// <summary>The bar size changed: draw again.</summary>
+        protected virtual void OnLargeBarChanged(EventArgs e) { Invalidate(); }
+
+        /// <summary>The bar fill changed: draw again.</summary>
+        protected virtual void OnFilledBarChanged(EventArgs e) { Invalidate(); }
+
+        /// <summary>The left image changed: draw again.</summary>
+        protected virtual void OnLeftImageChanged(EventArgs e) { Invalidate(); }
+
+        /// <summary>The left disabled image changed: draw again.</summary>
+        protected virtual void OnLeftDisabledImageChanged(EventArgs e) { Invalidate(); }
+
+        /// <summary>The right image changed: draw again.</summary>
+        protected virtual void OnRightImageChanged(EventArgs e) { Invalidate(); }
+
+        /// <summary>The right disabled image changed: draw again.</summary>
+        protected virtual void OnRightDisabledImageChanged(EventArgs e) { Invalidate(); }
+
+        /// <summary>The label changed: draw again.</summary>
+        protected virtual void OnLabelStringChanged(EventArgs e) { Invalidate(); }
+
+        /// <summary>The left end text changed: draw again.</summary>
+        protected virtual void OnLeftStringChanged(EventArgs e) { Invalidate(); }
+
+        /// <summary>The right end text changed: draw again.</summary>
+        protected virtual void OnRightStringChanged(EventArgs e) { Invalidate(); }
 
         #endregion
 	}
