@@ -3,16 +3,10 @@ using System.Threading;
 using IXVEVO.Common.System.DataModel;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.Common.Types;
-using IXVEVO.Dss.Common.Utility;
-using IXVEVO.Mfp.Security;
 using IXVEVO.Mfp.App.Web.Services;
 using IXVEVO.Mfp.App.Web.Services.Framework;
 using IXVEVO.Mfp.App.Web.Services.Framework.Async;
-using IXVEVO.Mfp.Security.Cryptography;
-using IXVEVO.Mfp.Types;
 using IXVEVO.Dss.App.Web.Framework;
-using IXVEVO.Mfp.App.Web.Services.RolePolicyAgent.Data;
 
 namespace IXVEVO.Dss.App.Web.Services
 {

@@ -1,7 +1,6 @@
 using System;
 
 using IXVEVO.Common.System;
-using IXVEVO.Common.System.Configuration;
 using IXVEVO.Common.System.Security;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Mfp.Pja.Framework;
@@ -24,7 +23,7 @@ namespace IXVEVO.Dss.App.Utilities
     {
         private ThreadSafeEventHelper<MfpJobLogEventArgs> _JobLogged = new ThreadSafeEventHelper<MfpJobLogEventArgs>();
 
-        public static MfpJobLogHelper Instance { get; private set; }
+        public static MfpJobLogHelper Instance { get; private set; } = new MfpJobLogHelper();
         private static HPTrace _traceLog = new HPTrace("IXVEVO.Dss.App.Utilities.Impl.MfpJobLogHelper");
         private static HPTrace TraceLog { get { return _traceLog; } }
 
