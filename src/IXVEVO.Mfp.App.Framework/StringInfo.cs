@@ -4,7 +4,7 @@ namespace IXVEVO.Mfp.App.Framework
     /// A text to display together with its language; either a literal text or a string id
     /// to look up.
     /// </summary>
-    public class StringInfo
+    public class StringInfo : IStringInfo
     {
         /// <summary>
         /// Creates the string info.

@@ -149,9 +149,9 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 
         public StringInfo ContentionTextString { get; set; }
 
-        public object ContentionProvider { get; set; }
+        public IContentionProvider ContentionProvider { get; set; }
 
-        public object ContentionConsumer { get; set; }
+        public IContentionConsumer ContentionConsumer { get; set; }
 
         /// <summary>
         /// true when the command is not executing and the derived command accepts the parameter
