@@ -1,10 +1,7 @@
-using IXVEVO.Common.System.Diagnostics;
 using System.Collections.Generic;
-using IXVEVO.Common.System.DataModel;
 using IXVEVO.Common.System;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 using IXVEVO.Common.System.Components;
-using IXVEVO.Mfp.App.Framework;
 using System.Diagnostics.CodeAnalysis;
 
 
@@ -41,14 +38,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
             {
                 return ControlPanelFrameworkFactory.Instance.GlobalInstance.Resolve<PopupCommander>();
             }
-        }
-
-        /// <summary>
-        /// The command of the popup shown last.
-        /// </summary>
-        public PopupLaunchCommand CurrentCommand
-        {
-            get { return this.mCurrentCommand; }
         }
 
         /// <summary>
