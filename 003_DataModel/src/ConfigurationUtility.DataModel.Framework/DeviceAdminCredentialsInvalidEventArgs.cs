@@ -18,6 +18,15 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         private SimpleAuthenticationSettings mAuthSettings;
         private bool mOKButtonPressed;
 
+        /// <summary>
+        /// Event for the device <paramref name="networkID"/> whose administrator credentials were refused.
+        /// </summary>
+        public DeviceAdminCredentialsInvalidEventArgs(string networkID, BoundDevice device)
+        {
+            mNetworkID = networkID;
+            mDevice = device;
+        }
+
         #endregion
 
         #region Accessors

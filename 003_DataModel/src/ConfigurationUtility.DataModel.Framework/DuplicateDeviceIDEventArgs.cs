@@ -17,6 +17,14 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         private bool isDeviceImport;
         private bool mYesToAllButtonPressed;
 
+        /// <summary>
+        /// Event for the device <paramref name="currentNetworkID"/> that has the id of another device.
+        /// </summary>
+        public DuplicateDeviceIDEventArgs(string currentNetworkID)
+        {
+            mCurrentNetworkID = currentNetworkID;
+        }
+
         #endregion
 
         #region Accessors

@@ -2,13 +2,13 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
 {
     public enum TemplateApplyErrorTypes
     {
-        cUnableToCommunicate,
-        cDssNotAllowed,
-        cHiJackText,
+        UNABLE_TO_COMMUNICATE,
+        DSS_NOT_ALLOWED,
+        HIJACKED,
         cNotSupported,
-        cDeliveryStatusTypeInvalidCredentials,
-        cNotApplicable,
-        cSuccess,
+        INVALID_CREDENTIALS,
+        NOT_APPLICABLE,
+        SUCCESS,
         cFailed,
         cUnbound,
         cUnset,
@@ -17,6 +17,13 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
         cInvalid,
         cNoChange,
         cSuccessButFaxPinLengthMismatch,
-        cInvalidSslCertificate
+        cInvalidSslCertificate,
+        INCOMPATIBLE_TEMPLATE,
+        FOLDER_FAILED,
+        FAX_FAILED,
+        WORKFLOW_FAILED,
+        AUTHENTICATION_FAILED,
+        ADDRESSING_FAILED,
+        SHAREPOINT_FAILED
     }
 }

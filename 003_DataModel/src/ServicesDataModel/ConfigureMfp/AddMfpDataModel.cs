@@ -339,17 +339,14 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
             {
                 if (!string.IsNullOrEmpty(request.duplicateDeviceNetworkID))
                 {
-                    DuplicateDeviceIDEventArgs duplicate = new DuplicateDeviceIDEventArgs();
-                    duplicate.CurrentNetworkID = request.deviceNetworkID;
+                    DuplicateDeviceIDEventArgs duplicate = new DuplicateDeviceIDEventArgs(request.deviceNetworkID);
                     duplicate.DuplicateNetworkID = request.duplicateDeviceNetworkID;
                     duplicate.IsDeviceImport = mIsDeviceImport;
                     OnDuplicateDeviceID(duplicate);
                 }
                 else if (request.DeviceConnectResult == DeviceConnectResult.invalidCredentials)
                 {
-                    DeviceAdminCredentialsInvalidEventArgs credentials = new DeviceAdminCredentialsInvalidEventArgs();
-                    credentials.NetworkID = request.deviceNetworkID;
-                    credentials.Device = request.BoundDevice;
+                    DeviceAdminCredentialsInvalidEventArgs credentials = new DeviceAdminCredentialsInvalidEventArgs(request.deviceNetworkID, request.BoundDevice);
                     credentials.FirstTime = mFirstTimeAdminCredentials;
                     OnDeviceAdminCredentialsInvalid(credentials);
                 }

@@ -130,17 +130,17 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Templates
 
         public Visibility IsSharePointFeatureVisible
         {
-            get { return mTemplateDataModel.DeviceForExport.DeviceFeatures.Exists(o => o.UniqueId == "9df1769f-23a3-4722-9564-b2cad950f67a") ? Visibility.Visible : Visibility.Collapsed; }
+            get { return Array.Exists(mTemplateDataModel.DeviceForExport.DeviceFeatures, o => o.UniqueId == "9df1769f-23a3-4722-9564-b2cad950f67a") ? Visibility.Visible : Visibility.Collapsed; }
         }
 
         public Visibility IsFolderFeatureVisible
         {
-            get { return mTemplateDataModel.DeviceForExport.DeviceFeatures.Exists(df => df.FeatureName == AppConstants.DeviceFeatures.FolderAccessFeatureName) ? Visibility.Visible : Visibility.Collapsed; }
+            get { return Array.Exists(mTemplateDataModel.DeviceForExport.DeviceFeatures, df => df.FeatureName == AppConstants.DeviceFeatures.FolderAccessFeatureName) ? Visibility.Visible : Visibility.Collapsed; }
         }
 
         public Visibility IsPasswordWarningVisible
         {
-            get { return mTemplateDataModel.DeviceForExport.DeviceFeatures.Exists(df1 => df1.DeviceFunctions.Exists(df2 => df2.AdminCredentialRequired)) ? Visibility.Visible : Visibility.Collapsed; }
+            get { return Array.Exists(mTemplateDataModel.DeviceForExport.DeviceFeatures, df1 => df1.DeviceFunctions.Exists(df2 => df2.AdminCredentialRequired)) ? Visibility.Visible : Visibility.Collapsed; }
         }
 
         #region Event Handlers for Local events (Events within Tab Control, implemented by Closures in .xaml.cs file)

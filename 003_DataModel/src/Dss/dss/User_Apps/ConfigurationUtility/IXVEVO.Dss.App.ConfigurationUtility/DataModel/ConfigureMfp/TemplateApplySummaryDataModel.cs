@@ -103,6 +103,27 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
         }
         #endregion
 
+        /// <summary>
+        /// Creates an empty summary.
+        /// </summary>
+        public TemplateApplySummaryDataModel()
+        {
+            mTemplateApplyResults = new List<TemplateApplyResult>();
+            m_SelectedApplyResults = new ObservableCollection<TemplateApplyResult>();
+        }
+
+        /// <summary>
+        /// Adds the result the DSS sent for one device (may be called from several apply threads).
+        /// </summary>
+        public void AddResult(TemplateApplyResult result)
+        {
+            lock (mAddResultLock)
+            {
+                mTemplateApplyResults.Add(result);
+            }
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("TemplateApplyResults"));
+        }
+
         #region INotifyPropertyChanged Members
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -150,6 +171,62 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
         string mNetworkID;
         string mDescription;
         #endregion
+
+        /// <summary>
+        /// Builds the result of applying <paramref name="templateName"/> to the device <paramref name="networkId"/> from the status
+        /// the DSS sent ("#Template:Applicable#Email:Success#...", see <see cref="TemplateManagementConstants"/>).
+        /// </summary>
+        public TemplateApplyResult(string networkId, string templateName, string statusMessage)
+        {
+            mNetworkID = networkId;
+            mTemplateName = templateName;
+            mStatusMessage = string.IsNullOrEmpty(statusMessage) ? deviceInBadState : statusMessage;
+            if (!mStatusMessage.StartsWith("#Template:", StringComparison.Ordinal))
+            {
+                mStatusMessage = "#Template:NotApplicable" + templateNotApplicable;
+            }
+            string[] parts = mStatusMessage.Split(new[] { '#' }, StringSplitOptions.RemoveEmptyEntries);
+            mStatus = new string[parts.Length];
+            for (int i = 0; i < parts.Length; i++)
+            {
+                mStatus[i] = parts[i].Substring(parts[i].IndexOf(':') + 1);
+            }
+            EvalOverallStatus();
+        }
+
+        /// <summary>
+        /// The overall status: the template part names it ("Applicable" leaves it to the feature parts, anything else is
+        /// the error type of that name, e.g. "UnableToCommunicate"); an applicable template is SUCCESS unless a feature failed.
+        /// </summary>
+        private void EvalOverallStatus()
+        {
+            string template = mStatus[TemplateManagementConstants.TEMPLATE].Replace("_", string.Empty);
+            if (!string.Equals(template, "Applicable", StringComparison.OrdinalIgnoreCase))
+            {
+                foreach (TemplateApplyErrorTypes type in Enum.GetValues(typeof(TemplateApplyErrorTypes)))
+                {
+                    if (string.Equals(type.ToString().Replace("_", string.Empty), template, StringComparison.OrdinalIgnoreCase))
+                    {
+                        mOverallStatus = type;
+                        return;
+                    }
+                }
+                mOverallStatus = TemplateApplyErrorTypes.INCOMPATIBLE_TEMPLATE;
+                return;
+            }
+            int[] features = { TemplateManagementConstants.FOLDER, TemplateManagementConstants.FAX, TemplateManagementConstants.WORKFLOW, TemplateManagementConstants.AUTHENTICATION, TemplateManagementConstants.ADDRESSING, TemplateManagementConstants.SHAREPOINT };
+            TemplateApplyErrorTypes[] failures = { TemplateApplyErrorTypes.FOLDER_FAILED, TemplateApplyErrorTypes.FAX_FAILED, TemplateApplyErrorTypes.WORKFLOW_FAILED, TemplateApplyErrorTypes.AUTHENTICATION_FAILED, TemplateApplyErrorTypes.ADDRESSING_FAILED, TemplateApplyErrorTypes.SHAREPOINT_FAILED };
+            mOverallStatus = TemplateApplyErrorTypes.SUCCESS;
+            for (int i = 0; i < features.Length; i++)
+            {
+                if (features[i] < mStatus.Length && mStatus[features[i]] == UtilityConstants.TemplateApplyResultStatus.FAILED)
+                {
+                    mOverallStatus = failures[i];
+                    _trace.WriteTrace(TraceLevel.Info, mNetworkID + ": template " + mTemplateName + " " + mOverallStatus);
+                    return;
+                }
+            }
+        }
 
         #region properties
         public TemplateApplyErrorTypes ErrorType
