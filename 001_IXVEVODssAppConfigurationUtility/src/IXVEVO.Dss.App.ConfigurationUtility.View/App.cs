@@ -1,0 +1,98 @@
+using System;
+using System.ServiceModel;
+using System.Windows;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Security;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Templates;
+using IXVEVO.Dss.App.Web.Services;
+
+namespace IXVEVO.Dss.App.ConfigurationUtility.View
+{
+	/// <summary>
+	/// The Configuration Utility (IXVEVO.Dss.App.ConfigurationUtility.View.exe, started by the launcher): signs the user
+	/// in, creates the root data model holding the Configuration Utility's data models, hosts the DSS callback service
+	/// and shows the main window; on exit it ends the session with the DSS.
+	/// </summary>
+	public class App : Application
+	{
+		private ServiceConfigurationDataModel _root;
+		private ServiceHost _callbackHost;
+
+		[STAThread]
+		public static void Main()
+		{
+			App app = new App();
+			// the sign-in dialog must not end the application: the main window does
+			app.ShutdownMode = ShutdownMode.OnExplicitShutdown;
+			app.Run();
+		}
+
+		/// <summary>
+		/// Signs in (the password of CredentialsProvider's user), tells the DSS the Configuration Utility started,
+		/// creates the data models and shows them in the main window.
+		/// </summary>
+		protected override void OnStartup(StartupEventArgs e)
+		{
+			base.OnStartup(e);
+			SignInWindow signIn = new SignInWindow(CredentialsProvider.Instance.UserName, CredentialsProvider.Instance.DefaultPassword);
+			if (signIn.ShowDialog() != true)
+			{
+				Shutdown();
+				return;
+			}
+			CredentialsProvider.Instance.Password = signIn.Password;
+
+			_root = new ServiceConfigurationDataModel();
+			IDigitalSendingService client = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
+			_root.WebServiceHelper.Invoke(() => { client.ConfigUtilityStarted(new ConfigUtilityStarted { InformationString = Environment.MachineName }); return true; });
+
+			string dssNetworkId = new Uri(_root.DssServiceAddress).Host;
+			ServiceMfpConfigurationDataModel devices = new ServiceMfpConfigurationDataModel(dssNetworkId);
+			devices.TemplatesDataModel = new TemplateDataModel();
+			_root.AddDataModel(devices);
+			_root.AddDataModel(devices.TemplatesDataModel);
+			_root.AddDataModel(new UserAccountAuthorizationSettingsDataModel { DssNetworkId = dssNetworkId });
+
+			// the Add Device window's model receives the DSS's find/add results at the CallbackAddress setting
+			AddMfpDataModel addDevices = new AddMfpDataModel(devices);
+			_callbackHost = new ServiceHost(addDevices, new Uri(new DssCuAppSettingsReader().GetValue(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "CallbackAddress")));
+			_callbackHost.Description.Behaviors.Find<ServiceBehaviorAttribute>().InstanceContextMode = InstanceContextMode.Single;
+			_callbackHost.Open();
+			devices.OpenAddDeviceWindow += (sender, args) =>
+			{
+				Window window = new Window { Title = "Add Device", Width = 700, Height = 500, Owner = MainWindow, Content = new DataModelView(addDevices) };
+				AddMfpDataModel.CloseAddDevicesWindowHandler close = (model, closeArgs) => window.Close();
+				addDevices.CloseAddDevicesWindow += close;
+				addDevices.GetData();
+				window.ShowDialog();
+				addDevices.CloseAddDevicesWindow -= close;
+			};
+
+			MainWindow = new MainWindow(_root);
+			ShutdownMode = ShutdownMode.OnMainWindowClose;
+			MainWindow.Show();
+		}
+
+		/// <summary>
+		/// Ends the session: tells the DSS the Configuration Utility stopped, closes the callback service and
+		/// disposes the data models.
+		/// </summary>
+		protected override void OnExit(ExitEventArgs e)
+		{
+			if (_root != null)
+			{
+				IDigitalSendingService client = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
+				_root.WebServiceHelper.Invoke(() => { client.ConfigUtilityStopped(new ConfigUtilityStopped { InformationString = Environment.MachineName }); return true; });
+				((ICommunicationObject)client).Close();
+				_callbackHost.Close();
+				foreach (IDisposable dataModel in _root.DataModels)
+				{
+					dataModel.Dispose();
+				}
+				_root.Dispose();
+			}
+			base.OnExit(e);
+		}
+	}
+}
