@@ -4,6 +4,8 @@ using System.Windows.Input;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using System.Linq;
+using System.ServiceModel;
+using IXVEVO.Dss.App.Web.Services;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Mfp.App.Web.Services.DigitalSendServiceData.Gen.Data;
@@ -196,5 +198,122 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Templates
         public ICommand OkTemplateCommand { get { return mOkTemplateCommand; } }
 
         #endregion
+
+        /// <summary>
+        /// Creates the commands that add, copy, edit, configure, remove and group the templates of <paramref name="templateDataModel"/>.
+        /// </summary>
+        public TemplateCommands(TemplateDataModel templateDataModel)
+        {
+            mTemplateDataModel = templateDataModel;
+            Predicate<object> templateSelected = parameter => mTemplateDataModel.SelectedTemplate != null;
+            mAddTemplateCommand = new RelayCommand(parameter => OpenTemplateWindow(true, false, string.Empty, string.Empty));
+            mCopyTemplateCommand = new RelayCommand(parameter => OpenTemplateWindow(true, true, mTemplateDataModel.SelectedTemplate.DeviceName, mTemplateDataModel.SelectedTemplate.AdditionalInfo), templateSelected);
+            mEditTemplateCommand = new RelayCommand(parameter => OpenTemplateWindow(false, false, mTemplateDataModel.SelectedTemplate.DeviceName, mTemplateDataModel.SelectedTemplate.AdditionalInfo), templateSelected);
+            mConfigureTemplateCommand = new RelayCommand(parameter => OpenConfigureTemplateWindow?.Invoke(mTemplateDataModel.SelectedTemplate, EventArgs.Empty), templateSelected);
+            mOkTemplateCommand = new RelayCommand(parameter => SaveTemplate(), parameter => !string.IsNullOrEmpty(mTemplateName));
+            mRemoveTemplateCommand = new RelayCommand(parameter => RemoveTemplate(), templateSelected);
+            mAddTemplateToGroupCommand = new RelayCommand(parameter => SetTemplateInSelectedGroups(true), parameter => mTemplateDataModel.SelectedTemplate != null && mTemplateDataModel.SelectedGroups.Count > 0);
+            mRemoveTemplateFromGroupCommand = new RelayCommand(parameter => SetTemplateInSelectedGroups(false), parameter => mTemplateDataModel.SelectedTemplate != null && mTemplateDataModel.SelectedGroups.Count > 0);
+        }
+
+        private void OpenTemplateWindow(bool isNewTemplate, bool isTemplateCopy, string name, string description)
+        {
+            mTemplateDataModel.IsNewTemplate = isNewTemplate;
+            mTemplateDataModel.IsTemplateCopy = isTemplateCopy;
+            mTemplateName = name;
+            mTemplateDescription = description;
+            OpenAddTemplateWindow?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// A new template is created by the DSS with the enabled features (a copy from the selected template); an edited
+        /// template gets its new name and description. The result is put to the DSS's template resource.
+        /// </summary>
+        private void SaveTemplate()
+        {
+            OpenPleaseWaitWindow?.Invoke(this, EventArgs.Empty);
+            try
+            {
+                IDigitalSendingService client = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
+                BoundDevice template = mTemplateDataModel.SelectedTemplate;
+                if (mTemplateDataModel.IsTemplateCopy)
+                {
+                    CopyTemplateRequest request = new CopyTemplateRequest();
+                    request.TemplateId = template.NetworkID;
+                    template = WebServiceHelper.Invoke(() => client.CopyTemplate(request)).BoundDevice;
+                    mTemplateDataModel.BoundTemplates.Add(template);
+                }
+                else if (mTemplateDataModel.IsNewTemplate)
+                {
+                    CreateTemplateRequest request = new CreateTemplateRequest();
+                    request.EnabledFeatures = EnabledFeatures();
+                    template = WebServiceHelper.Invoke(() => client.CreateTemplate(request)).BoundDevice;
+                    mTemplateDataModel.BoundTemplates.Add(template);
+                }
+                template.DeviceName = mTemplateName;
+                template.AdditionalInfo = mTemplateDescription;
+                WebServiceHelper.PutResource(new EndpointAddress(DigitalSendingServiceProxy.ServiceAddress), IXVEVO.Dss.App.Web.Framework.DssResourceUriConstants.Template, ToXml(template));
+                mTemplateDataModel.SelectedTemplate = template;
+                CloseAddTemplateWindow?.Invoke(this, EventArgs.Empty);
+            }
+            finally
+            {
+                ClosePleaseWaitWindow?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// The product features of the feature statuses set to enabled.
+        /// </summary>
+        private ProductFeatures[] EnabledFeatures()
+        {
+            System.Collections.Generic.List<ProductFeatures> features = new System.Collections.Generic.List<ProductFeatures>();
+            if (mEmailFeatureStatus == FeatureStatus.enabled) features.Add(ProductFeatures.email);
+            if (mFaxFeatureStatus == FeatureStatus.enabled) features.Add(ProductFeatures.fax);
+            if (mFolderFeatureStatus == FeatureStatus.enabled) features.Add(ProductFeatures.folder);
+            if (mAddressingFeatureStatus == FeatureStatus.enabled) features.Add(ProductFeatures.addressing);
+            if (mAuthenticationFeatureStatus == FeatureStatus.enabled) features.Add(ProductFeatures.authentication);
+            if (mGeneralFeatureStatus == FeatureStatus.enabled) features.Add(ProductFeatures.general);
+            if (mSharePointFeatureStatus == FeatureStatus.enabled) features.Add(ProductFeatures.sharePoint);
+            return features.ToArray();
+        }
+
+        /// <summary>
+        /// Removes the selected template from the DSS and from the templates.
+        /// </summary>
+        private void RemoveTemplate()
+        {
+            BoundDevice template = mTemplateDataModel.SelectedTemplate;
+            RemoveAdaptedDeviceRequest request = new RemoveAdaptedDeviceRequest();
+            request.BoundDeviceInfo = template.NetworkID;
+            IDigitalSendingService client = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
+            WebServiceHelper.Invoke(() => client.RemoveAdaptedDevice(request));
+            mTemplateDataModel.BoundTemplates.Remove(template);
+            mTemplateDataModel.SelectedTemplate = null;
+        }
+
+        /// <summary>
+        /// Puts the selected template in (or takes it out of) the selected template groups and sends the groups to the DSS.
+        /// </summary>
+        private void SetTemplateInSelectedGroups(bool inGroup)
+        {
+            string templateId = mTemplateDataModel.SelectedTemplate.NetworkID;
+            foreach (DeviceGroup group in mTemplateDataModel.SelectedGroups)
+            {
+                if (group.Devices == null)
+                {
+                    group.Devices = new System.Collections.ObjectModel.Collection<string>();
+                }
+                if (inGroup && !group.Devices.Contains(templateId))
+                {
+                    group.Devices.Add(templateId);
+                }
+                else if (!inGroup)
+                {
+                    group.Devices.Remove(templateId);
+                }
+            }
+            mTemplateDataModel.SetData();
+        }
     }
 }

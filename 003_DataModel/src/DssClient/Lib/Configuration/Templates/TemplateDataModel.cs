@@ -86,9 +86,9 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Templates
 
         #region Public Members
 
-        public TemplateCommands TemplateCommands { get; set; }
+        public TemplateCommands TemplateCommands { get { return mTemplateCommands; } set { mTemplateCommands = value; } }
         
-        public GroupCommands GroupCommands { get; set; }
+        public GroupCommands GroupCommands { get { return mGroupCommands; } set { mGroupCommands = value; } }
 
         /// <summary>
         /// This is the raw collection of all installed bound templates
@@ -273,6 +273,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Templates
             mFilteredTemplateGroups = new ObservableCollection<string>();
             mFilterDeviceList = new Collection<string>();
             mReturnedTemplates = new List<BoundDevice>();
+            mTemplateCommands = new TemplateCommands(this);
+            mGroupCommands = new GroupCommands(this);
         }
 
         #endregion Constructor

@@ -597,23 +597,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
         {
             if (mIsNewGroup)
             {
-                DeviceGroup group = new DeviceGroup();
-                group.Name = mGroupName;
-                group.Devices = new Collection<string>();
-                if (mSelectedDeviceGroup == null)
-                {
-                    mDeviceRootGroup.Add(group);
-                }
-                else
-                {
-                    group.Parent = mSelectedDeviceGroup;
-                    if (mSelectedDeviceGroup.SubGroups == null)
-                    {
-                        mSelectedDeviceGroup.SubGroups = new DeviceGroupList();
-                        mSelectedDeviceGroup.SubGroups.GroupList = new ObservableCollection<DeviceGroup>();
-                    }
-                    mSelectedDeviceGroup.SubGroups.GroupList.Add(group);
-                }
+                DeviceGroupHelper.AddGroup(mDeviceRootGroup, mSelectedDeviceGroup, mGroupName);
             }
             else
             {
@@ -628,14 +612,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
         /// </summary>
         private void RemoveGroup()
         {
-            if (mSelectedDeviceGroup.Parent == null)
-            {
-                mDeviceRootGroup.Remove(mSelectedDeviceGroup);
-            }
-            else
-            {
-                mSelectedDeviceGroup.Parent.SubGroups.GroupList.Remove(mSelectedDeviceGroup);
-            }
+            DeviceGroupHelper.RemoveGroup(mDeviceRootGroup, mSelectedDeviceGroup);
             mSelectedDeviceGroup = null;
             SetData();
         }
