@@ -4,10 +4,7 @@ using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System.Time;
 using IXVEVO.Common.Types.DataDictionary;
-using IXVEVO.Common.System.Resources;
 using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
-using IXVEVO.Dss.App.ConfigurationUtility.Properties;
-using HardwareServices = IXVEVO.Mfp.HardwareServices;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 {
@@ -245,5 +242,19 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         #region Event Delegates
         public event PropertyChangedEventHandler PropertyChanged;
         #endregion
+
+        private void OnPropertyChanged(string propertyName)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
+
+        /// <summary>
+        /// Tells the view the store or print time entered is no valid time.
+        /// </summary>
+        private void OnInvalidScheduleTime(string propertyName)
+        {
+            InvalidScheduleTime?.Invoke(propertyName);
+        }
+
     }
 }

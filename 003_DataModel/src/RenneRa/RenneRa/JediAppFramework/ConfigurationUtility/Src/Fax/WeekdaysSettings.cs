@@ -4,21 +4,11 @@ using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System.Time;
 using IXVEVO.Common.Types.DataDictionary;
-using IXVEVO.Common.System.Resources;
 using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
-using IXVEVO.Dss.App.ConfigurationUtility.Properties;
-using HardwareServices = IXVEVO.Mfp.HardwareServices;
-using IXVEVO.Common.System.Text;
 using Microsoft.Win32;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Mfp.Types;
 using IXVEVO.Mfp.Pja;
 using System.ServiceProcess;
-using IXVEVO.Mfp.Pja.Jobs.SendFax;
-using IXVEVO.Mfp.Pja.Jobs.ReceiveFax;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Jedi.Device;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Jedi.Fax;
-using IXVEVO.Dss.App.ConfigurationUtility.Shared.Validation.Fax;
 using System.Collections.Generic;
 
 
@@ -28,7 +18,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
     {
         #region Private Members
 
-        bool[] mWeekdayEnableDisableList;
+        bool[] mWeekdayEnableDisableList = new bool[7];
         internal bool mInitializing;
         List<DayOfWeek> mDaysEnabled;
         #endregion
@@ -36,38 +26,38 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         #region Public Members
         public bool Sunday
         {
-            get;
-            set;
+            get { return mWeekdayEnableDisableList[(int)DayOfWeek.Sunday]; }
+            set { SetDay(DayOfWeek.Sunday, value); }
         }
         public bool Monday
         {
-            get;
-            set;
+            get { return mWeekdayEnableDisableList[(int)DayOfWeek.Monday]; }
+            set { SetDay(DayOfWeek.Monday, value); }
         }
         public bool Tuesday
         {
-            get;
-            set;
+            get { return mWeekdayEnableDisableList[(int)DayOfWeek.Tuesday]; }
+            set { SetDay(DayOfWeek.Tuesday, value); }
         }
         public bool Wednesday
         {
-            get;
-            set;
+            get { return mWeekdayEnableDisableList[(int)DayOfWeek.Wednesday]; }
+            set { SetDay(DayOfWeek.Wednesday, value); }
         }
         public bool Thursday
         {
-            get;
-            set;
+            get { return mWeekdayEnableDisableList[(int)DayOfWeek.Thursday]; }
+            set { SetDay(DayOfWeek.Thursday, value); }
         }
         public bool Friday
         {
-            get;
-            set;
+            get { return mWeekdayEnableDisableList[(int)DayOfWeek.Friday]; }
+            set { SetDay(DayOfWeek.Friday, value); }
         }
         public bool Saturday
         {
-            get;
-            set;
+            get { return mWeekdayEnableDisableList[(int)DayOfWeek.Saturday]; }
+            set { SetDay(DayOfWeek.Saturday, value); }
         }
         #endregion
 
@@ -115,5 +105,26 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
             get { return mInitializing; }
         }
         #endregion
+
+        /// <summary>
+        /// Enables or disables a day: kept in the enabled/disabled list and in DaysEnabled, then notified.
+        /// </summary>
+        private void SetDay(DayOfWeek day, bool enabled)
+        {
+            mWeekdayEnableDisableList[(int)day] = enabled;
+            if (enabled && !DaysEnabled.Contains(day))
+            {
+                DaysEnabled.Add(day);
+            }
+            else if (!enabled)
+            {
+                DaysEnabled.Remove(day);
+            }
+            if (!mInitializing)
+            {
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(day.ToString()));
+            }
+        }
+
     }
 }
