@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System.Diagnostics;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework

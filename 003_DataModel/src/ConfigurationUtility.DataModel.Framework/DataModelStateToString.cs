@@ -1,7 +1,5 @@
 using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
-using System.Linq;
 using System.Windows.Data;
-using System.Windows.Controls;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {

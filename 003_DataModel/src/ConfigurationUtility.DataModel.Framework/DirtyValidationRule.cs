@@ -1,5 +1,4 @@
 using System.Globalization;
-using System;
 using System.Collections.ObjectModel;
 using System.Windows.Controls;
 using IXVEVO.Common.System.Diagnostics;

@@ -1,7 +1,6 @@
 using System.Globalization;
 using System.Windows.Controls;
 using System.Text.RegularExpressions;
-using IXVEVO.Common.System.Diagnostics;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {

@@ -1,5 +1,4 @@
 using System;
-using System.Windows;
 using System.Windows.Data;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework

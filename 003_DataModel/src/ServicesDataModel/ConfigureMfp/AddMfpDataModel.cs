@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ServiceModel;
 using System.Threading;
-using System.Windows;
 using System.Windows.Input;
 using System.Windows.Threading;
 using IXVEVO.Common.System.Diagnostics;
@@ -11,7 +10,6 @@ using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.Web.Framework.DataAccess.Client;
 using IXVEVO.Dss.App.Web.Services;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Templates;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
 {

@@ -8,7 +8,6 @@ using IXVEVO.Dss.App.Web.Services;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Mfp.App;
 using IXVEVO.Dss.App.ConfigurationUtility.ConstantsAndTypes;
 using IXVEVO.Dss.Common;
 using IXVEVO.Dss.DeviceAdapterCreator.ConstantsAndTypes;

@@ -1,4 +1,3 @@
-using System.Linq;
 using IXVEVO.Common.System.DataModel;
 using IXVEVO.Mfp.App.Web.Services;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Input;
-using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using System.Linq;
 using System.ServiceModel;
@@ -9,7 +8,6 @@ using IXVEVO.Dss.App.Web.Services;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Mfp.App.Web.Services.DigitalSendServiceData.Gen.Data;
-using IXVEVO.Dss.App.WorkflowTree;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Templates
 {

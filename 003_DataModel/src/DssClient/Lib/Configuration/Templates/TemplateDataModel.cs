@@ -1,15 +1,12 @@
 using System;
 using System.ServiceModel;
-using System.Windows;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.Web.Services;
-using IXVEVO.Dss.App.WorkflowTree;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
-using System.Linq;
 using System.Diagnostics;
 using System.Windows.Controls;
 

@@ -1,7 +1,5 @@
-using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Dss.App.Web.Services;
 using System.ServiceModel;
-using IXVEVO.Mfp.App.Web.Services.Framework;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel;
 using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel.Channels;

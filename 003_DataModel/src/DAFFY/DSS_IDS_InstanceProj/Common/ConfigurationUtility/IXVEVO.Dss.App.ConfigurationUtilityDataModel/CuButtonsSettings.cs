@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Dss.App.Web.Services;
 using System.ServiceModel;
 using IXVEVO.Mfp.App.Web.Services.Framework;

@@ -10,16 +10,13 @@ using System.Threading.Tasks;
 
 
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.DataModel;
 using System.Windows.Data;
 
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.App.Web.Services;
 using IXVEVO.Dss.App.Web.Services.Data;
 using IXVEVO.Common.System.Security;
 using System.Xml;
-using IXVEVO.Mfp.App.Web.Services.SystemConfiguration;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System;
 

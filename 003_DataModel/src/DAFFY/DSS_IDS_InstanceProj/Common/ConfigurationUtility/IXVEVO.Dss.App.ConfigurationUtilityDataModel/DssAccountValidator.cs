@@ -1,7 +1,5 @@
-using System.DirectoryServices;
 using System.DirectoryServices.AccountManagement;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel;
 using IXVEVO.Dss.App.Types;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework

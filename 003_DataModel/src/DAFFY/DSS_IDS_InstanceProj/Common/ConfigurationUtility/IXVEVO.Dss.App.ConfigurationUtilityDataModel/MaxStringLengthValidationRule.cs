@@ -1,7 +1,5 @@
 using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
-using System.Diagnostics.CodeAnalysis;
 using System.Windows.Controls;
-using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework

@@ -1,4 +1,3 @@
-using System;
 
 using IXVEVO.Common.System.Diagnostics;
 

@@ -6,9 +6,7 @@ using IXVEVO.Dss.App.Web.Framework.DataAccess.Client;
 using System.Threading;
 
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Mfp.App.Web.Services.Framework;
 using IXVEVO.Mfp.App.Web.Services.Framework.Enumeration;
-using IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data;
 using IXVEVO.Mfp.App.Web.Services.Framework.Transfer;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework

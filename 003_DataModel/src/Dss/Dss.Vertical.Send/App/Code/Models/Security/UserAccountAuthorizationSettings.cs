@@ -2,9 +2,7 @@ using System;
 using System.ComponentModel;
 
 using IXVEVO.Common.System.Security;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.App.Web.Services;
 using IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data;
 
 using IXVEVO.Common.System.Diagnostics;

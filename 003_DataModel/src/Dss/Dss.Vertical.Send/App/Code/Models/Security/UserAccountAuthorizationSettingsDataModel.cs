@@ -1,16 +1,13 @@
 using System;
 using System.ServiceModel;
 
-using IXVEVO.Common.System.Security;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.Web.Services;
 using IXVEVO.Mfp.App.Web.Services.Framework.DataDomains.Security;
-using IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data;
 
 using System.Windows.Data;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.Types.DataDictionary;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Security
 {

@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System.Time;
-using IXVEVO.Common.Types.DataDictionary;
 using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Windows;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 

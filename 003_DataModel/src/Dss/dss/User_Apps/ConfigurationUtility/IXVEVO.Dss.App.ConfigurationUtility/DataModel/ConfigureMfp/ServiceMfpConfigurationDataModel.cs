@@ -1,5 +1,4 @@
 using System;
-using System.Windows;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -18,7 +17,6 @@ using IXVEVO.Mfp.App.Web.Services.DigitalSendServiceData.Gen.Data;
 using IXVEVO.Dss.App.Web.Services;
 using IXVEVO.Dss.App.Web.Framework;
 using System.Xml;
-using System.Net.NetworkInformation;
 using IXVEVO.Mfp.App.Web.Services.Framework;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp

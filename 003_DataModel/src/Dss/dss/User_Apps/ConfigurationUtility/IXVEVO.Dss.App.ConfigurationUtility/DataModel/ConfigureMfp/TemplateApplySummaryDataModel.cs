@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using IXVEVO.Common.System.Diagnostics;
 using System.ComponentModel;
 
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using System.Collections.ObjectModel;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
