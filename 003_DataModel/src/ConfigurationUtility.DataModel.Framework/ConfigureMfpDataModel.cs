@@ -81,17 +81,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         /// </summary>
         public void GetData()
         {
-            RunGetData(() => _trace.WriteTrace(TraceLevel.Info, "Configuring device " + _boundDevice.NetworkID), () =>
-            {
-                foreach (DataModel dataModel in _dataModelList)
-                {
-                    IDataModel model = dataModel as IDataModel;
-                    if (model != null)
-                    {
-                        model.GetData();
-                    }
-                }
-            });
+            RunGetData(() => _trace.WriteTrace(TraceLevel.Info, "Configuring device " + _boundDevice.NetworkID), () => GetOrSetDataOf(_dataModelList, false));
         }
 
         /// <summary>
@@ -101,14 +91,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         {
             RunSetData(() =>
             {
-                foreach (DataModel dataModel in _dataModelList)
-                {
-                    IDataModel model = dataModel as IDataModel;
-                    if (model != null && dataModel.Dirty)
-                    {
-                        model.SetData();
-                    }
-                }
+                GetOrSetDataOf(_dataModelList, true);
                 Dirty = false;
             });
         }

@@ -368,6 +368,25 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         }
 
         /// <summary>
+        /// Has each of <paramref name="models"/> that is an IDataModel get its data (all, or only the dirty ones).
+        /// </summary>
+        protected static void GetOrSetDataOf(IEnumerable<DataModel> models, bool set)
+        {
+            foreach (DataModel dataModel in models)
+            {
+                IDataModel model = dataModel as IDataModel;
+                if (model != null && !set)
+                {
+                    model.GetData();
+                }
+                else if (model != null && dataModel.Dirty)
+                {
+                    model.SetData();
+                }
+            }
+        }
+
+        /// <summary>
         /// Deserializes a settings element received from a service, whatever its element name and namespace.
         /// </summary>
         protected static T FromXml<T>(XmlElement element)

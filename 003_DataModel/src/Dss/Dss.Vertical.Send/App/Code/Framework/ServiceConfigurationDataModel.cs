@@ -94,14 +94,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
                 TotSeatsinSystem = seatsInSystem;
                 TotSeatsinUse = seatsInUse;
                 NovellClientAvailable = novellInstalled;
-                foreach (DataModel dataModel in _dataModelList)
-                {
-                    IDataModel model = dataModel as IDataModel;
-                    if (model != null)
-                    {
-                        model.GetData();
-                    }
-                }
+                GetOrSetDataOf(_dataModelList, false);
             });
         }
 
@@ -112,14 +105,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         {
             RunSetData(() =>
             {
-                foreach (DataModel dataModel in _dataModelList)
-                {
-                    IDataModel model = dataModel as IDataModel;
-                    if (model != null && dataModel.Dirty)
-                    {
-                        model.SetData();
-                    }
-                }
+                GetOrSetDataOf(_dataModelList, true);
                 IDigitalSendingService client = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
                 ApplySettingsComplete complete = new ApplySettingsComplete();
                 complete.NetworkID = mThisCuNetworkId;
