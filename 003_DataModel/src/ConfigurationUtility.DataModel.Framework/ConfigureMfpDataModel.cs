@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System.Diagnostics;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
@@ -82,17 +81,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         /// </summary>
         public void GetData()
         {
-            RunGetData(() => _trace.WriteTrace(TraceLevel.Info, "Configuring device " + _boundDevice.NetworkID), () =>
-            {
-                foreach (DataModel dataModel in _dataModelList)
-                {
-                    IDataModel model = dataModel as IDataModel;
-                    if (model != null)
-                    {
-                        model.GetData();
-                    }
-                }
-            });
+            RunGetData(() => _trace.WriteTrace(TraceLevel.Info, "Configuring device " + _boundDevice.NetworkID), () => GetOrSetDataOf(_dataModelList, false));
         }
 
         /// <summary>
@@ -102,14 +91,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         {
             RunSetData(() =>
             {
-                foreach (DataModel dataModel in _dataModelList)
-                {
-                    IDataModel model = dataModel as IDataModel;
-                    if (model != null && dataModel.Dirty)
-                    {
-                        model.SetData();
-                    }
-                }
+                GetOrSetDataOf(_dataModelList, true);
                 Dirty = false;
             });
         }

@@ -1,15 +1,12 @@
 using System;
 using System.ServiceModel;
-using System.Windows;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.Web.Services;
-using IXVEVO.Dss.App.WorkflowTree;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
-using System.Linq;
 using System.Diagnostics;
 using System.Windows.Controls;
 
@@ -86,9 +83,9 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Templates
 
         #region Public Members
 
-        public TemplateCommands TemplateCommands { get; set; }
+        public TemplateCommands TemplateCommands { get { return mTemplateCommands; } set { mTemplateCommands = value; } }
         
-        public GroupCommands GroupCommands { get; set; }
+        public GroupCommands GroupCommands { get { return mGroupCommands; } set { mGroupCommands = value; } }
 
         /// <summary>
         /// This is the raw collection of all installed bound templates
@@ -273,6 +270,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Templates
             mFilteredTemplateGroups = new ObservableCollection<string>();
             mFilterDeviceList = new Collection<string>();
             mReturnedTemplates = new List<BoundDevice>();
+            mTemplateCommands = new TemplateCommands(this);
+            mGroupCommands = new GroupCommands(this);
         }
 
         #endregion Constructor
