@@ -5,7 +5,9 @@ using IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Security;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Templates;
+using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.Web.Services;
+using FrameworkDataModel = IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework.DataModel;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.View
 {
@@ -61,15 +63,21 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 			_callbackHost.Open();
 			devices.OpenAddDeviceWindow += (sender, args) =>
 			{
-				Window window = new Window { Title = "Add Device", Width = 700, Height = 500, Owner = MainWindow, Content = new DataModelView(addDevices) };
+				Window window = new DataModelWindow("Add Device", addDevices, new FrameworkDataModel[0]) { Owner = MainWindow };
 				AddMfpDataModel.CloseAddDevicesWindowHandler close = (model, closeArgs) => window.Close();
 				addDevices.CloseAddDevicesWindow += close;
-				addDevices.GetData();
 				window.ShowDialog();
 				addDevices.CloseAddDevicesWindow -= close;
 			};
 
-			MainWindow = new MainWindow(_root);
+			devices.OpenConfigureDeviceWindow += (boundDevice, args) =>
+			{
+				ConfigureMfpDataModel device = new ConfigureMfpDataModel((BoundDevice)boundDevice);
+				new DataModelWindow("Configure Device " + device.BoundDevice.DeviceName, device, new FrameworkDataModel[0]) { Owner = MainWindow }.ShowDialog();
+				device.Dispose();
+			};
+
+			MainWindow = new DataModelWindow("DSS Configuration Utility", _root, _root.DataModels);
 			ShutdownMode = ShutdownMode.OnMainWindowClose;
 			MainWindow.Show();
 		}
@@ -86,6 +94,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 				_root.WebServiceHelper.Invoke(() => { client.ConfigUtilityStopped(new ConfigUtilityStopped { InformationString = Environment.MachineName }); return true; });
 				((ICommunicationObject)client).Close();
 				_callbackHost.Close();
+				((IDisposable)_callbackHost.SingletonInstance).Dispose();
 				foreach (IDisposable dataModel in _root.DataModels)
 				{
 					dataModel.Dispose();
