@@ -1,4 +1,3 @@
-using IXVEVO.Common.System.Diagnostics;
 using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
@@ -6,9 +5,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 using System.Threading;
-using IXVEVO.Common.System.ComponentModel;
-using IXVEVO.Common.System.DataModel;
-using IXVEVO.Common.System;
 using IXVEVO.Mfp.App.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework

@@ -1,4 +1,3 @@
-using IXVEVO.Common.System;
 using System.Xml.Serialization;
 using IXVEVO.Common.System.Diagnostics;
 

@@ -1,6 +1,5 @@
 using IXVEVO.Common.System.Components;
 using System.Threading;
-using IXVEVO.Mfp.App.Framework;
 
 using System.Windows.Forms;
 

@@ -5,7 +5,6 @@ using System.ComponentModel;
 
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System.Components;
-using IXVEVO.Common.System.Diagnostics;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
 {

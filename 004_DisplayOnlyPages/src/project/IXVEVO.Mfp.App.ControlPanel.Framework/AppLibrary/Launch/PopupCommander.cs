@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using IXVEVO.Common.System;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 using IXVEVO.Common.System.Components;
 using System.Diagnostics.CodeAnalysis;
