@@ -23,7 +23,7 @@ namespace IXVEVO.Common.System.Components
 		PerUse,
 		/// <summary>One instance per application.</summary>
 		PerApp,
-		/// <summary>Registered by its owner; one instance.</summary>
+		/// <summary>Created when first asked for by its owner; one instance.</summary>
 		Manual,
 		/// <summary>Created on the main thread; one instance.</summary>
 		Main,

@@ -7,7 +7,7 @@ namespace IXVEVO.Common.System.Components
 {
 	/// <summary>
 	/// Common part of <see cref="UnmanagedComponentManager"/> and <see cref="ManagedComponentManager"/>:
-	/// keeps the registered and created component instances and creates a component marked with
+	/// keeps the created component instances and creates a component marked with
 	/// the manager's attribute when it is first asked for.
 	/// </summary>
 	public abstract class ComponentManager
@@ -29,24 +29,7 @@ namespace IXVEVO.Common.System.Components
 
 		#region Methods
 		/// <summary>
-		/// Registers an instance created by its owner; later resolves of its type (or of a type
-		/// it implements) return it.
-		/// </summary>
-		public void Register(object instance)
-		{
-			if (instance == null)
-			{
-				throw new ArgumentNullException("instance");
-			}
-			lock (this.mLock)
-			{
-				this.mInstances.Remove(instance);
-				this.mInstances.Insert(0, instance);
-			}
-		}
-
-		/// <summary>
-		/// Returns the component of the given type: a registered instance of it, else a new
+		/// Returns the component of the given type: an instance kept of it, else a new
 		/// instance of the class marked with this manager's attribute that is or implements the type.
 		/// </summary>
 		/// <returns>The component, or null when none exists or its failure action says so.</returns>

@@ -12,19 +12,21 @@ namespace IXVEVO.Dss.App.Tests.ControlPanel
         {
             ProgressPopupCommand command = new ProgressPopupCommand();
             ManualResetEvent completed = new ManualResetEvent(false);
+            ManualResetEvent closed = new ManualResetEvent(false);
             object result = null;
             bool canceled = false;
             command.DoWork = (s, e) => e.Result = (int)e.Argument * 2;
             command.RunWorkerCompleted = (s, e) => { result = e.Result; completed.Set(); };
             command.RunWorkerCanceled = delegate { canceled = true; };
+            command.PopupClosed += delegate { closed.Set(); };
 
             command.Execute(new ProgressPopupParameters { PopupName = "TestPopup", DoWorkArgument = 21, MinimumDisplayTime = 0 });
             TestPopup popup = (TestPopup)FormsManager.Instance.TopmostForm;
 
             Assert.True(completed.WaitOne(10000));
+            Assert.True(closed.WaitOne(10000));
             Assert.Equal(42, result);
             Assert.False(canceled);
-            Assert.False(command.Showing);
             Assert.DoesNotContain(popup, FormsManager.Instance.FormStack.ToArray());
         }
 
