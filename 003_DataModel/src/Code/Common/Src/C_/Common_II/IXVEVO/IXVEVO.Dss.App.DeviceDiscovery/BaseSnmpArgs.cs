@@ -73,6 +73,24 @@ namespace IXVEVO.Dss.App.DeviceDiscovery.Communication.Protocol.Snmp
         public abstract BaseSnmpArgs Clone(SnmpVar item);
 
         /// <summary>
+        /// Copies address, port, type, timeout, retries and StopOnError to a clone and adds the item to it
+        /// </summary>
+        /// <param name="clone"></param>
+        /// <param name="item"></param>
+        /// <returns>the clone</returns>
+        protected BaseSnmpArgs CopySettingsTo(BaseSnmpArgs clone, SnmpVar item)
+        {
+            clone.Address = Address;
+            clone.Port = Port;
+            clone.Type = Type;
+            clone.Timeout = Timeout;
+            clone.Retries = Retries;
+            clone.StopOnError = StopOnError;
+            clone.Add(item);
+            return clone;
+        }
+
+        /// <summary>
         /// Address for SNMP host 
         /// </summary>
         public AbstractAddress Address
@@ -99,6 +117,16 @@ namespace IXVEVO.Dss.App.DeviceDiscovery.Communication.Protocol.Snmp
                     return null;
                 }
             }
+        }
+
+        /// <summary>
+        /// Variables are keyed by their OID.
+        /// </summary>
+        /// <param name="item"></param>
+        /// <returns></returns>
+        protected override string GetKeyForItem(SnmpVar item)
+        {
+            return item.Oid;
         }
     }
 }

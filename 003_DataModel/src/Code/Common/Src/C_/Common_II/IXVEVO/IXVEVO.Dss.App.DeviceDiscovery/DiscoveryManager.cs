@@ -2,33 +2,16 @@
 
 #region Namespaces (System)
 
-
-#endregion
-
-#region Namespaces (Third Party or IXVEVO Shared)
-
-using IXVEVO.Common.Types;
-using IXVEVO.Common.System;
-using StaticCache = IXVEVO.Common.System.Caching.StaticCache;
-using IXVEVO.Common.System.Caching;
-
-using IXVEVO.Mfp.App.Web.Services.Framework.Addressing;
-using IXVEVO.Mfp.App.Web.Services.Framework.DataContract;
-using IXVEVO.Dss.App.DeviceDiscovery.Discovery.Client;
-using Effort = IXVEVO.Common.System.Caching.StaticCache.ExpirationEffort;
-using IXVEVO.Common.Types.Configuration;
-using IXVEVO.Mfp.App.Web.Services.Framework.DataContract.Addressing;
+using System.Collections.Generic;
+using System.Net;
 
 #endregion
 
 #region Namespaces (ourselves)
 
-using IXVEVO.Dss.App.DeviceDiscovery.Config;
-using IXVEVO.Dss.App.Service.Framework;
-using IXVEVO.Dss.App.Service.Resource;
-using IXVEVO.Dss.App.Service.Proxies;
-using IXVEVO.Dss.App.Service.Proxies.Addressing;
 using IXVEVO.Dss.App.DeviceDiscovery.Discovery;
+using IXVEVO.Dss.App.DeviceDiscovery.Discovery.Client;
+using IXVEVO.Dss.App.DeviceDiscovery.Moabdevice.Client;
 
 #endregion
 
@@ -62,6 +45,11 @@ namespace IXVEVO.Dss.App.DeviceDiscovery
         /// </summary>
         private int timeout;
 
+        static DiscoveryManager()
+        {
+            Instance = new DiscoveryManager();
+        }
+
         /// <summary>
         /// This is a singleton instance, access it via the Instance member of this class.
         /// </summary>
@@ -69,6 +57,24 @@ namespace IXVEVO.Dss.App.DeviceDiscovery
         {
             get;
             private set;
+        }
+
+        /// <summary>
+        /// Discovers the device at one IPv4 address over SNMP v1 (DiscoverDevices.Instance).
+        /// </summary>
+        /// <param name="address">IPv4 address of the device</param>
+        /// <param name="credential">SNMP credential, e.g. an SnmpV1GetCredential</param>
+        /// <returns>the device, or null when no SNMP agent answers at the address</returns>
+        public DeviceNode DiscoverDevice(IPAddress address, Credential credential)
+        {
+            discoveryMethod = Protocol.SnmpV1.ToString();
+            NetworkNode node = new NetworkNode();
+            node.AddressIpv4 = address;
+            node.Protocol = discoveryMethod;
+            NetworkNodeCollection nodes = new NetworkNodeCollection();
+            nodes.Add(node);
+            List<DeviceNode> devices = DiscoverDevices.Instance.Discover(nodes, credential);
+            return (devices.Count > 0) ? devices[0] : null;
         }
     }
 }

@@ -46,5 +46,15 @@ namespace IXVEVO.Dss.App.DeviceDiscovery.Communication.Protocol.Snmp
                 }
             }
         }
+
+        /// <summary>
+        /// Variables are keyed by their OID.
+        /// </summary>
+        /// <param name="item"></param>
+        /// <returns></returns>
+        protected override string GetKeyForItem(SnmpVar item)
+        {
+            return item.Oid;
+        }
     }
 }

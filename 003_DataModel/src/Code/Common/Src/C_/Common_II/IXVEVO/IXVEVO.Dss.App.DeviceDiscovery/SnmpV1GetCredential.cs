@@ -22,5 +22,22 @@ namespace IXVEVO.Dss.App.DeviceDiscovery.Communication.Protocol.Snmp
             get { return communityName; }
             set { communityName = value; }
         }
+
+        /// <summary>
+        /// Hash of the community name
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return (communityName ?? string.Empty).GetHashCode();
+        }
+
+        /// <summary>
+        /// Equal when the other is an SNMP V1 credential with the same community name
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            SnmpV1GetCredential other = obj as SnmpV1GetCredential;
+            return other != null && string.Equals(communityName, other.communityName, StringComparison.Ordinal);
+        }
     }
 }

@@ -16,6 +16,14 @@ namespace IXVEVO.Dss.App.DeviceDiscovery.Communication.Protocol.Snmp
         private bool useDefaultJDPort;
 
         /// <summary>
+        /// Arguments with the default community name
+        /// </summary>
+        public Snmpv1Args()
+        {
+            communityName = defaultCommunityName;
+        }
+
+        /// <summary>
         /// Community name for use with snmpv1
         /// </summary>
         public string CommunityName
@@ -32,6 +40,19 @@ namespace IXVEVO.Dss.App.DeviceDiscovery.Communication.Protocol.Snmp
         {
             get { return useDefaultJDPort; }
             set { useDefaultJDPort = value; }
+        }
+
+        /// <summary>
+        /// Arguments with the same settings holding only the given variable
+        /// </summary>
+        /// <param name="item"></param>
+        /// <returns></returns>
+        public override BaseSnmpArgs Clone(SnmpVar item)
+        {
+            Snmpv1Args clone = new Snmpv1Args();
+            clone.CommunityName = CommunityName;
+            clone.UseDefaultJDPort = UseDefaultJDPort;
+            return CopySettingsTo(clone, item);
         }
     }
 }

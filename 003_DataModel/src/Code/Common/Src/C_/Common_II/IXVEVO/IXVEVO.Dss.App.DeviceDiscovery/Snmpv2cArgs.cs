@@ -18,6 +18,14 @@ namespace IXVEVO.Dss.App.DeviceDiscovery.Communication.Protocol.Snmp
         private int maxRepetitions;
 
         /// <summary>
+        /// Arguments with the default community name
+        /// </summary>
+        public Snmpv2cArgs()
+        {
+            communityName = defaultCommunityName;
+        }
+
+        /// <summary>
         /// Community Name for SnmpV2c 
         /// </summary>
         public string CommunityName
@@ -53,6 +61,21 @@ namespace IXVEVO.Dss.App.DeviceDiscovery.Communication.Protocol.Snmp
         {
             get { return maxRepetitions; }
             set { maxRepetitions = value; }
+        }
+
+        /// <summary>
+        /// Arguments with the same settings holding only the given variable
+        /// </summary>
+        /// <param name="item"></param>
+        /// <returns></returns>
+        public override BaseSnmpArgs Clone(SnmpVar item)
+        {
+            Snmpv2cArgs clone = new Snmpv2cArgs();
+            clone.CommunityName = CommunityName;
+            clone.UseDefaultJDPort = UseDefaultJDPort;
+            clone.NonRepeaters = NonRepeaters;
+            clone.MaxRepetitions = MaxRepetitions;
+            return CopySettingsTo(clone, item);
         }
     }
 }
