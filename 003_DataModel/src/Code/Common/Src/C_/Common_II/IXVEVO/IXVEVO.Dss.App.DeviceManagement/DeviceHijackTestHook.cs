@@ -1,8 +1,5 @@
 using System.Xml.Serialization;
 
-using IXVEVO.Common.System;
-using IXVEVO.Common.System.Xml;
-
 namespace IXVEVO.Dss.App.DeviceManagement
 {    
     [XmlRoot("DeviceHijackSettings")]

@@ -8,95 +8,23 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
-using System.ServiceModel;
-using System.Security.Cryptography.X509Certificates;
 using System.Xml;
-using System.Xml.Serialization;
-using System.Diagnostics.CodeAnalysis;
-using System.Security.Permissions;
-using System.Security.Principal;
-using System.Security.Authentication;
 
 #endregion
 
 #region Namespaces (Third Party or IXVEVO Shared)
 
-using IXVEVO.Common.System;
-using IXVEVO.Common.System.Canary;
-using IXVEVO.Common.System.Caching;
-using IXVEVO.Common.System.Collections;
 using IXVEVO.Common.System.Components;
-using IXVEVO.Common.System.Configuration;
-using IXVEVO.Common.System.Device;
-using IXVEVO.Common.System.ExceptionHandling;
-using IXVEVO.Common.System.Events;
-using IXVEVO.Common.System.Misc;
-using IXVEVO.Common.System.Text;
-using IXVEVO.Common.System.Xml;
-using IXVEVO.Common.System.Data;
 using IXVEVO.Common.System.Security;
-using IXVEVO.Common.System.Security.AES;
-using IXVEVO.Common.Types;
-using IXVEVO.Common.Types.Security;
-using IXVEVO.Common.Types.Constants;
-using IXVEVO.Common.Types.Configuration;
-using IXVEVO.Common.Types.Interfaces;
-using IXVEVO.Common.Types.Exceptions;
-using IXVEVO.Common.Types.Log;
-using IXVEVO.Common.Types.Events;
-using IXVEVO.Mfp.App.Web.Services.Framework.Addressing;
-using IXVEVO.Mfp.Pja.AppFramework;
-using IXVEVO.Mfp.Pja.AppFramework.Data;
-using IXVEVO.Mfp.Pja.AppFramework.Configuration;
-using IXVEVO.Mfp.Pja.AppFramework.ProductVertical.IFax;
-using IXVEVO.Mfp.Pja.Framework;
-using jdpa = IXVEVO.Mfp.App.SoapCommon.JetDirect;
-using StaticCache = IXVEVO.Common.System.Caching.StaticCache;
-using SystemTypes = System.Type;
-using ThreadHelper = System.Threading.Thread;
-using IXVEVO.Mfp.App.Web.Services.Framework.DataContract;
-using IXVEVO.Common.System.Resource;
-using System.Net.NetworkInformation;
 
 #endregion
 
 #region Namespaces (ourselves)
 
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.App.Common;
-using IXVEVO.Dss.App.Service.Framework;
-using IXVEVO.Dss.App.Service.Resource;
-using IXVEVO.Dss.App.Types.Logger;
-using IXVEVO.Dss.App.DeviceManagement.Common;
-
-using IXVEVO.Dss.App.DeviceManagement.Communication.Configuration;
-using IXVEVO.Dss.App.DeviceManagement.Communication.Security.Configuration;
-using IXVEVO.Dss.App.DeviceManagement.Communication.Security.Controller;
-using IXVEVO.Dss.App.DeviceManagement.Communication.Security.Template;
-using IXVEVO.Dss.App.DeviceManagement.Communication.Security.Utility;
-using IXVEVO.Dss.App.DeviceManagement.Communication.Security.Resource;
-using IXVEVO.Dss.App.DeviceManagement.Communication.Transport;
-using IXVEVO.Dss.App.Service.Communication;
-using IXVEVO.Dss.App.Service.Framework.DataAccess;
-using IXVEVO.Dss.App.Service.Proxies;
-using IXVEVO.Dss.App.Service.Proxies.Addressing;
-using IXVEVO.Dss.App.Service.Proxies.SystemConfiguration;
-using IXVEVO.Dss.App.Service.Proxies.Security;
-using IXVEVO.Mfp.App.Web.Services.Framework.DataContract.Addressing;
-using IXVEVO.Mfp.App.Web.Services.SystemConfiguration.Api;
-
-using IXVEVO.Dss.App.WebService.Db.SqlDal;
-
-using ApiInterface = IXVEVO.Mfp.App.Web.Services.SystemConfiguration.Api;
-using Data = IXVEVO.Mfp.App.Web.Services.SystemConfiguration.Data;
-using DispatcherInterface = IXVEVO.Dss.App.Service.Proxies.DeviceDispatcher;
-using IXVEVO.Dss.App.Service.Framework.DataAccess.Client;
-using Addressing = IXVEVO.Mfp.App.Web.Services.Framework.Addressing;
+using IXVEVO.Mfp.App.Web.Services.DigitalSendServiceData.Gen.Data;
+using Addressing = IXVEVO.Dss.App.Web.Framework.DataAccess.Client;
 using AsyncExec = IXVEVO.Mfp.App.Web.Services.Framework.Async;
-using IXVEVO.Mfp.App.Web.Services.Framework;
-
-using System.Security.Cryptography;
-using System.Threading;
 using IXVEVO.Dss.App.LicenseManagement;
 #endregion
 
@@ -223,6 +151,271 @@ namespace IXVEVO.Dss.App.DeviceManagement
                     return null;
                 }
             }
+        }
+
+        /// <summary>
+        /// The bound devices (each holds a seat and has its features bound)
+        /// </summary>
+        private readonly List<BoundDevice> mBoundDevices = new List<BoundDevice>();
+
+        /// <summary>
+        /// The device templates, null until the manager is started
+        /// </summary>
+        private ReadOnlyCollection<BoundDevice> ReadOnlyTemplateBoundDevices
+        {
+            get
+            {
+                if (mTempBoundDeviceCache == null)
+                {
+                    return null;
+                }
+                lock (mTempBoundDeviceCache)
+                {
+                    return new ReadOnlyCollection<BoundDevice>(mTempBoundDeviceCache.Values.ToList());
+                }
+            }
+        }
+
+        /// <summary>
+        /// The single instance the unmanaged component manager keeps of the type
+        /// </summary>
+        private static object GetInstance(Type type)
+        {
+            return UnmanagedComponentManager.Instance.Resolve(type);
+        }
+
+        #region ISingleton
+
+        /// <summary>
+        /// Sets up the bind commander over the supported bind activities, the caches, the
+        /// in-process execution context and the seat provider.
+        /// </summary>
+        public void Start()
+        {
+            mDeviceFactories = new ArrayList();
+            mBindCommander = new DeviceBindCommander(mDeviceFactories);
+            mDeviceRestoreData = new ConcurrentDictionary<string, Dictionary<ProductFeatures, XmlElement>>(StringComparer.OrdinalIgnoreCase);
+            mTempBoundDeviceCache = new Dictionary<string, BoundDevice>(StringComparer.OrdinalIgnoreCase);
+            mDeviceProxiesCache = new Dictionary<Addressing.ServiceNameType, string>();
+            mContext = new AsyncExec::AsyncFunctionExecutionContext();
+            mSeatProvider = DefaultSeatProvider.Instance;
+        }
+
+        /// <summary>
+        /// Drops the caches; the bound devices stay bound.
+        /// </summary>
+        public void Stop()
+        {
+            mTempBoundDeviceCache.Clear();
+            mDeviceProxiesCache.Clear();
+            mDeviceRestoreData.Clear();
+        }
+
+        #endregion
+
+        #region IDeviceManager
+
+        /// <summary>
+        /// The bound device or device template with the given UUID, or null
+        /// </summary>
+        public BoundDevice GetBoundDeviceByDeviceId(Guid deviceId)
+        {
+            lock (((ICollection)this.mBoundDevices).SyncRoot)
+            {
+                BoundDevice device = mBoundDevices.FirstOrDefault(bound => bound.UUID == deviceId);
+                if (device != null)
+                {
+                    return device;
+                }
+            }
+            ReadOnlyCollection<BoundDevice> templates = ReadOnlyTemplateBoundDevices;
+            return (templates == null) ? null : templates.FirstOrDefault(template => template.UUID == deviceId);
+        }
+
+        /// <summary>
+        /// The bound device with the network id (host name or IP address), taking the given
+        /// credentials when there are any; null when no bound device has it.
+        /// </summary>
+        public BoundDevice GetBoundDeviceByNetworkId(string deviceNetworkId, ISimpleCredential deviceCredentials)
+        {
+            return GetBoundDeviceByNetworkId(deviceNetworkId, deviceCredentials, mContext);
+        }
+
+        /// <summary>
+        /// The bound device with the network id (host name or IP address), taking the given
+        /// credentials when there are any; null when no bound device has it.
+        /// </summary>
+        public BoundDevice GetBoundDeviceByNetworkId(string deviceNetworkId, ISimpleCredential deviceCredentials, AsyncExec::AsyncFunctionExecutionContext context)
+        {
+            lock (((ICollection)this.mBoundDevices).SyncRoot)
+            {
+                BoundDevice device = mBoundDevices.FirstOrDefault(bound =>
+                    string.Equals(bound.NetworkID, deviceNetworkId, StringComparison.OrdinalIgnoreCase)
+                    || string.Equals(bound.IpAddress, deviceNetworkId, StringComparison.OrdinalIgnoreCase));
+                if (device != null && deviceCredentials != null)
+                {
+                    device.DeviceWsCredentials = deviceCredentials;
+                }
+                return device;
+            }
+        }
+
+        /// <summary>
+        /// The bound device with the network id, else the one one of whose network interface cards
+        /// has the network id or MAC address of the given card; null when none.
+        /// </summary>
+        public BoundDevice GetAdaptedBoundDeviceByNetworkId(string deviceNetworkId, INetworkInterfaceCard networkInterfaceCardInfo, ISimpleCredential deviceCredentials)
+        {
+            BoundDevice device = GetBoundDeviceByNetworkId(deviceNetworkId, deviceCredentials);
+            if (device != null || networkInterfaceCardInfo == null)
+            {
+                return device;
+            }
+            lock (((ICollection)this.mBoundDevices).SyncRoot)
+            {
+                device = mBoundDevices.FirstOrDefault(bound => bound.NetworkInterfaceCards != null && bound.NetworkInterfaceCards.Any(card =>
+                    string.Equals(card.NetworkID, networkInterfaceCardInfo.NetworkID, StringComparison.OrdinalIgnoreCase)
+                    || (!string.IsNullOrEmpty(card.MACAddress) && string.Equals(card.MACAddress, networkInterfaceCardInfo.MACAddress, StringComparison.OrdinalIgnoreCase))));
+            }
+            if (device != null && deviceCredentials != null)
+            {
+                device.DeviceWsCredentials = deviceCredentials;
+            }
+            return device;
+        }
+
+        /// <summary>
+        /// Binds the features to the bound device again: bound when all bind commands pass,
+        /// unableToConnect when one fails.
+        /// </summary>
+        public BoundDevice UpdateDeviceBindStatus(Guid deviceId)
+        {
+            BoundDevice device = GetBound(deviceId);
+            try
+            {
+                mBindCommander.Bind(device);
+                device.BindStatus = BindStatus.bound;
+            }
+            catch (Exception)
+            {
+                device.BindStatus = BindStatus.unableToConnect;
+            }
+            return device;
+        }
+
+        /// <summary>
+        /// Sets the web-services credentials the DSS uses for the device.
+        /// </summary>
+        public BoundDevice SetDeviceCredentials(Guid deviceId, ISimpleCredential credentials)
+        {
+            BoundDevice device = GetBound(deviceId);
+            device.DeviceWsCredentials = credentials;
+            return device;
+        }
+
+        /// <summary>
+        /// Takes back a device another server has hijacked: binds its features again, allowing the
+        /// hijack of the other server's binding.
+        /// </summary>
+        public BoundDevice ReclaimDevice(Guid deviceId)
+        {
+            BoundDevice device = GetBound(deviceId);
+            device.AllowHijack = true;
+            mBindCommander.Bind(device);
+            device.BindStatus = BindStatus.bound;
+            return device;
+        }
+
+        /// <summary>
+        /// Reclaims a device after a restore; its cached restore data is then no longer needed.
+        /// </summary>
+        public BoundDevice ReclaimDeviceAfterRestore(Guid deviceId)
+        {
+            BoundDevice device = ReclaimDevice(deviceId);
+            Dictionary<ProductFeatures, XmlElement> restoreData;
+            mDeviceRestoreData.TryRemove(device.NetworkID ?? string.Empty, out restoreData);
+            return device;
+        }
+
+        /// <summary>
+        /// Adds a device: a template is kept with the templates; a device takes a seat licence
+        /// (refused when none is free) and has its features bound, the seat is given back when
+        /// binding fails.
+        /// </summary>
+        /// <exception cref="InvalidOperationException">no seat licence is free</exception>
+        public void AddBoundDevice(BoundDevice boundDevice)
+        {
+            if (boundDevice.IsTemplate)
+            {
+                lock (mTempBoundDeviceCache)
+                {
+                    mTempBoundDeviceCache[boundDevice.NetworkID ?? boundDevice.UUID.ToString()] = boundDevice;
+                }
+                return;
+            }
+            if (mSeatProvider.RequestSeat() == SeatResult.Failed)
+            {
+                throw new InvalidOperationException("No seat licence is free for device " + boundDevice.NetworkID);
+            }
+            try
+            {
+                mBindCommander.Bind(boundDevice);
+            }
+            catch (Exception)
+            {
+                mSeatProvider.ReturnSeat();
+                throw;
+            }
+            boundDevice.BindStatus = BindStatus.bound;
+            lock (((ICollection)this.mBoundDevices).SyncRoot)
+            {
+                mBoundDevices.Add(boundDevice);
+            }
+        }
+
+        /// <summary>
+        /// Removes a device template, or unbinds a bound device's features, removes it and gives
+        /// its seat back.
+        /// </summary>
+        public void RemoveBoundDevice(Guid deviceId)
+        {
+            BoundDevice device;
+            lock (((ICollection)this.mBoundDevices).SyncRoot)
+            {
+                device = mBoundDevices.FirstOrDefault(bound => bound.UUID == deviceId);
+                mBoundDevices.Remove(device);
+            }
+            if (device == null)
+            {
+                lock (mTempBoundDeviceCache)
+                {
+                    foreach (string key in mTempBoundDeviceCache.Where(entry => entry.Value.UUID == deviceId).Select(entry => entry.Key).ToList())
+                    {
+                        mTempBoundDeviceCache.Remove(key);
+                    }
+                }
+                return;
+            }
+            BindStatus originalBindStatus = device.BindStatus;
+            device.BindStatus = BindStatus.unbound;
+            mSeatProvider.ReturnSeat();
+            mBindCommander.Unbind(device, originalBindStatus);
+        }
+
+        #endregion
+
+        /// <summary>
+        /// The bound device with the UUID
+        /// </summary>
+        /// <exception cref="ArgumentException">no device has the UUID</exception>
+        private BoundDevice GetBound(Guid deviceId)
+        {
+            BoundDevice device = GetBoundDeviceByDeviceId(deviceId);
+            if (device == null)
+            {
+                throw new ArgumentException("No bound device has the id " + deviceId, "deviceId");
+            }
+            return device;
         }
     }
 }
