@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using IXVEVO.Dss.App.Types;
+using IXVEVO.Mfp.App.Web.Services.DigitalSendServiceData.Gen.Data;
 
 namespace IXVEVO.Dss.App.DeviceManagement
 {

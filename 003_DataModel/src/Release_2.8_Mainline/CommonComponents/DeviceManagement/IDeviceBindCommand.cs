@@ -1,4 +1,5 @@
 using IXVEVO.Dss.App.Types;
+using IXVEVO.Mfp.App.Web.Services.DigitalSendServiceData.Gen.Data;
 
 namespace IXVEVO.Dss.App.DeviceManagement
 {

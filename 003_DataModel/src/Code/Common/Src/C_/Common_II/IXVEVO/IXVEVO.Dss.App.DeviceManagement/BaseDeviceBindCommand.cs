@@ -1,6 +1,7 @@
 using System;
 
 using IXVEVO.Dss.App.Types;
+using IXVEVO.Mfp.App.Web.Services.DigitalSendServiceData.Gen.Data;
 
 namespace IXVEVO.Dss.App.DeviceManagement
 {
