@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using IXVEVO.Dss.App.DeviceDiscovery.Communication.Protocol.Snmp;
 using IXVEVO.Dss.App.DeviceDiscovery.Moabdevice.Core;
 using Xunit;
@@ -47,6 +48,19 @@ namespace IXVEVO.Dss.App.Tests.DeviceDiscovery
 			Assert.Equal(2, results.Count);
 			Assert.Equal(SnmpAgent.SysDescr, results[SysDescrOid].Value);
 			Assert.Equal(SnmpAgent.SysName, results[SysNameOid].Value);
+		}
+
+		[Fact]
+		public void SnmpRequest_V2cGetBulk_ReturnsMaxRepetitionsFollowingInstances()
+		{
+			var args = Args<Snmpv2cArgs>(agent.Port, SnmpRequestType.GetBulk, "1.3.6.1.2.1.1");
+			args.MaxRepetitions = 3;
+
+			SnmpResults results = new Snmp().SnmpRequest(args);
+
+			Assert.Equal(new[] { SysDescrOid, "1.3.6.1.2.1.1.2.0", "1.3.6.1.2.1.1.3.0" }, results.Select(item => item.Oid));
+			Assert.Equal(SnmpValueType.ObjectIdentifier, results["1.3.6.1.2.1.1.2.0"].Type);
+			Assert.Equal(SnmpValueType.TimerTicks, results["1.3.6.1.2.1.1.3.0"].Type);
 		}
 
 		[Fact]
