@@ -59,9 +59,9 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 
 		public StringInfo ContentionTextString { get; set; }
 
-		public object ContentionProvider { get; set; }
+		public IContentionProvider ContentionProvider { get; set; }
 
-		public object ContentionConsumer { get; set; }
+		public IContentionConsumer ContentionConsumer { get; set; }
 		#endregion
 		#region Member Variables				
 		private EventHandler<HandledEventArgs> mEventHandler;
