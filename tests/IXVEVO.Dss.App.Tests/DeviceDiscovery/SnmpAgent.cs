@@ -30,7 +30,9 @@ namespace IXVEVO.Dss.App.Tests.DeviceDiscovery
 			File.WriteAllText(conf, "rocommunity public 127.0.0.1\nrwcommunity private 127.0.0.1\n"
 				+ "sysDescr " + SysDescr + "\nsysName " + SysName + "\n");
 			string log = Path.Combine(folder, "snmpd.log");
-			var start = new ProcessStartInfo("snmpd", string.Format("-f -Lf \"{0}\" -C -c \"{1}\" udp:127.0.0.1:{2}", log, conf, Port))
+			// Debian installs snmpd in /usr/sbin, which is not on the PATH of ordinary users
+			string snmpd = File.Exists("/usr/sbin/snmpd") ? "/usr/sbin/snmpd" : "snmpd";
+			var start = new ProcessStartInfo(snmpd, string.Format("-f -Lf \"{0}\" -C -c \"{1}\" udp:127.0.0.1:{2}", log, conf, Port))
 			{
 				UseShellExecute = false,
 			};
