@@ -19,6 +19,6 @@ namespace IXVEVO.Dss.App.Web.Services.Proxies.Dsmp.Framework
 
         protected abstract void OnSetData(XmlElement element, IResourceSelector selector);
 
-        public ResourceSelector SupportedResourceSelector { get; }
+        public ResourceSelector SupportedResourceSelector { get { return _supportedResourceSelector; } }
     }
 }
