@@ -1,14 +1,11 @@
-using HP.Common.System.DataModel;
-using HP.Common.System.DataModel.Classification;
+using IXVEVO.Common.System.DataModel;
+using IXVEVO.Common.System.DataModel.Classification;
 
 
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-
-using HP.Platform.Attributes;
-using HP.Common.Types;
 
 namespace IXVEVO.Dss.App.Jobs
 {
