@@ -94,5 +94,58 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         }
 
         #endregion
+
+        #region Trail building
+
+        /// <summary>
+        /// One label per node on the path from the root of the menu tree to its selected node
+        /// (leaf nodes left out when HideLeafNodes).
+        /// </summary>
+        private void SetMenus()
+        {
+            if (mNodes != null)
+            {
+                foreach (NavigationLabel label in mNodes)
+                {
+                    Controls.Remove(label);
+                }
+            }
+            mNodes = new List<NavigationLabel>();
+            if (mTree == null)
+            {
+                return;
+            }
+            for (HPMenuTreeNode node = mTree.SelectedNode ?? mTree.RootNode; node != null; node = node.ParentNode)
+            {
+                if (mHideLeafNodes && node.Children.Count == 0)
+                {
+                    continue;
+                }
+                mNodes.Insert(0, new NavigationLabel { Text = node.Text, Node = node, AutoSize = true });
+            }
+            foreach (NavigationLabel label in mNodes)
+            {
+                Controls.Add(label);
+            }
+        }
+
+        /// <summary>
+        /// Lays the labels out left to right, the separation characters' width apart, and sizes the trail to them.
+        /// </summary>
+        private void PerformAutoSize()
+        {
+            int separation = TextRenderer.MeasureText(mSeparationCharacters ?? string.Empty, Font).Width;
+            int x = mLabelOffset;
+            int height = 0;
+            foreach (NavigationLabel label in mNodes ?? new List<NavigationLabel>())
+            {
+                label.Location = new Point(x, 0);
+                x += label.Width + separation;
+                height = Math.Max(height, label.Height);
+            }
+            Size = new Size(Math.Max(x - separation, 0), height);
+        }
+
+        #endregion
     }
 }

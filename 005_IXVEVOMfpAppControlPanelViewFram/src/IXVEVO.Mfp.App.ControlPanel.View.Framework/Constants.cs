@@ -16,5 +16,14 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 
         /// <summary>Margin right of the help button of the menu panel.</summary>
         public const int sMenuPanelHelpButtonRightMargin = 8;
+
+        /// <summary>
+        /// Constants of the multiple page control.
+        /// </summary>
+        public static class MultiplePageControl
+        {
+            /// <summary>Number of page boxes shown at once.</summary>
+            public const int ImageCount = 4;
+        }
     }
 }

@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Runtime.CompilerServices;
+using System.Text;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
@@ -28,9 +31,28 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         /// <summary>
         /// A crc that is used for detecting data driven UI changes.
         /// </summary>
-        public abstract string ControlCrc
+        public virtual string ControlCrc
         {
-            get;
+            get
+            {
+                StringBuilder crc = new StringBuilder();
+                if (mImages != null)
+                {
+                    foreach (IThumbnail image in mImages)
+                    {
+                        crc.Append(ImageCrc(image.Image)).Append('.');
+                    }
+                }
+                return crc.ToString();
+            }
+        }
+
+        /// <summary>
+        /// Crc of one image: changes when the image object changes.
+        /// </summary>
+        protected static string ImageCrc(Image image)
+        {
+            return (image == null) ? "0" : RuntimeHelpers.GetHashCode(image).ToString("X8", CultureInfo.InvariantCulture);
         }
 
         public abstract void UpdateControl();

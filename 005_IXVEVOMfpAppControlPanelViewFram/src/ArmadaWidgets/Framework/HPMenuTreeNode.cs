@@ -336,5 +336,24 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         }
 
         #endregion
+
+        /// <summary>
+        /// Picks the status image for the status configuration: contention first, then security.
+        /// </summary>
+        private void LayoutNode()
+        {
+            if ((mStatusConfig & StatusConfiguration.Contention) > 0)
+            {
+                mStatusImage = sContentionImage;
+            }
+            else if ((mStatusConfig & StatusConfiguration.Security) > 0)
+            {
+                mStatusImage = sSecurityImage;
+            }
+            else
+            {
+                mStatusImage = null;
+            }
+        }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Drawing;
 using IXVEVO.Mfp.Pja.QueueObjects;
@@ -76,7 +75,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
                 {
                     foreach (IThumbnail thumbnail in Images)
                     {
-                        pages.Add(new Page { Image = thumbnail.Image, Crc = (thumbnail.Image == null) ? "0" : RuntimeHelpers.GetHashCode(thumbnail.Image).ToString("X8", CultureInfo.InvariantCulture) });
+                        pages.Add(new Page { Image = thumbnail.Image, Crc = ImageCrc(thumbnail.Image) });
                     }
                 }
                 return pages;

@@ -189,5 +189,20 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         }
 
         #endregion
+
+        /// <summary>
+        /// Stacks the nodes of the current menu below the title, one node height each, left of the scroll bar.
+        /// </summary>
+        private void LayoutControls()
+        {
+            if (mCurrentMenu == null)
+            {
+                return;
+            }
+            for (int i = 0; i < mCurrentMenu.Count; i++)
+            {
+                mCurrentMenu[i].SetBounds(0, TitleHeight + i * mNodeHeight, ClientSize.Width - mTotalScrollBarWidth, mNodeHeight);
+            }
+        }
     }
 }

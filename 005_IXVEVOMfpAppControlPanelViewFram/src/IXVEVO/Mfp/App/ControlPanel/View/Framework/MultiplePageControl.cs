@@ -115,6 +115,63 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         }
 
         #endregion
+
+        #region Construction and paging
+
+        /// <summary>
+        /// Creates the page boxes with their page number labels and the scroll bar that pages through them.
+        /// </summary>
+        public MultiplePageControl()
+        {
+            mPictureBoxes = new PageControlPictureBox[NumberOfPictureBoxes];
+            mNumberLabels = new HPLabel[NumberOfPictureBoxes];
+            for (int i = 0; i < NumberOfPictureBoxes; i++)
+            {
+                mPictureBoxes[i] = new PageControlPictureBox { SizeMode = PictureBoxSizeMode.Zoom };
+                mNumberLabels[i] = new HPLabel();
+                Controls.Add(mPictureBoxes[i]);
+                Controls.Add(mNumberLabels[i]);
+            }
+            mPageScrollBar = new HPVScrollBar { Dock = DockStyle.Right };
+            Controls.Add(mPageScrollBar);
+        }
+
+        /// <summary>
+        /// Shows the images from the scroll position on in the page boxes, with their page numbers.
+        /// </summary>
+        private void ShowImageInPictureBox()
+        {
+            for (int i = 0; i < mPictureBoxes.Length; i++)
+            {
+                int index = mScrollValue + i;
+                bool hasPage = (Images != null) && (index < Images.Count);
+                mPictureBoxes[i].Image = hasPage ? Images[index].Image : null;
+                mPictureBoxes[i].PageNumber = hasPage ? index + 1 : 0;
+                mPictureBoxes[i].Selected = hasPage && (index >= mSelectionStart) && (index <= mSelectionEnd);
+                mNumberLabels[i].Text = hasPage ? (index + 1).ToString(System.Globalization.CultureInfo.CurrentCulture) : string.Empty;
+            }
+        }
+
+        /// <summary>
+        /// Shows the pages again (after the images changed).
+        /// </summary>
+        public override void UpdateControl()
+        {
+            mPageScrollBar.Maximum = MaxScroll;
+            ShowImageInPictureBox();
+        }
+
+        /// <summary>
+        /// Scale that fits a page image into a page box.
+        /// </summary>
+        protected override double DetermineScaleFactor(int Index)
+        {
+            Image image = Images[Index].Image;
+            PictureBox box = mPictureBoxes[0];
+            return (image == null) ? 1.0 : Math.Min((double)box.Width / image.Width, (double)box.Height / image.Height);
+        }
+
+        #endregion
     }
 
     /// <summary>
