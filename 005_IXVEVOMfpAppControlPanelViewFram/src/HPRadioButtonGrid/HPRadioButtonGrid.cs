@@ -70,12 +70,12 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         /// An image of an underline used to distinguish selection for the embossing 
         /// pop up box in the banner control.
         /// </summary>
-        Image mSquigglyLine = null;
+        Bitmap mSquigglyLine = null;
 
         /// <summary>
         /// An image with inset border to fake that we have two borders.
         /// </summary>
-        Image mPageImage = null;
+        Bitmap mPageImage = null;
 
         ///<summary>
         /// drawing related variables

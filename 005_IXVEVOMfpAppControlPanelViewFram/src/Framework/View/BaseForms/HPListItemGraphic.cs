@@ -427,6 +427,14 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         }
 
         #endregion
+
+        /// <summary>
+        /// List box the shown item belongs to: its settings (AllowDeselect, ...) apply to the item.
+        /// </summary>
+        protected HPListBox Context
+        {
+            get { return mData.ListBox; }
+        }
     }
     #endregion
 
