@@ -193,7 +193,7 @@ namespace OXPd.Helpers
         /// This method fetches a proxy object for the specified type using admin or guest credentials.
         /// </summary>
         /// <returns>Proxy object.</returns>
-        protected T GetProxy(bool useAdminCredentials)
+        protected T GetProxy(bool useAdminCredentials = GuestCredentials)
         {
             if (disposed)
             {

@@ -9,7 +9,7 @@ namespace OXPd.Helpers
     /// <summary>
     /// A class that wraps the proxy classes for an accessory service
     /// </summary>
-    public class AccessoriesMessenger : Messenger<IAccessoriesService>
+    public class AccessoriesMessenger : Messenger<IAccessoriesServiceChannel>
     {
         /// <summary>
         /// Constructor

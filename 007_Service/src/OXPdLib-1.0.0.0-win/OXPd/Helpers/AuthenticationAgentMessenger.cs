@@ -7,7 +7,7 @@ namespace OXPd.Helpers
     /// <summary>
     /// Wrapper class for the Authentication Agent service
     /// </summary>
-    public class AuthenticationAgentMessenger : AgentMessenger<IAuthenticationAgentService>
+    public class AuthenticationAgentMessenger : AgentMessenger<IAuthenticationAgentServiceChannel>
     {
         /// <summary>
         /// Constructor

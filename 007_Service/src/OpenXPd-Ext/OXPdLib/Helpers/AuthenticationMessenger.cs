@@ -9,7 +9,7 @@ namespace OXPd.Helpers
     /// <summary>
     /// Wrapper class for the Authentication service
     /// </summary>
-    public class AuthenticationMessenger : Messenger<IAuthenticationService>
+    public class AuthenticationMessenger : Messenger<IAuthenticationServiceChannel>
     {
         /// <summary>
         /// Constructor

@@ -1,0 +1,10 @@
+namespace OXPd.Service.Accessories {
+    
+    /// <summary>
+    /// The IAccessoriesService contract together with the client channel it is sent over, so that a
+    /// messenger's proxy can be closed or aborted after each call.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public interface IAccessoriesServiceChannel : IAccessoriesService, System.ServiceModel.IClientChannel {
+    }
+}
