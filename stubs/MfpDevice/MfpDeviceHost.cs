@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Net;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using System.ServiceModel.Description;
 using System.ServiceModel.Security;
 using OXPd.Service.Accessories;
 using OXPd.Service.Authentication;
@@ -90,8 +89,8 @@ namespace MfpDevice
             ServiceHost host = new ServiceHost(service);
             host.Credentials.UserNameAuthentication.UserNamePasswordValidationMode = UserNamePasswordValidationMode.Custom;
             host.Credentials.UserNameAuthentication.CustomUserNamePasswordValidator = new DeviceUserValidator(settings.AdminPassword);
-            ServiceEndpoint endpoint = host.AddServiceEndpoint(contract, CreateBinding(), BaseAddress + serviceName);
-            endpoint.Behaviors.Add(new BindingCredentialsBehavior(host.Credentials));
+            host.Description.Behaviors.Add(new DeviceServiceBehavior());
+            host.AddServiceEndpoint(contract, CreateBinding(), BaseAddress + serviceName);
             hosts.Add(host);
         }
 
