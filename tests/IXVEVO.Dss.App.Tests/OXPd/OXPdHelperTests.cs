@@ -1,0 +1,40 @@
+using System;
+using System.IO;
+using System.Text;
+using OXPd.Common;
+using OXPd.Helpers;
+using OXPd.Service.DeviceInfo;
+using Xunit;
+
+namespace IXVEVO.Dss.App.Tests.OXPd
+{
+	/// <summary>
+	/// The OXPd library's helpers that need no device.
+	/// </summary>
+	public class OXPdHelperTests
+	{
+		[Fact]
+		public void Serializer_RoundTripsAnOXPdTypeThroughXmlAndFile()
+		{
+			ManufacturerInfo info = new ManufacturerInfo { modelName = "Model X", deviceSerialNumber = "SN-1" };
+			ManufacturerInfo read = Serializer<ManufacturerInfo>.FromXml(Serializer<ManufacturerInfo>.ToXml(info));
+			Assert.Equal("Model X", read.modelName);
+			Assert.Equal("SN-1", read.deviceSerialNumber);
+
+			string path = Path.Combine(Path.GetTempPath(), "oxpd-" + Guid.NewGuid().ToString("N") + ".xml");
+			Serializer<ManufacturerInfo>.ToFile(info, path, Encoding.UTF8);
+			Assert.Equal("SN-1", Serializer<ManufacturerInfo>.FromFile(path).deviceSerialNumber);
+			File.Delete(path);
+		}
+
+		[Fact]
+		public void Messenger_WithoutAdminPassword_RefusesAnAdminCallBeforeSendingIt()
+		{
+			using (QuotaMessenger quota = new QuotaMessenger("127.0.0.1", false))
+			{
+				Exception refused = Assert.Throws<Exception>(() => quota.GetConfiguration());
+				Assert.Equal("adminPassword cannot be null", refused.Message);
+			}
+		}
+	}
+}
