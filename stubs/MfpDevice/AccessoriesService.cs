@@ -1,7 +1,6 @@
 // Stand-in for an HP MFP device (its OXPd web services); the device itself is not rebuilt here.
 using System;
 using System.Collections.Generic;
-using System.ServiceModel;
 using OXPd.Common;
 using OXPd.Faults;
 using OXPd.Service.Accessories;
@@ -13,7 +12,6 @@ namespace MfpDevice
     /// as owned (the device hands the owner a context and tells it so) or shared (a solution
     /// reserves a context when it needs one), and the HID operations on those contexts.
     /// </summary>
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public class AccessoriesService : IAccessoriesService
     {
         /// <summary>

@@ -1,7 +1,6 @@
 // Stand-in for an HP MFP device (its OXPd web services); the device itself is not rebuilt here.
 using System;
 using System.Collections.Generic;
-using System.ServiceModel;
 using OXPd.Faults;
 using OXPd.Service.Authentication;
 
@@ -11,7 +10,6 @@ namespace MfpDevice
     /// The authentication agents registered on the device (each becomes a sign-in method),
     /// and the authentication contexts reserved for sign-in sessions with them.
     /// </summary>
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public class AuthenticationService : IAuthenticationService
     {
         private readonly List<AuthenticationAgentRecord> agents = new List<AuthenticationAgentRecord>();

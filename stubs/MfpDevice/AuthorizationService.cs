@@ -1,7 +1,6 @@
 // Stand-in for an HP MFP device (its OXPd web services); the device itself is not rebuilt here.
 using System;
 using System.Collections.Generic;
-using System.ServiceModel;
 using OXPd.Common;
 using OXPd.Faults;
 using OXPd.Service.Authentication;
@@ -15,7 +14,6 @@ namespace MfpDevice
     /// its permissions (its own functions plus one per top-level button) and its sign-in
     /// methods (the local device sign-in plus one per registered authentication agent).
     /// </summary>
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public class AuthorizationService : IAuthorizationService
     {
         public const string LocalSignInMethodId = "LocalDevice";

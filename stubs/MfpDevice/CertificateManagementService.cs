@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using System.ServiceModel;
 using OXPd.Faults;
 using OXPd.Service.CertificateManagement;
 
@@ -13,7 +12,6 @@ namespace MfpDevice
     /// The device's store of trusted certificates: import adds one (DER or PEM bytes),
     /// remove takes it out again, export lists what the store holds (DER).
     /// </summary>
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public class CertificateManagementService : ICertificateManagementService
     {
         private readonly List<X509Certificate2> certificates = new List<X509Certificate2>();

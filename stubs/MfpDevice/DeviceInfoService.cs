@@ -1,5 +1,4 @@
 // Stand-in for an HP MFP device (its OXPd web services); the device itself is not rebuilt here.
-using System.ServiceModel;
 using OXPd.Service.DeviceInfo;
 
 namespace MfpDevice
@@ -7,7 +6,6 @@ namespace MfpDevice
     /// <summary>
     /// The device's identity, taken from its settings.
     /// </summary>
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public class DeviceInfoService : IDeviceInfoService
     {
         private readonly DeviceSettings settings;

@@ -1,6 +1,5 @@
 // Stand-in for an HP MFP device (its OXPd web services); the device itself is not rebuilt here.
 using System;
-using System.Collections.Generic;
 using System.Net;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
@@ -29,7 +28,7 @@ namespace MfpDevice
         public const string ServicePath = "/hp/device/webservices/OXPd/";
 
         private readonly DeviceSettings settings;
-        private readonly List<ServiceHost> hosts = new List<ServiceHost>();
+        private ServiceHost host;
 
         public MfpDeviceHost(DeviceSettings settings)
         {
@@ -45,53 +44,44 @@ namespace MfpDevice
         }
 
         /// <summary>
-        /// Opens every service; the services that share state get the same objects.
+        /// Opens every service, all on one listener at the base address.
         /// </summary>
         public void Start()
         {
-            JobLog jobLog = new JobLog();
-            UIConfigurationService uiConfiguration = new UIConfigurationService(settings);
-            AuthenticationService authentication = new AuthenticationService();
-            Add(typeof(IDeviceInfoService), new DeviceInfoService(settings), "DeviceInfoService");
-            Add(typeof(IQuotaService), new QuotaService(), "QuotaService");
-            Add(typeof(IAuthorizationService), new AuthorizationService(uiConfiguration, authentication), "AuthorizationService");
-            Add(typeof(IScanService), new ScanService(settings, jobLog), "ScanService");
-            Add(typeof(IStatisticsService), new StatisticsService(jobLog), "StatisticsService");
-            Add(typeof(ICertificateManagementService), new CertificateManagementService(), "CertificateManagementService");
-            Add(typeof(IUIConfigurationService), uiConfiguration, "UIConfigurationService");
-            Add(typeof(ITestService), new TestService(uiConfiguration), "TestService");
-            Add(typeof(IAccessoriesService), new AccessoriesService(settings), "AccessoriesService");
-            Add(typeof(IAuthenticationService), authentication, "AuthenticationService");
-            foreach (ServiceHost host in hosts)
-            {
-                host.Open();
-            }
+            host = new ServiceHost(new DeviceServices(settings));
+            host.Credentials.UserNameAuthentication.UserNamePasswordValidationMode = UserNamePasswordValidationMode.Custom;
+            host.Credentials.UserNameAuthentication.CustomUserNamePasswordValidator = new DeviceUserValidator(settings.AdminPassword);
+            host.Description.Behaviors.Add(new DeviceServiceBehavior());
+            Binding binding = CreateBinding();
+            Uri listenUri = new Uri(BaseAddress);
+            host.AddServiceEndpoint(typeof(IDeviceInfoService), binding, BaseAddress + "DeviceInfoService", listenUri);
+            host.AddServiceEndpoint(typeof(IQuotaService), binding, BaseAddress + "QuotaService", listenUri);
+            host.AddServiceEndpoint(typeof(IAuthorizationService), binding, BaseAddress + "AuthorizationService", listenUri);
+            host.AddServiceEndpoint(typeof(IScanService), binding, BaseAddress + "ScanService", listenUri);
+            host.AddServiceEndpoint(typeof(IStatisticsService), binding, BaseAddress + "StatisticsService", listenUri);
+            host.AddServiceEndpoint(typeof(ICertificateManagementService), binding, BaseAddress + "CertificateManagementService", listenUri);
+            host.AddServiceEndpoint(typeof(IUIConfigurationService), binding, BaseAddress + "UIConfigurationService", listenUri);
+            host.AddServiceEndpoint(typeof(ITestService), binding, BaseAddress + "TestService", listenUri);
+            host.AddServiceEndpoint(typeof(IAccessoriesService), binding, BaseAddress + "AccessoriesService", listenUri);
+            host.AddServiceEndpoint(typeof(IAuthenticationService), binding, BaseAddress + "AuthenticationService", listenUri);
+            host.Open();
         }
 
         public void Dispose()
         {
-            foreach (ServiceHost host in hosts)
+            if (host == null)
             {
-                try
-                {
-                    host.Close();
-                }
-                catch (CommunicationException)
-                {
-                    host.Abort();
-                }
+                return;
             }
-            hosts.Clear();
-        }
-
-        private void Add(Type contract, object service, string serviceName)
-        {
-            ServiceHost host = new ServiceHost(service);
-            host.Credentials.UserNameAuthentication.UserNamePasswordValidationMode = UserNamePasswordValidationMode.Custom;
-            host.Credentials.UserNameAuthentication.CustomUserNamePasswordValidator = new DeviceUserValidator(settings.AdminPassword);
-            host.Description.Behaviors.Add(new DeviceServiceBehavior());
-            host.AddServiceEndpoint(contract, CreateBinding(), BaseAddress + serviceName);
-            hosts.Add(host);
+            try
+            {
+                host.Close();
+            }
+            catch (CommunicationException)
+            {
+                host.Abort();
+            }
+            host = null;
         }
 
         private static Binding CreateBinding()

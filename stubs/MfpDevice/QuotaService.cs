@@ -1,5 +1,4 @@
 // Stand-in for an HP MFP device (its OXPd web services); the device itself is not rebuilt here.
-using System.ServiceModel;
 using OXPd.Faults;
 using OXPd.Service.Quota;
 
@@ -9,7 +8,6 @@ namespace MfpDevice
     /// Holds the device's quota proxy configuration: the quota agent the device asks before
     /// and after each job.  Setting null removes it.
     /// </summary>
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public class QuotaService : IQuotaService
     {
         private ProxyConfiguration configuration;

@@ -1,7 +1,6 @@
 // Stand-in for an HP MFP device (its OXPd web services); the device itself is not rebuilt here.
 using System;
 using System.Collections.Generic;
-using System.ServiceModel;
 using OXPd.Common;
 using OXPd.Faults;
 using OXPd.Service.Scan;
@@ -12,7 +11,6 @@ namespace MfpDevice
     /// The stand-in's scanner: what it can do (its profiles, whose first values are its
     /// defaults), checking scan tickets against that, and running one scan job at a time.
     /// </summary>
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public class ScanService : IScanService
     {
         private static readonly FileType[] SingleImageFileTypes = { FileType.Jpeg, FileType.Tiff };

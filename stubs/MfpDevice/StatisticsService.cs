@@ -1,6 +1,5 @@
 // Stand-in for an HP MFP device (its OXPd web services); the device itself is not rebuilt here.
 using System.Collections.Generic;
-using System.ServiceModel;
 using OXPd.Common;
 using OXPd.Faults;
 using OXPd.Service.Statistics;
@@ -11,7 +10,6 @@ namespace MfpDevice
     /// The device's job log (the jobs it ran) and the statistics agents registered with it.
     /// "Critical" agents are those that must acknowledge job data before the device deletes it.
     /// </summary>
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public class StatisticsService : IStatisticsService
     {
         private readonly JobLog jobLog;

@@ -3,7 +3,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
-using System.ServiceModel;
 using System.Text;
 using System.Threading;
 using OXPd.Common;
@@ -18,7 +17,6 @@ namespace MfpDevice
     /// of the control panel that keys, touches and the caret act on and a screen capture shows.
     /// The stand-in has no browser, so it runs no JavaScript.
     /// </summary>
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
     public class TestService : ITestService
     {
         /// <summary>

@@ -1,7 +1,6 @@
 // Stand-in for an HP MFP device (its OXPd web services); the device itself is not rebuilt here.
 using System;
 using System.Collections.Generic;
-using System.ServiceModel;
 using OXPd.Common;
 using OXPd.Faults;
 using OXPd.Service.UIConfiguration;
@@ -13,7 +12,6 @@ namespace MfpDevice
     /// screen, the home-screen and custom messages, the browser settings, and the one UI
     /// context (a solution's web page shown on the panel) that can be reserved at a time.
     /// </summary>
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public class UIConfigurationService : IUIConfigurationService
     {
         private readonly DeviceSettings settings;
