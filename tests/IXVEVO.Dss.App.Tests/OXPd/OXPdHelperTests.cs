@@ -1,7 +1,10 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text;
+using System.Xml;
 using OXPd.Common;
+using OXPd.Domain.Statistics;
 using OXPd.Helpers;
 using OXPd.Service.DeviceInfo;
 using Xunit;
@@ -24,7 +27,7 @@ namespace IXVEVO.Dss.App.Tests.OXPd
 			string path = Path.Combine(Path.GetTempPath(), "oxpd-" + Guid.NewGuid().ToString("N") + ".xml");
 			Serializer<ManufacturerInfo>.ToFile(info, path, Encoding.UTF8);
 			Assert.Equal("SN-1", Serializer<ManufacturerInfo>.FromFile(path).deviceSerialNumber);
-			File.Delete(path);
+			System.IO.File.Delete(path);
 		}
 
 		[Fact]
@@ -35,6 +38,18 @@ namespace IXVEVO.Dss.App.Tests.OXPd
 				Exception refused = Assert.Throws<Exception>(() => quota.GetConfiguration());
 				Assert.Equal("adminPassword cannot be null", refused.Message);
 			}
+		}
+
+		[Fact]
+		public void StatisticsTranslator_TurnsASheetNotificationPayloadIntoSheets()
+		{
+			XmlDocument document = new XmlDocument();
+			document.LoadXml("<scannedSheetDeliveredData xmlns='http://www.hp.com/schemas/imaging/OXPd/domain/statistics/2011/08/18'><scannedSheets>"
+				+ "<scannedSheet><sheetNumber>1</sheetNumber></scannedSheet><scannedSheet><sheetNumber>2</sheetNumber></scannedSheet>"
+				+ "</scannedSheets></scannedSheetDeliveredData>");
+			XMLElementContainer payload = new XMLElementContainer { Any = new[] { document.DocumentElement } };
+			ScannedSheetDeliveredData data = StatisticsTranslator.GetScannedSheetDeliveredData(payload);
+			Assert.Equal(new uint[] { 1, 2 }, data.scannedSheets.Select(sheet => sheet.sheetNumber));
 		}
 	}
 }
