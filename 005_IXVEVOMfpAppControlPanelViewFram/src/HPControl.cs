@@ -35,7 +35,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
     using System.Collections.Generic;
     using System.Resources;
     using IXVEVO.Mfp.App.Framework;
-    using IXVEVO.Mfp.App.ControlPanel.Framework;
 
     #endregion Imports directives
 

@@ -2,7 +2,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
-using IXVEVO.Mfp.App.ControlPanel.View.Framework;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System.Components;
 

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using IXVEVO.Mfp.App.ControlPanel.View.Framework.Keyboard;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 

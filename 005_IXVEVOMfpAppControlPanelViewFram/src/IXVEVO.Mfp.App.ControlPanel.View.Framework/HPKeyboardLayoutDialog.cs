@@ -1,4 +1,3 @@
-using IXVEVO.Mfp.App.ControlPanel.Framework;
 using System.Windows.Forms;
 using IXVEVO.Mfp.App.Framework;
 

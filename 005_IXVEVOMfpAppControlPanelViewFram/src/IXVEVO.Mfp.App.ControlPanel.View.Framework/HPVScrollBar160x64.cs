@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Drawing;
-using IXVEVO.Mfp.App.ControlPanel.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {

@@ -6,7 +6,6 @@ using System.Text;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using IXVEVO.Mfp.App.ControlPanel.Framework;
 using IXVEVO.Mfp.Pja.QueueObjects;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework

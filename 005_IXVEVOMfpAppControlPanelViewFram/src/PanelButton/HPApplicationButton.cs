@@ -3,7 +3,6 @@
 using System;
 using System.Drawing;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Mfp.App.ControlPanel.Framework;
 
 #endregion Using Directives
 

@@ -4,7 +4,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
     using System;
     using System.Drawing;
 
-    using IXVEVO.Mfp.App.Framework;
     using IXVEVO.Mfp.App.ControlPanel.Framework;
     #endregion Imports Directives
 

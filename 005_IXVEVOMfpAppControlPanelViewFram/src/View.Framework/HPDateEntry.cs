@@ -5,7 +5,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
     using System.Diagnostics.CodeAnalysis;
 
     using IXVEVO.Common.Types.Internal;
-    using IXVEVO.Mfp.App.ControlPanel.Framework;
     #endregion Imports Directives
 
     /// <summary>

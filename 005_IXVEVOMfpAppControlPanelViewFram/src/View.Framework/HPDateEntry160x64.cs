@@ -4,7 +4,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
     using System;
     using System.Diagnostics.CodeAnalysis;
 
-    using IXVEVO.Common.Types.Internal;
     #endregion Imports Directives
 
     public class DateEntry160x64 : HPDateEntry

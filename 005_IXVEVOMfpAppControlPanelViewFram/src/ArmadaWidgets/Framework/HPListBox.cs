@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework

@@ -1,5 +1,4 @@
 using System.Drawing;
-using IXVEVO.Mfp.App.ControlPanel.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {

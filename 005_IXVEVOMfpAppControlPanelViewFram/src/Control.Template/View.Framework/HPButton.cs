@@ -6,7 +6,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
     using System.Diagnostics.CodeAnalysis;
     using System.Drawing;
 
-    using IXVEVO.Mfp.App.ControlPanel.Framework;
     #endregion Imports Directives
 
     /// <summary>

@@ -5,7 +5,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
     using System.Diagnostics.CodeAnalysis;
 
     using IXVEVO.Mfp.App.Framework;
-    using IXVEVO.Mfp.App.ControlPanel.Framework;
     #endregion Imports Directives
 
     public class HPDataDrivenControl : HPControl, ILayoutItem, IBindableControl

@@ -3,7 +3,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
     #region Imports Directives
     using System.Drawing;
 
-    using IXVEVO.Mfp.App.ControlPanel.Framework;
     #endregion Imports Directives
 
     /// <summary>

@@ -1,7 +1,6 @@
 #region Using Directives
 
 using System.Drawing;
-using IXVEVO.Common.System.Components;
 
 #endregion Using Directives
 

@@ -3,7 +3,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System.Components;
 
 #endregion Using Directives

@@ -3,10 +3,8 @@
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
-using IXVEVO.Common.System;
 using IXVEVO.Common.System.Components;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Mfp.App.ControlPanel.Framework;
 
 #endregion Using Directives
 

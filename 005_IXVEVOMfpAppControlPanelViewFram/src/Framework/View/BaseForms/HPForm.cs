@@ -4,7 +4,6 @@ using System.Collections;
 using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
-using IXVEVO.Common.System;
 using IXVEVO.Common.Types;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.ControlPanel.Framework;

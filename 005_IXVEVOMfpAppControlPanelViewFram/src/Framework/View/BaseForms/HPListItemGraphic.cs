@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Common.System.Components;
 using IXVEVO.Mfp.App.ControlPanel.View.Framework.Keyboard;
 
 #endregion Using Directives

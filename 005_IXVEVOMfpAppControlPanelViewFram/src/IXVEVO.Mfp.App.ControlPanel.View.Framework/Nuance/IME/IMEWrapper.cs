@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using IXVEVO.Common.System;
 using IXVEVO.Mfp.App.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework.Nuance.IME

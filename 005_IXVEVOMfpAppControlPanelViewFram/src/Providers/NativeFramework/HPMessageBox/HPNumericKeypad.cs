@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Globalization;
 
-using IXVEVO.Mfp.App.ControlPanel.View.Framework.Keyboard;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Mfp.App.ControlPanel.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {

@@ -2,7 +2,6 @@
 
 using System;
 using System.Collections.Generic;
-using IXVEVO.Common.System.Components;
 
 #endregion Using Directives
 

@@ -3,7 +3,6 @@
 using System;
 using System.Collections;
 using System.Drawing;
-using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System.Components;
 
 #endregion Using Directives

@@ -1,6 +1,5 @@
 using System.Resources;
 using IXVEVO.Common.System.Components;
-using IXVEVO.Mfp.App.ControlPanel.Framework;
 using IXVEVO.Mfp.App.Framework;
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {

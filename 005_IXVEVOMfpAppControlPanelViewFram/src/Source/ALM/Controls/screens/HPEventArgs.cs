@@ -1,5 +1,4 @@
 using System;
-using IXVEVO.Mfp.App.Framework;
 using System.Collections.Specialized;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework

@@ -1,4 +1,3 @@
-using IXVEVO.Mfp.App.Framework;
 using System.ComponentModel;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework

@@ -3,7 +3,6 @@ using IXVEVO.Mfp.App.Framework;
 using System.Collections.Generic;
 using System;
 using System.ComponentModel;
-using IXVEVO.Common.Types;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.Types;
 using Application = IXVEVO.Mfp.App.Framework.Application;
 

@@ -1,5 +1,4 @@
 using System.Drawing;
-using IXVEVO.Mfp.App.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {

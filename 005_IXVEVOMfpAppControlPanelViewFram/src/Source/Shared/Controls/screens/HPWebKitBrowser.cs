@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using WebKit.Interop;
 
-using IXVEVO.Mfp.App.ControlPanel.Framework;
 
 using Debug = System.Diagnostics.Debug;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using IXVEVO.Common.Types;
 using IXVEVO.Mfp.App.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using IXVEVO.Mfp.App.Framework;
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.ControlPanel.View.Framework;
 using System.Windows.Forms;
 

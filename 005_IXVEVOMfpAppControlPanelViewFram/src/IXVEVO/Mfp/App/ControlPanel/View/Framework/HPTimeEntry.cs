@@ -1,5 +1,4 @@
 using System;
-using IXVEVO.Common.Types;
 using IXVEVO.Common.Types.Internal;
 using IXVEVO.Mfp.App.Framework;
 

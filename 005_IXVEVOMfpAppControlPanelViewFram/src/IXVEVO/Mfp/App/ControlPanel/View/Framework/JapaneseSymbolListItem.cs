@@ -1,4 +1,3 @@
-using IXVEVO.Mfp.App.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using IXVEVO.Mfp.App.Framework;
 using ListType = System.Collections.Generic.List<System.Drawing.Image>;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework

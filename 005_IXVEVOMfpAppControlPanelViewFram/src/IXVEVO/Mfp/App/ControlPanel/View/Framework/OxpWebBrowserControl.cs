@@ -1,7 +1,6 @@
 using System;
 using System.Web;
 using System.Windows.Forms;
-using IXVEVO.Mfp.App.Framework;
 using WebKit;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework

@@ -1,5 +1,4 @@
 using System;
-using IXVEVO.Mfp.App.ControlPanel.View.Framework;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System;
 using IXVEVO.Common.System.Components;

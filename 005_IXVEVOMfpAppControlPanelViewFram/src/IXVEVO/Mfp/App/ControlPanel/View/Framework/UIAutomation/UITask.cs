@@ -1,5 +1,4 @@
 using System.Threading;
-using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System;
 using IXVEVO.Common.System.Components;
 
