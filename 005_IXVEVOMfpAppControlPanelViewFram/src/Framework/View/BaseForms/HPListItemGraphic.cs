@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Common.System.Components;
 using IXVEVO.Mfp.App.ControlPanel.View.Framework.Keyboard;
 
 #endregion Using Directives
@@ -427,6 +426,14 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         }
 
         #endregion
+
+        /// <summary>
+        /// List box the shown item belongs to: its settings (AllowDeselect, ...) apply to the item.
+        /// </summary>
+        protected HPListBox Context
+        {
+            get { return mData.ListBox; }
+        }
     }
     #endregion
 
