@@ -1,34 +1,20 @@
 using System;
 using System.Collections.Generic;
-using System.Windows;
 using System.Windows.Controls;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System.DataModel;
-using IXVEVO.Common.System.Device;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.App.Web.Services;
 using IXVEVO.Dss.App.Web.Services.Data;
-using IXVEVO.Dss.App.Web.Services.Framework;
-using IXVEVO.Dss.App.Web.Services.KeyService.Data;
-using IXVEVO.Dss.App.Web.Services.SystemConfiguration;
-using IXVEVO.Dss.App.Web.Services.SystemConfiguration.Data;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Constants;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Model;
 using IXVEVO.Mfp.App.Web.Services.Framework;
 using IXVEVO.Mfp.App.Web.Services.SystemConfiguration.Data;
-using IXVEVO.Mfp.Pja.Framework;
-using System.Collections.Concurrent;
+using IXVEVO.Mfp.Pja.Types;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using IXVEVO.Mfp.App.Framework;
 using System.Windows.Documents;
-using IXVEVO.Dss.App.ConfigurationUtility.Constants;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Common;
-using IXVEVO.Mfp.Types;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Log;
 using IXVEVO.Dss.App.DssLogManager;
-using IXVEVO.Mfp.App.Web.Services.Framework.Configuration;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Log
 {

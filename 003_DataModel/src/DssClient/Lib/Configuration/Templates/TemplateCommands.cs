@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Input;
-using System.Windows.Media.Animation;
 using System.Linq;
 using System.ServiceModel;
 using IXVEVO.Dss.App.Web.Services;

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System;
-using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System.Time;
 using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
 

@@ -17,7 +17,6 @@ using IXVEVO.Mfp.App.Web.Services.DigitalSendServiceData.Gen.Data;
 using IXVEVO.Dss.App.Web.Services;
 using IXVEVO.Dss.App.Web.Framework;
 using System.Xml;
-using IXVEVO.Mfp.App.Web.Services.Framework;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
 {
