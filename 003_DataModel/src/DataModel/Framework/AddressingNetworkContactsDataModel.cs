@@ -1,6 +1,5 @@
 using System;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Mfp.App.Web.Services.Credentials;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
