@@ -1,6 +1,5 @@
 using System.Windows.Controls;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Mfp.App.Framework;
+using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 {
@@ -17,5 +16,26 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         /// Holds the day combinations for validation
         /// </summary>
         private LegacyPrintSchedule mSchedule;
+
+        /// <summary>
+        /// Creates the rule for the days of <paramref name="schedule"/>.
+        /// </summary>
+        internal LegacyEventDaysRule(LegacyPrintSchedule schedule)
+        {
+            mSchedule = schedule;
+        }
+
+        /// <summary>
+        /// Valid while the schedule is not used or at least one day of the week is set.
+        /// </summary>
+        public override ValidationResult Validate(object value, System.Globalization.CultureInfo cultureInfo)
+        {
+            if (!mSchedule.UseFaxPrintSchedule || System.Array.IndexOf(mSchedule.DaysOfWeek.EnabledDisabledDays, true) >= 0)
+            {
+                return ValidationResult.ValidResult;
+            }
+            return new ValidationResult(false, LocalizedStrings.GetString("LegacyEventDaysRule"));
+        }
+
     }
 }
