@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.Web.Services.Framework.Security;
 using IXVEVO.Mfp.App.Web.Services.SystemConfiguration.Data;
-using IXVEVO.Mfp.App.Framework.Global;
 
 namespace IXVEVO.Dss.App.Web.Framework
 {

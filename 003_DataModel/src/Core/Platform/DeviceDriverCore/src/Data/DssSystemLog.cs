@@ -4,12 +4,8 @@ using System.Xml.Serialization;
 using System.Globalization;   // For the CultureInfo
 
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Mfp.App.Framework.Utilities.DatabaseUtilities;
 using IXVEVO.Mfp.App.Web.Services.Framework;
-using IXVEVO.Mfp.App.Web.Services.Framework.DataDomains.Logging;
-using IXVEVO.Mfp.App.Web.Services.Framework.Logging;
 using IXVEVO.Mfp.App.Web.Services.Framework.Security;
-using IXVEVO.Mfp.App.Framework.Global;
 
 using IXVEVO.Dss.App.Web.Framework;
 

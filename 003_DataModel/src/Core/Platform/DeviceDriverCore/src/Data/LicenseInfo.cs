@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using static IXVEVO.Dss.App.LicenseManagement.LicenseManager;
 
 namespace IXVEVO.Dss.App.Web.Services.Data
 {

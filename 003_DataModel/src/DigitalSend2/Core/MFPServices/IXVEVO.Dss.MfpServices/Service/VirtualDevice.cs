@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.Text;
 using IXVEVO.Dss.App.ServerSettings;
 using IXVEVO.Dss.App.Types;
 
