@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using IXVEVO.Mfp.App.Services.Oxp.Configuration;
-using IXVEVO.Mfp.App.Common.Configuration;
 using IXVEVO.Mfp.Types;
 
 
@@ -53,5 +52,40 @@ namespace IXVEVO.Mfp.App.Web.Services.Workflow.Data
         private XmlDocument dataField;
 
         public XmlElement Data { get; set; }
+
+        public System.Xml.Schema.XmlSchema GetSchema()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Reads the configuration element: its first child element is kept as <see cref="Data"/>.
+        /// </summary>
+        public void ReadXml(XmlReader reader)
+        {
+            bool isEmpty = reader.IsEmptyElement;
+            reader.ReadStartElement();
+            if (isEmpty)
+            {
+                return;
+            }
+
+            if (reader.MoveToContent() == XmlNodeType.Element)
+            {
+                this.dataField = new XmlDocument();
+                this.Data = (XmlElement)this.dataField.ReadNode(reader);
+            }
+
+            reader.MoveToContent();
+            reader.ReadEndElement();
+        }
+
+        /// <summary>
+        /// Writes <see cref="Data"/> as the content of the configuration element.
+        /// </summary>
+        public void WriteXml(XmlWriter writer)
+        {
+            this.Data?.WriteTo(writer);
+        }
     }
 }
