@@ -7,25 +7,15 @@ namespace IXVEVO.Dss.App.Web.Services
     using System.Xml.XPath;
 
     using IXVEVO.Mfp.App.Framework;
-    using IXVEVO.Mfp.App.Framework.Utilities.SnmpUtilities;
-    using IXVEVO.Mfp.App.LicenseManagement;
     using IXVEVO.Mfp.App.Web.Services;
     using IXVEVO.Mfp.App.Web.Services.Framework;
     using IXVEVO.Mfp.App.Web.Services.Framework.DataDomains;
     using IXVEVO.Mfp.App.Web.Services.Framework.DataDomains.Security;
-    using IXVEVO.Mfp.App.Web.Services.Framework.Logging;
     using IXVEVO.Mfp.App.Web.Services.Framework.Security;
-    using IXVEVO.Mfp.App.Web.Services.Security;
-    using IXVEVO.Mfp.App.Web.Services.Security.Credentials;
-    using IXVEVO.Mfp.App.Web.Services.RemoteConfiguration.Common;
-    using IXVEVO.Mfp.App.Web.Services.RemoteConfiguration.Mfp.DataDomains;
 
     using IXVEVO.Dss.App.LicenseManagement;
-    using IXVEVO.Dss.App.Web.FrameworkExtensions;
     using IXVEVO.Dss.App.Web.Services.ConfigUtility;
-    using IXVEVO.Dss.Diagnostics;
 
-    using MfpCredentials = IXVEVO.Mfp.App.Web.Services.Framework.DataDomains.Security.Credentials;
     using System.IO.Compression;
 
     /// <summary>

@@ -10,10 +10,7 @@ namespace IXVEVO.Dss.App.Web.Services
 
     using IXVEVO.Dss.App.Web.Framework;
     using IXVEVO.Dss.App.Web.Services.ConfigUtility;
-    using IXVEVO.Dss.App.Web.Services.Methods;
     using IXVEVO.Mfp.App.Framework;
-    using IXVEVO.Mfp.App.Framework.Cryptography;
-    using IXVEVO.Mfp.App.Framework.Utilities.SnmpUtilities;
     using IXVEVO.Mfp.App.Web.Services;
     using IXVEVO.Mfp.App.Web.Services.Framework;
 
