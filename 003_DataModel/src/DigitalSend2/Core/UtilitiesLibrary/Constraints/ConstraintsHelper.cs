@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Xml;
 using System.Xml.Serialization;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Common.System.Text;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System.Security;
 using System.Security.Cryptography;

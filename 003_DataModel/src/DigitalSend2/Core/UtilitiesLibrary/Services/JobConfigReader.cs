@@ -1,9 +1,6 @@
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.DigitalSending.Utilities.Collections;
-using IXVEVO.Mfp.App.Framework.Proxy;
-using IXVEVO.Mfp.Vertical.Admin;
 
 namespace IXVEVO.Dss.App.Web.Services.Utilities
 {

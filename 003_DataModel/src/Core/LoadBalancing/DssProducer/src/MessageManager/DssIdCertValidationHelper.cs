@@ -7,7 +7,6 @@ using System.Net.Security;
 using System.Security.Authentication;
 using IXVEVO.Mfp.App.Web.Services.Framework;
 
-using IXVEVO.Common.Security.Crypto.X509Cert;
 
 namespace IXVEVO.Dss.App.Web.Framework
 {

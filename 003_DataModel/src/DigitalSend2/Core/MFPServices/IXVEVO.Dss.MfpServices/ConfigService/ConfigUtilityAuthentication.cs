@@ -4,7 +4,6 @@ using System.Security.Cryptography;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System.Security;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Mfp.App.Web.Services.Framework.Authentication;
 
 namespace IXVEVO.Dss.App.Web.Services.ConfigUtility.Authentication
 {
