@@ -29,7 +29,7 @@ namespace IXVEVO.Mfp.App.Web.Services.AddressBook
     {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.hp.com/schemas/imaging/con/bsi/2008/01/21")]
-        public IXVEVO.Mfp.App.Web.Services.Framework.Addressing.EndpointReferenceType Callback;
+        public IXVEVO.Dss.App.Web.Framework.DataAccess.Client.EndpointReferenceType Callback;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/", Order=0)]
         public bool FailureDetailsWanted;
@@ -38,7 +38,7 @@ namespace IXVEVO.Mfp.App.Web.Services.AddressBook
         {
         }
         
-        public ClearRequest(IXVEVO.Mfp.App.Web.Services.Framework.Addressing.EndpointReferenceType Callback, bool FailureDetailsWanted)
+        public ClearRequest(IXVEVO.Dss.App.Web.Framework.DataAccess.Client.EndpointReferenceType Callback, bool FailureDetailsWanted)
         {
             this.Callback = Callback;
             this.FailureDetailsWanted = FailureDetailsWanted;
@@ -137,7 +137,7 @@ namespace IXVEVO.Mfp.App.Web.Services.AddressBook
     {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.hp.com/schemas/imaging/con/bsi/2008/01/21")]
-        public IXVEVO.Mfp.App.Web.Services.Framework.Addressing.EndpointReferenceType Callback;
+        public IXVEVO.Dss.App.Web.Framework.DataAccess.Client.EndpointReferenceType Callback;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/", Order=0)]
         public bool FailureDetailsWanted;
@@ -149,7 +149,7 @@ namespace IXVEVO.Mfp.App.Web.Services.AddressBook
         {
         }
         
-        public ClearWithFilterRequest(IXVEVO.Mfp.App.Web.Services.Framework.Addressing.EndpointReferenceType Callback, bool FailureDetailsWanted, AddressBookType ClearAddressBookType)
+        public ClearWithFilterRequest(IXVEVO.Dss.App.Web.Framework.DataAccess.Client.EndpointReferenceType Callback, bool FailureDetailsWanted, AddressBookType ClearAddressBookType)
         {
             this.Callback = Callback;
             this.FailureDetailsWanted = FailureDetailsWanted;
@@ -184,7 +184,7 @@ namespace IXVEVO.Mfp.App.Web.Services.AddressBook
     {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.hp.com/schemas/imaging/con/bsi/2008/01/21")]
-        public IXVEVO.Mfp.App.Web.Services.Framework.Addressing.EndpointReferenceType Callback;
+        public IXVEVO.Dss.App.Web.Framework.DataAccess.Client.EndpointReferenceType Callback;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/", Order=0)]
         public bool FailureDetailsWanted;
@@ -193,7 +193,7 @@ namespace IXVEVO.Mfp.App.Web.Services.AddressBook
         {
         }
         
-        public ExportRequest(IXVEVO.Mfp.App.Web.Services.Framework.Addressing.EndpointReferenceType Callback, bool FailureDetailsWanted)
+        public ExportRequest(IXVEVO.Dss.App.Web.Framework.DataAccess.Client.EndpointReferenceType Callback, bool FailureDetailsWanted)
         {
             this.Callback = Callback;
             this.FailureDetailsWanted = FailureDetailsWanted;
@@ -227,7 +227,7 @@ namespace IXVEVO.Mfp.App.Web.Services.AddressBook
     {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.hp.com/schemas/imaging/con/bsi/2008/01/21")]
-        public IXVEVO.Mfp.App.Web.Services.Framework.Addressing.EndpointReferenceType Callback;
+        public IXVEVO.Dss.App.Web.Framework.DataAccess.Client.EndpointReferenceType Callback;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/", Order=0)]
         public bool FailureDetailsWanted;
@@ -239,7 +239,7 @@ namespace IXVEVO.Mfp.App.Web.Services.AddressBook
         {
         }
         
-        public ExportWithFilterRequest(IXVEVO.Mfp.App.Web.Services.Framework.Addressing.EndpointReferenceType Callback, bool FailureDetailsWanted, AddressBookType ExportAddressBookType)
+        public ExportWithFilterRequest(IXVEVO.Dss.App.Web.Framework.DataAccess.Client.EndpointReferenceType Callback, bool FailureDetailsWanted, AddressBookType ExportAddressBookType)
         {
             this.Callback = Callback;
             this.FailureDetailsWanted = FailureDetailsWanted;
@@ -323,7 +323,7 @@ namespace IXVEVO.Mfp.App.Web.Services.AddressBook
     {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.hp.com/schemas/imaging/con/bsi/2008/01/21")]
-        public IXVEVO.Mfp.App.Web.Services.Framework.Addressing.EndpointReferenceType Callback;
+        public IXVEVO.Dss.App.Web.Framework.DataAccess.Client.EndpointReferenceType Callback;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/", Order=0)]
         public bool FailureDetailsWanted;
@@ -336,7 +336,7 @@ namespace IXVEVO.Mfp.App.Web.Services.AddressBook
         {
         }
         
-        public ImportRequest(IXVEVO.Mfp.App.Web.Services.Framework.Addressing.EndpointReferenceType Callback, bool FailureDetailsWanted, byte[] EncodedCSVFile)
+        public ImportRequest(IXVEVO.Dss.App.Web.Framework.DataAccess.Client.EndpointReferenceType Callback, bool FailureDetailsWanted, byte[] EncodedCSVFile)
         {
             this.Callback = Callback;
             this.FailureDetailsWanted = FailureDetailsWanted;
