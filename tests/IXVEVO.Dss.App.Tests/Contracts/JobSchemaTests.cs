@@ -64,7 +64,7 @@ namespace IXVEVO.Dss.App.Tests.Contracts
 			Assert.Equal(DsmpService.result.success, e.Item.result);
 			Assert.Equal(DsmpService.result.access_denied, e.Item.workflow_info.result);
 			Assert.Equal(DsmpService.fileFormat.tiff, e.Item.workflow_info.fileFormat);
-			Assert.Equal(workflow_destinationDestination.folder, e.Item.workflow_info.workflow_destination[0].destination);
+			Assert.Equal(DsmpService.workflow_destinationDestination.folder, e.Item.workflow_info.workflow_destination[0].destination);
 			Assert.Equal(DsmpService.promptFormat.date, e.Item.workflow_info.workflow_destination[0].prompt[0].format);
 
 			string written = Write(read);
