@@ -6,6 +6,7 @@ using System.Net.Sockets;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.Threading.Tasks;
+using System.Xml.Serialization;
 using IXVEVO.Dss.App.Web.Framework;
 using IXVEVO.Dss.App.Web.Services;
 using Xunit;
@@ -35,6 +36,22 @@ namespace IXVEVO.Dss.App.Tests.Contracts
 			Assert.Equal(Ns + "/ReclaimDeviceResponse", reclaim.Messages[1].Action);
 			Assert.Contains(reclaim.Faults, f => f.DetailType == typeof(IXVEVO.Dss.App.Types.DeviceHasSecurityCertificateFault));
 			Assert.True(contract.Operations.Find("SetDefaultDeviceCredentials").IsOneWay);
+		}
+
+		[Theory]
+		[InlineData(typeof(IDigitalSendingService))]
+		[InlineData(typeof(IDigitalSendingServiceCallback))]
+		[InlineData(typeof(IDigitalSendServiceStream))]
+		public void EveryMessagePartOfTheContractHasAnXmlSerializer(Type contractType)
+		{
+			var parts = ContractDescription.GetContract(contractType).Operations
+				.SelectMany(op => op.Messages).Where(m => m.MessageType != null)
+				.SelectMany(m => m.MessageType.GetFields())
+				.Where(f => f.IsDefined(typeof(MessageBodyMemberAttribute), false) || f.IsDefined(typeof(MessageHeaderAttribute), false))
+				.ToList();
+
+			Assert.NotEmpty(parts);
+			Assert.All(parts, f => new XmlSerializer(f.FieldType));
 		}
 
 		[Fact]
