@@ -1,6 +1,6 @@
 using System.Collections.ObjectModel;
 using System.Xml.Serialization;
-using IXVEVO.Dss.App.WorkflowTree;
+using IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data;
 using System;
 
 namespace IXVEVO.Dss.App.Web.Services.Data
