@@ -4,7 +4,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
     using System;
     using System.Drawing;
 
-    using IXVEVO.Mfp.App.Framework;
     using IXVEVO.Mfp.App.ControlPanel.Framework;
     #endregion Imports Directives
 
@@ -80,5 +79,23 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         }
 
         #endregion Properties
+
+        #region Input control and visibility
+
+        /// <summary>
+        /// Control in the cell that takes the input (a button of a candidate window, say).
+        /// </summary>
+        public System.Windows.Forms.Control InputControl { get; set; }
+
+        /// <summary>
+        /// Whether the cell is shown.
+        /// </summary>
+        public VisibilityState VisibilityStatus
+        {
+            get { return Visible ? VisibilityState.Visible : VisibilityState.Not_Visible; }
+            set { Visible = value == VisibilityState.Visible; }
+        }
+
+        #endregion
     }
 }

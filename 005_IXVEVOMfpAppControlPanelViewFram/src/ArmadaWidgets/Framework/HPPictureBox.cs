@@ -1,5 +1,4 @@
 using System.Drawing;
-using IXVEVO.Mfp.App.ControlPanel.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {
@@ -68,6 +67,33 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             {
                 mImageLocation = value;
             }
+        }
+
+        #endregion
+
+        #region Image by name
+
+        private string mImageName;
+
+        /// <summary>
+        /// Name of the application image shown; setting it loads the image.
+        /// </summary>
+        public string ImageName
+        {
+            get { return mImageName; }
+            set
+            {
+                mImageName = value;
+                ImageNormal = IXVEVO.Mfp.App.Framework.Application.GetImage(value);
+            }
+        }
+
+        /// <summary>
+        /// The image shown.
+        /// </summary>
+        public object Image
+        {
+            get { return ImageNormal; }
         }
 
         #endregion

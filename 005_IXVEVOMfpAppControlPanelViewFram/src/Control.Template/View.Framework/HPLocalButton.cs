@@ -3,7 +3,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
     #region Imports Directives
     using System.Drawing;
 
-    using IXVEVO.Mfp.App.ControlPanel.Framework;
     #endregion Imports Directives
 
     /// <summary>
@@ -41,5 +40,10 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         }
 
         #endregion Properties
+
+        /// <summary>
+        /// Color of the line under the button text.
+        /// </summary>
+        public Color UnderlineColor { get; set; }
     }
 }

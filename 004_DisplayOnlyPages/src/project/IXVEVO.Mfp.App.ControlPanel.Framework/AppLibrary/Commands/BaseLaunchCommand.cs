@@ -2,12 +2,10 @@ using System;
 using System.Threading;
 using System.Windows.Forms;
 
-using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 using IXVEVO.Common.System;
 using IXVEVO.Common.System.Components;
-using IXVEVO.Common.System.DataModel;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
 {
@@ -188,15 +186,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
             this.Executing = false;
             this.mCommandCompletedEvent.Set();
             this.mCommandExecutionCompleteHelper.Raise( this, EventArgs.Empty );
-        }
-
-        /// <summary>
-        /// waits until the command has finished executing
-        /// </summary>
-        /// <returns>false when the timeout elapsed first</returns>
-        public bool WaitForCompletion( int millisecondsTimeout )
-        {
-            return this.mCommandCompletedEvent.WaitOne( millisecondsTimeout );
         }
 
         public void Dispose()

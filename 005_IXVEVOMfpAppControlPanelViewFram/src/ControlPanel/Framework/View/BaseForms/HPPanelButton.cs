@@ -3,7 +3,6 @@
 using System;
 using System.Collections;
 using System.Drawing;
-using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System.Components;
 
 #endregion Using Directives
@@ -410,5 +409,10 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             private set;
         }
         #endregion Properties
+
+        /// <summary>
+        /// Horizontal position where the button's corner triangle starts.
+        /// </summary>
+        public int DefaultTriangleStart { get; set; }
     }
 }

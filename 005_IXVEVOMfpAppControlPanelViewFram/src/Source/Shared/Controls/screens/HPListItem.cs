@@ -3,7 +3,6 @@ using IXVEVO.Mfp.App.Framework;
 using System.Collections.Generic;
 using System;
 using System.ComponentModel;
-using IXVEVO.Common.Types;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {
@@ -299,5 +298,10 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
                 mListItemSelectedChanged(this, EventArgs.Empty);
             }
         }
+
+        /// <summary>
+        /// List box that shows this item.
+        /// </summary>
+        public HPListBox ListBox { get; set; }
     }
 }

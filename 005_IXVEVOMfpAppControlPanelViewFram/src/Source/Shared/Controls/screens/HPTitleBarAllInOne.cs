@@ -3,8 +3,8 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.Types;
+using Application = IXVEVO.Mfp.App.Framework.Application;
 
 namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 {

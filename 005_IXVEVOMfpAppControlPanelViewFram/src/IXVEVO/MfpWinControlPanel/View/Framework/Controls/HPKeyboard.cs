@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using IXVEVO.Mfp.App.Framework;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -153,7 +152,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             {
                 get {
                     // take the keymap directly from the device
-                    return base.KeyCodeLabelMap; 
+                    return mKeyCodeLabelMap; 
                 }
             }
 		}
