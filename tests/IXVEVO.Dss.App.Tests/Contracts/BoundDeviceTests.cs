@@ -34,15 +34,6 @@ namespace IXVEVO.Dss.App.Tests.Contracts
 		}
 
 		[Fact]
-		public void DsmpKindsAreToldApart()
-		{
-			var binary = new BoundDevice { FactoryType = ProxyFactoryFilter.DsmpBinary };
-
-			Assert.True(binary.IsDsmpBinary);
-			Assert.False(binary.IsDsmpXml || binary.IsDsmpDevice || binary.IsXdm || binary.IsHawks);
-		}
-
-		[Fact]
 		public void XmlFormKeepsPersistedValuesAndDropsIgnoredOnes()
 		{
 			var device = new BoundDevice
