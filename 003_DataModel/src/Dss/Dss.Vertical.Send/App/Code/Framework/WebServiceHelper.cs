@@ -125,6 +125,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         }
         internal static ChannelFactory<Resource> _resourceChannelFactory;
         internal static ChannelFactory<Resource> _rolePolicyResourceChannelFactory;
+        private static readonly Dictionary<String, ChannelFactory<Resource>> _explicitChannelFactories = new Dictionary<String, ChannelFactory<Resource>>();
         internal static ChannelFactory<DataSource> _dataSourceChannelFactory;
         internal static ChannelFactory<ResourceFactory> _resourceFactoryChannelFactory;
 
@@ -186,10 +187,15 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         /// </summary>
         public XmlElement GetResource(EndpointAddress address, String resourceUri)
         {
-            Resource channel = ResourceChannelFactory.CreateChannel(address);
+            Resource channel = ResourceFactoryFor(resourceUri, UseExplicitGetList ? ExplicitGetList : null).CreateChannel(address);
             GetRequest request = new GetRequest();
             request.ResourceURI = CreateResourceUri(resourceUri);
-            return Invoke(() => channel.Get(request)).GetResponseBody;
+            XmlElement representation = Invoke(() => channel.Get(request)).GetResponseBody;
+            if (_serializeConfigurationData && representation != null)
+            {
+                _trace.WriteTrace(TraceLevel.Verbose, resourceUri + ": " + representation.OuterXml);
+            }
+            return representation;
         }
 
         /// <summary>
@@ -197,11 +203,47 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         /// </summary>
         public void PutResource(EndpointAddress address, String resourceUri, XmlElement representation)
         {
-            Resource channel = ResourceChannelFactory.CreateChannel(address);
+            Resource channel = ResourceFactoryFor(resourceUri, UseExplicitSetList ? ExplicitSetList : null).CreateChannel(address);
             PutRequest request = new PutRequest();
             request.ResourceURI = CreateResourceUri(resourceUri);
             request.PutRequestBody = representation;
             Invoke(() => channel.Put(request));
+        }
+
+        /// <summary>
+        /// Resources whose Get (or Set) methods take arguments have their own client endpoint, named by the resource
+        /// in EndpointExplicitGets (EndpointExplicitSets); the others share the Resource endpoint. The endpoints
+        /// accept messages up to MaxReceivedMessageSize.
+        /// </summary>
+        private ChannelFactory<Resource> ResourceFactoryFor(String resourceUri, List<String> explicitEndpoints)
+        {
+            ChannelFactory<Resource> factory;
+            lock (_explicitChannelFactories)
+            {
+                if (explicitEndpoints == null || !explicitEndpoints.Contains(resourceUri))
+                {
+                    factory = ResourceChannelFactory;
+                }
+                else if (!_explicitChannelFactories.TryGetValue(resourceUri, out factory))
+                {
+                    factory = new ChannelFactory<Resource>(resourceUri);
+                    _explicitChannelFactories[resourceUri] = factory;
+                }
+            }
+            System.ServiceModel.Channels.Binding binding = factory.Endpoint.Binding;
+            if (factory.State != CommunicationState.Created)
+            {
+                return factory;
+            }
+            if (binding is BasicHttpBinding)
+            {
+                ((BasicHttpBinding)binding).MaxReceivedMessageSize = _maxMsgSize;
+            }
+            else if (binding is WSHttpBindingBase)
+            {
+                ((WSHttpBindingBase)binding).MaxReceivedMessageSize = _maxMsgSize;
+            }
+            return factory;
         }
 
         /// <summary>
