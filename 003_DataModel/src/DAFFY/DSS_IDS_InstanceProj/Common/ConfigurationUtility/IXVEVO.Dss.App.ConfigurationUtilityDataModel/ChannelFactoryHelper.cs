@@ -159,8 +159,12 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
             ChannelFactory<IDigitalSendingService> factory = defaultTimeout ? DigitalSendingServiceChannelFactoryDefaultTimeout : DigitalSendingServiceChannelFactory;
             lock (this)
             {
-                factory.Credentials.UserName.UserName = CredentialsProvider.Instance.UserName;
-                factory.Credentials.UserName.Password = CredentialsProvider.Instance.Password;
+                // The credentials can only be given before the factory opens its first channel.
+                if (factory.State == CommunicationState.Created)
+                {
+                    factory.Credentials.UserName.UserName = CredentialsProvider.Instance.UserName;
+                    factory.Credentials.UserName.Password = CredentialsProvider.Instance.Password;
+                }
                 m_Client = factory.CreateChannel();
             }
             return m_Client;
