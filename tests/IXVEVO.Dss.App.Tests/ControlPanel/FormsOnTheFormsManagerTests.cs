@@ -24,6 +24,7 @@ namespace IXVEVO.Dss.App.Tests.ControlPanel
 			Assert.Equal("Paper low", messageBox.MessageText);
 			Assert.Equal("Load tray 2", messageBox.DetailText);
 			Assert.Same(dialog, messageBox.FormParent);
+			Assert.Same(dialog, formsManager.BottommostForm);
 			Assert.False(formsManager.AtHomeScreen);
 
 			messageBox.Close();

@@ -79,7 +79,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 				if (this.FormStack.Count > 0)
 				{
 					Object[] formStackArray = this.FormStack.ToArray();
-					bottomMost = (IForm)formStackArray[0];
+					bottomMost = (IForm)formStackArray[formStackArray.Length - 1];
 				}
 				return bottomMost;
 			}
