@@ -23,7 +23,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 
 			Button ok = new Button { Content = "OK" };
 			ok.Click += (sender, e) => { data.SetData(); Close(); };
-			Button cancel = new Button { Content = "Cancel", IsCancel = true };
+			Button cancel = new Button { Content = "Cancel" };
 			cancel.Click += (sender, e) => Close();
 			Button apply = new Button { Content = "Apply" };
 			apply.Click += (sender, e) => data.SetData();
