@@ -1,20 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Controls;
-using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.DataModel;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.App.Web.Services.Data;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Mfp.App.Web.Services.Framework;
 using IXVEVO.Mfp.App.Web.Services.SystemConfiguration.Data;
 using IXVEVO.Mfp.Pja.Types;
-using System.ServiceModel;
-using System.ServiceModel.Channels;
-using IXVEVO.Mfp.App.Framework;
-using System.Windows.Documents;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Log;
-using IXVEVO.Dss.App.DssLogManager;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Log
 {

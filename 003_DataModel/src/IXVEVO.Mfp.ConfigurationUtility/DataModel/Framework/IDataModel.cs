@@ -1,5 +1,3 @@
-using IXVEVO.Common.System.DataModel;
-using IXVEVO.Mfp.App.Web.Services;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Input;
-using System.Linq;
 using System.ServiceModel;
 using IXVEVO.Dss.App.Web.Services;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;

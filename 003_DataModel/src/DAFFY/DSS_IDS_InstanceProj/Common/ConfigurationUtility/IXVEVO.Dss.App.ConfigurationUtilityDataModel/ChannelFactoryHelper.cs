@@ -1,9 +1,5 @@
 using IXVEVO.Dss.App.Web.Services;
 using System.ServiceModel;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel;
-using System.Security.Cryptography.X509Certificates;
-using System.ServiceModel.Channels;
-using IXVEVO.Common.System.Security;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {

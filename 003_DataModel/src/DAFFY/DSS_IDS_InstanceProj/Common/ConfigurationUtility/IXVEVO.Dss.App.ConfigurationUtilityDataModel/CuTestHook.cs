@@ -1,9 +1,4 @@
 using System.Xml.Serialization;
-using IXVEVO.Dss.App.Web.Services;
-using System.ServiceModel;
-using IXVEVO.Mfp.App.Web.Services.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel;
-using System.Collections.Concurrent;
 using System.Diagnostics.CodeAnalysis;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework

@@ -10,15 +10,9 @@ using System.Threading.Tasks;
 
 
 using IXVEVO.Common.System.Diagnostics;
-using System.Windows.Data;
 
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.App.Web.Services.Data;
-using IXVEVO.Common.System.Security;
 using System.Xml;
-using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Common.System;
 
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework

@@ -1,6 +1,5 @@
 using System.DirectoryServices.AccountManagement;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Dss.App.Types;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {

@@ -1,6 +1,5 @@
 using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
 using System.Windows.Controls;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {

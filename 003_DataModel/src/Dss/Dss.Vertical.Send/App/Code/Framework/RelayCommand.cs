@@ -1,5 +1,4 @@
 
-using IXVEVO.Common.System.Diagnostics;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {

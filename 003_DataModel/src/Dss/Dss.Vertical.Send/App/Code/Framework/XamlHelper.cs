@@ -1,6 +1,4 @@
 using System;
-using System.Windows.Controls;
-using System.Windows.Markup;
 
 using IXVEVO.Common.System.Diagnostics;
 

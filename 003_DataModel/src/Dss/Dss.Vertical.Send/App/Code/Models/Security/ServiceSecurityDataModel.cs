@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
 using System.Windows.Data;
-using System.Security;
-using System.Security.Cryptography.X509Certificates;
 
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.Web.Services;
-using System.ServiceModel;
 using System.Windows;
 using System.Windows.Controls;
 

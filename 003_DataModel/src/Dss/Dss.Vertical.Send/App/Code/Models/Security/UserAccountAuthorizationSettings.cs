@@ -3,10 +3,7 @@ using System.ComponentModel;
 
 using IXVEVO.Common.System.Security;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data;
 
-using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.Types.DataDictionary;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Security
 {

@@ -1,12 +1,5 @@
 using System.ComponentModel;
 using System;
-using IXVEVO.Common.System.Time;
-using IXVEVO.Common.Types.DataDictionary;
-using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
-using Microsoft.Win32;
-using IXVEVO.Dss.App.Types;
-using IXVEVO.Mfp.Pja;
-using System.ServiceProcess;
 using System.Collections.Generic;
 
 

@@ -1,6 +1,4 @@
 using System.ComponentModel;
-using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
 {
