@@ -22,6 +22,30 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 
         protected abstract void UpdateCurrentValues(IDataContract newSource);
 
+        /// <summary>
+        /// Creates the binding with the converters its view binds the constraint engines with.
+        /// </summary>
+        protected JediBindingBase()
+        {
+            _constraintLockConverter = new ConstraintLockToBoolean();
+            _constraintNotAvailableConverter = new ConstraintNotAvailableToVisibility();
+            _constraintDisableConverter = new ConstraintDisableToBoolean();
+            _constraintEventsHelperList = new List<ConstraintEventsHelper>();
+        }
+
+        /// <summary>
+        /// The data contract the binding shows; setting it updates the current values.
+        /// </summary>
+        protected IDataContract DataSourceContract
+        {
+            get { return _dataSource; }
+            set
+            {
+                _dataSource = value;
+                UpdateCurrentValues(value);
+            }
+        }
+
         #region Public Properties
 
         public virtual IXVEVO.Common.System.ConstraintEngine.ConstraintEngine ConstraintLockValidate
