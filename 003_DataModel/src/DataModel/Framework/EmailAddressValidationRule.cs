@@ -1,7 +1,6 @@
 using System.Windows.Controls;
 using IXVEVO.Common.System.ConstraintEngine;
 using System.Windows;
-using IXVEVO.Mfp.App.Framework;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
@@ -27,5 +26,60 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         /// Stores the constraint that maps to this Rule.
         /// </summary>
         private JediConstraintEngineRule mContraintEngineRule;
+
+        /// <summary>
+        /// The constraint engine of the e-mail settings.
+        /// </summary>
+        public ConstraintEngine Engine
+        {
+            get { return mEngine; }
+            set { mEngine = value; }
+        }
+
+        /// <summary>
+        /// The error text element shown while the addresses are invalid.
+        /// </summary>
+        public StackPanel NotificationEmailAddressStackPanel
+        {
+            get { return mNotificationEmailAddressStackPanel; }
+            set { mNotificationEmailAddressStackPanel = value; }
+        }
+
+        /// <summary>
+        /// The constraint rule of the e-mail address setting.
+        /// </summary>
+        public JediConstraintEngineRule ConstraintEngineRule
+        {
+            get { return mContraintEngineRule; }
+            set { mContraintEngineRule = value; }
+        }
+
+        /// <summary>
+        /// Valid when every address of the comma (or semicolon) separated list is an e-mail address and the constraint
+        /// rule allows the value; the error text element is shown while it is not.
+        /// </summary>
+        public override ValidationResult Validate(object value, System.Globalization.CultureInfo cultureInfo)
+        {
+            ValidationResult result = ValidationResult.ValidResult;
+            string addresses = value == null ? string.Empty : value.ToString();
+            foreach (string address in addresses.Split(new[] { ',', ';' }, System.StringSplitOptions.RemoveEmptyEntries))
+            {
+                if (!System.Text.RegularExpressions.Regex.IsMatch(address.Trim(), RegexPatterns.LooseEmailAddress))
+                {
+                    result = new ValidationResult(false, LocalizedDisplayStrings.LocalizedStrings.GetString("InvalidEmailAddress"));
+                    break;
+                }
+            }
+            if (result.IsValid && mContraintEngineRule != null)
+            {
+                result = mContraintEngineRule.Validate(value, cultureInfo);
+            }
+            if (mNotificationEmailAddressStackPanel != null)
+            {
+                mNotificationEmailAddressStackPanel.Visibility = result.IsValid ? Visibility.Collapsed : Visibility.Visible;
+            }
+            return result;
+        }
+
     }
 }

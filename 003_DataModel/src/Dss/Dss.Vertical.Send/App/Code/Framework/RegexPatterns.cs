@@ -1,4 +1,3 @@
-using System.Web;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
@@ -91,6 +90,6 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         /// <summary>
         /// RegEx pattern to validate the contents of an e-mail address.
         /// </summary>
-        public static string LooseEmailAddress { get; }
+        public static string LooseEmailAddress { get; } = @"(^([^@\f\n\r\t\v\x85\p{Z}]+)@([^@\f\n\r\t\v\x85\p{Z}]+)$)";
     }
 }

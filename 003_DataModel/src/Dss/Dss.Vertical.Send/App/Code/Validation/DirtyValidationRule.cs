@@ -1,7 +1,6 @@
 using System.Windows.Controls;
 
 using IXVEVO.Common.System.ConstraintEngine;
-using IXVEVO.Common.System.Diagnostics;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
@@ -16,10 +15,31 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 
         private static InstanceTracer<DirtyValidationRule> s_InstanceTracer;
 
-        public ConstraintEngine ConstraintEngine { get; set; }
+        public ConstraintEngine ConstraintEngine { get { return _constraintEngine; } set { _constraintEngine = value; } }
 
-        public string PropertyName { get; set; }
+        public string PropertyName { get { return _propertyName; } set { _propertyName = value; } }
 
-        public static InstanceTracer<DirtyValidationRule> InstanceTracer { get; }
+        public static InstanceTracer<DirtyValidationRule> InstanceTracer { get { return s_InstanceTracer ?? (s_InstanceTracer = new InstanceTracer<DirtyValidationRule>()); } }
+
+        /// <summary>
+        /// Invalid while the constraint engine locks the property; the result names the property.
+        /// </summary>
+        public override ValidationResult Validate(object value, System.Globalization.CultureInfo cultureInfo)
+        {
+            if (_constraintEngine != null && _constraintEngine.Supports(ConstraintEngineFeatures.Lock))
+            {
+                return new ValidationResult(false, _propertyName);
+            }
+            return ValidationResult.ValidResult;
+        }
+
+        /// <summary>
+        /// Releases the constraint engine.
+        /// </summary>
+        public void Cleanup()
+        {
+            _constraintEngine = null;
+        }
+
     }
 }
