@@ -3,8 +3,6 @@ using System;
 
 using System.ComponentModel;
 
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.Types.DataDictionary;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
@@ -82,5 +80,23 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
       public event PropertyChangedEventHandler PropertyChanged;
       #endregion Events
       #endregion
+
+      #region Methods
+
+      /// <summary>
+      /// A copy of the settings (the loaded copy the authentication model compares against).
+      /// </summary>
+      public object Clone()
+      {
+         return MemberwiseClone();
+      }
+
+      private void NotifyPropertyChanged(string propertyName)
+      {
+         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+      }
+
+      #endregion Methods
+
    }
 }
