@@ -1,9 +1,4 @@
 using System;
-using System.Windows;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.GUI.Framework;
-using Media = System.Windows.Media;
-using System.Security;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
 {
@@ -28,5 +23,14 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
             get;
             set;
         }
+
+        /// <summary>
+        /// A copy of the personal address book settings (the loaded copy the binding compares against).
+        /// </summary>
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
+
     }
 }

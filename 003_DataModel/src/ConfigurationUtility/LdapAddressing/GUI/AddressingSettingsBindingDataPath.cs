@@ -1,9 +1,5 @@
 using System;
-using System.Windows;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.GUI.Framework;
-using Media = System.Windows.Media;
-using System.Security;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
 {
@@ -149,6 +145,15 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
             get;
             set;
         }
+
+        /// <summary>
+        /// A copy of the addressing settings (the loaded copy the binding compares against).
+        /// </summary>
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
+
 
     }
 }
