@@ -21,5 +21,50 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         {
             get { return _list[_itemIndex]; }
         }
+
+        /// <summary>
+        /// Shows <paramref name="list"/> to WPF: its changes are reflected as CollectionChanged of this object.
+        /// </summary>
+        public CollectionReflector(IDataModelCollection<T> list)
+        {
+            _list = list;
+            _itemIndex = -1;
+            _list.CollectionChanged += Reflect;
+        }
+
+        /// <summary>
+        /// The item the last change of the list added or replaced.
+        /// </summary>
+        public T ItemChanged
+        {
+            get { return _itemChanged; }
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            Reset();
+            return this;
+        }
+
+        public bool MoveNext()
+        {
+            _itemIndex++;
+            return _itemIndex < _list.Count;
+        }
+
+        public void Reset()
+        {
+            _itemIndex = -1;
+        }
+
+        private void Reflect(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (e.NewItems != null && e.NewItems.Count > 0)
+            {
+                _itemChanged = (T)e.NewItems[0];
+            }
+            CollectionChanged?.Invoke(this, e);
+        }
+
     }
 }
