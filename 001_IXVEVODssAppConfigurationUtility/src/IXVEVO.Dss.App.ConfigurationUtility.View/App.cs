@@ -3,6 +3,7 @@ using System.ServiceModel;
 using System.Windows;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Log;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Security;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Templates;
 using IXVEVO.Dss.App.Types;
@@ -55,6 +56,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 			_root.AddDataModel(devices);
 			_root.AddDataModel(devices.TemplatesDataModel);
 			_root.AddDataModel(new UserAccountAuthorizationSettingsDataModel { DssNetworkId = dssNetworkId });
+			_root.AddDataModel(new ServiceSecurityDataModel(dssNetworkId));
 
 			// the Add Device window's model receives the DSS's find/add results at the CallbackAddress setting
 			AddMfpDataModel addDevices = new AddMfpDataModel(devices);
@@ -73,7 +75,11 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 			devices.OpenConfigureDeviceWindow += (boundDevice, args) =>
 			{
 				ConfigureMfpDataModel device = new ConfigureMfpDataModel((BoundDevice)boundDevice);
-				new DataModelWindow("Configure Device " + device.BoundDevice.DeviceName, device, new FrameworkDataModel[0]) { Owner = MainWindow }.ShowDialog();
+				DssDeviceLogDataModel jobLog = new DssDeviceLogDataModel(device.BoundDevice);
+				device.AddDataModel(jobLog);
+				jobLog.GetLog();
+				new DataModelWindow("Configure Device " + device.BoundDevice.DeviceName, device, new FrameworkDataModel[] { jobLog }) { Owner = MainWindow }.ShowDialog();
+				jobLog.Dispose();
 				device.Dispose();
 			};
 
