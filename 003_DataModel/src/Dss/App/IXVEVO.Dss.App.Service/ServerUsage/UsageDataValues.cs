@@ -1,5 +1,4 @@
 using System;
-using IXVEVO.Dss.App.DataHandler.Configuration.RestoreProcess;
 
 namespace IXVEVO.Dss.App.ServerSettings
 {

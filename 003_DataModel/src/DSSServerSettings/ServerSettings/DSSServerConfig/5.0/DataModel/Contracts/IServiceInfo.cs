@@ -1,12 +1,11 @@
-using HP.Common.System.Security;
+using IXVEVO.Common.System.Security;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.Web.Services;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
-using HP.Platform.Attributes;
-using HP.Common.System.DataModel;
-using HP.Common.System.DataModel.Classification;
+using IXVEVO.Common.System.DataModel;
+using IXVEVO.Common.System.DataModel.Classification;
 
 namespace IXVEVO.Dss.App.ServerSettings
 {
