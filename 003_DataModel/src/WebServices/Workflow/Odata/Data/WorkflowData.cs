@@ -3,8 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using IXVEVO.Mfp.App.Services.Oxp.Configuration;
-using IXVEVO.Mfp.App.Common.Configuration;
-using IXVEVO.Mfp.Types;
 
 
 namespace IXVEVO.Mfp.App.Web.Services.Workflow.Data
@@ -53,5 +51,36 @@ namespace IXVEVO.Mfp.App.Web.Services.Workflow.Data
         private XmlDocument dataField;
 
         public XmlElement Data { get; set; }
+
+        /// <summary>
+        /// The configuration has no fixed schema: it is the device's OXP configuration xml.
+        /// </summary>
+        public System.Xml.Schema.XmlSchema GetSchema()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Reads the configuration element, with all it holds, as it stands.
+        /// </summary>
+        public void ReadXml(XmlReader reader)
+        {
+            dataField = new XmlDocument();
+            Data = (XmlElement)dataField.ReadNode(reader);
+            dataField.AppendChild(Data);
+        }
+
+        /// <summary>
+        /// Writes the attributes and content of the configuration into the element the serializer opened.
+        /// </summary>
+        public void WriteXml(XmlWriter writer)
+        {
+            if (Data == null)
+                return;
+            foreach (XmlAttribute attribute in Data.Attributes)
+                attribute.WriteTo(writer);
+            foreach (XmlNode node in Data.ChildNodes)
+                node.WriteTo(writer);
+        }
     }
 }
