@@ -6,7 +6,6 @@ namespace IXVEVO.Dss.Pja.Resources.RemotePrinter
     using IXVEVO.Common.System.DataModel;
     using IXVEVO.Common.System.DataModel.Classification;
     using IXVEVO.Mfp.Pja.Resources;
-    using IXVEVO.Mfp.Pja.Types;
     using IXVEVO.Common.System.Diagnostics;
     using IXVEVO.Dss.App.Types;
 

@@ -5,7 +5,6 @@ namespace IXVEVO.Dss.Pja.Resources.RemotePrinter
     using IXVEVO.Common.System.DataModel;
     using IXVEVO.Common.System.DataModel.Classification;
     using IXVEVO.Mfp.Pja.Resources;
-    using IXVEVO.Mfp.Pja.Types;
 
     /// <summary>
     /// RemotePrinter device-specific resource ticket. Holds base-level results returned from the device

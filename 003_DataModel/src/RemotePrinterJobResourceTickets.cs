@@ -6,7 +6,6 @@ namespace IXVEVO.Dss.Pja.Jobs.RemotePrinter
     using IXVEVO.Common.System.DataModel.Classification;
     using IXVEVO.Common.System.Diagnostics;
     using IXVEVO.Mfp.Pja.Jobs.DigitalSend;
-    using IXVEVO.Mfp.Pja.Types;
     using IXVEVO.Dss.Pja.Resources.RemotePrinter;
 
     /// <summary>

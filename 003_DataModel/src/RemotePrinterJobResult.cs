@@ -9,7 +9,6 @@ namespace  IXVEVO.Dss.Pja.Jobs.RemotePrinter
     using IXVEVO.Common.System.DataModel.Classification;
     using IXVEVO.Mfp.Pja.Jobs.DigitalSend;
     using IXVEVO.Dss.Pja.Resources.RemotePrinter;
-    using IXVEVO.Mfp.Pja.Types;
 
 
 

@@ -3,7 +3,7 @@ using System.Xml;
 using IXVEVO.Dss.App.DssLogManager;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.Web.Framework;
-using IXVEVO.Mfp.Pja.Types;
+using IXVEVO.Mfp.Pja.Framework;
 using Xunit;
 
 namespace IXVEVO.Dss.App.Tests.Logs

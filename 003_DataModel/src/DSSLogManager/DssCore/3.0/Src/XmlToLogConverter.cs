@@ -6,7 +6,7 @@ using IXVEVO.Dss.App.Dsmp.Service;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.Web.Framework;
 using IXVEVO.Mfp.App.Web.Services.SystemConfiguration.Data;
-using IXVEVO.Mfp.Pja.Types;
+using IXVEVO.Mfp.Pja.Framework;
 
 namespace IXVEVO.Dss.App.DssLogManager
 {

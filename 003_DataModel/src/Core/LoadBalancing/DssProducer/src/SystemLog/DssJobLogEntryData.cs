@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.Web.Services.Framework.Security;
 using IXVEVO.Mfp.App.Web.Services.SystemConfiguration.Data;
-using IXVEVO.Mfp.Pja.Types;
+using IXVEVO.Mfp.Pja.Framework;
 using IXVEVO.Dss.App.Types;
 
 namespace IXVEVO.Dss.App.Web.Framework

@@ -3,13 +3,12 @@ using System.Linq;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
-using HP.Platform.Attributes;
-using HP.Common.System.DataModel;
-using HP.Common.System.DataModel.Classification;
-using HP.Common.System.DataModel.Dialects.Xml;
+using IXVEVO.Common.System.DataModel;
+using IXVEVO.Common.System.DataModel.Classification;
+using IXVEVO.Common.System.DataModel.Dialects.Xml;
 
 using IXVEVO.Dss.App.Web.Services;
-using HP.Common.Types;
+using IXVEVO.Common.Types;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Mfp.Pja.Framework;
 

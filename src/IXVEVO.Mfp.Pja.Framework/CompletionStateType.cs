@@ -1,4 +1,4 @@
-namespace IXVEVO.Mfp.Pja.Types
+namespace IXVEVO.Mfp.Pja.Framework
 {
     /// <summary>
     /// How a job completed.
