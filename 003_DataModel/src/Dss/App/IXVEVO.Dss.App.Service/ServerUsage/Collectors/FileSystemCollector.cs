@@ -3,14 +3,13 @@ namespace IXVEVO.Dss.App.ServerUsage.Collectors
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using System.IO;
     using System.Reflection;
-    using IXVEVO.Dss.App.DataHandler.Configuration.Backup;
-    using IXVEVO.Dss.App.Mfp;
+    using System.Xml;
+    using Microsoft.Win32;
     using IXVEVO.Dss.App.ServerSettings;
     using IXVEVO.Dss.App.Types;
     using IXVEVO.Dss.Common;
-    using IXVEVO.Dss.Deployment.Utility;
-    using IXVEVO.Mfp.Pja.Bundled;
 
     /// <summary>
     /// Provide usage data which is collected from file system
@@ -154,6 +153,87 @@ namespace IXVEVO.Dss.App.ServerUsage.Collectors
             }
         }
         #endregion
+        #region IDataCollector Members
+
+        /// <summary>
+        /// Prepares the collector: the data mapper, the crash list, and the resource configuration file and element
+        /// that give each resource's maximum concurrent instances.
+        /// </summary>
+        /// <returns>indicates success or fail</returns>
+        public bool Initialize()
+        {
+            mdataMapper = new List<KeyValuePair<string, object>>();
+            mCrashInfos = new List<CrashInfo>();
+            PropertyResourceMapper = new Dictionary<PropertyInfo, KeyValuePair<string, string>>
+            {
+                { GetType().GetProperty("FolderResourceMaxConcurrentInstances"), new KeyValuePair<string, string>(folderlog, "MaxConcurrentInstances") },
+                { GetType().GetProperty("EmailResourceMaxConcurrentInstances"), new KeyValuePair<string, string>(emaillog, "MaxConcurrentInstances") },
+                { GetType().GetProperty("SharePointResourceMaxConcurrentInstances"), new KeyValuePair<string, string>(sharepointlog, "MaxConcurrentInstances") },
+                { GetType().GetProperty("OCRResourceMaxConcurrentInstances"), new KeyValuePair<string, string>(ocrlog, "MaxConcurrentInstances") }
+            };
+            return true;
+        }
+
+        /// <summary>
+        /// Collects, from the DSS install folder named in the registry, each resource's maximum concurrent instances
+        /// (its configuration file) and the crashes written to the service crash log.
+        /// </summary>
+        /// <returns><c>true</c> if the install folder was found; otherwise, <c>false</c>.</returns>
+        public bool CollectData()
+        {
+            string installDir;
+            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(dssServiceRegistrySubKey))
+            {
+                installDir = key == null ? null : key.GetValue(dssServiceInstallDirRegistryKey) as string;
+            }
+            if (string.IsNullOrEmpty(installDir) || !Directory.Exists(installDir))
+            {
+                return false;
+            }
+            foreach (KeyValuePair<PropertyInfo, KeyValuePair<string, string>> resource in PropertyResourceMapper)
+            {
+                string configFile = Path.Combine(installDir, resource.Value.Key);
+                if (!File.Exists(configFile))
+                {
+                    continue;
+                }
+                XmlDocument config = new XmlDocument();
+                config.Load(configFile);
+                XmlNode element = config.GetElementsByTagName(resource.Value.Value).Item(0);
+                int instances;
+                if (element != null && int.TryParse(element.InnerText, out instances))
+                {
+                    resource.Key.SetValue(this, instances, null);
+                }
+            }
+            dumpFile = Path.Combine(installDir, ServerCrashlog);
+            if (File.Exists(dumpFile))
+            {
+                DateTime written = File.GetLastWriteTime(dumpFile);
+                foreach (string line in File.ReadAllLines(dumpFile).Where(l => l.Trim().Length > 0))
+                {
+                    mCrashInfos.Add(new CrashInfo { description = line.Trim(), timeofoccurance = written });
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Puts each collected value into the data mapper under its property name.
+        /// </summary>
+        /// <returns><c>true</c> when the mapper is filled.</returns>
+        public bool FillDataMapper()
+        {
+            mdataMapper.Clear();
+            foreach (PropertyInfo property in GetType().GetProperties().Where(p => p.Name != "DataMapper"))
+            {
+                mdataMapper.Add(new KeyValuePair<string, object>(property.Name, property.GetValue(this, null)));
+            }
+            return true;
+        }
+
+        #endregion
+
         // Supporting class to hold the CrashInfo deets
         public class CrashInfo
         {
