@@ -7,8 +7,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
-using IXVEVO.Common.Types;
-
 namespace IXVEVO.Dss.App.Jobs
 {
     /// A class for Generated interface 
