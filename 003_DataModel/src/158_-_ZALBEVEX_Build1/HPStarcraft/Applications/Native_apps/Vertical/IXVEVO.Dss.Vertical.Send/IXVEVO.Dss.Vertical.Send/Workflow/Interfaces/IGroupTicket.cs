@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using IXVEVO.Mfp.Vertical.Send;
 using System.Diagnostics.Contracts;
-using IXVEVO.Mfp.Vertical.Admin;
 using IXVEVO.Common.System.DataModel;
 using IXVEVO.Common.System.ConstraintEngine;
 

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using IXVEVO.Common.System.DataModel;
 using IXVEVO.Common.System.ConstraintEngine;
 using IXVEVO.Common.System.ConstraintEngine.Constraints.Attributes;
-using IXVEVO.Mfp.Vertical.Send;
 using System.Xml.Serialization;
 
 namespace IXVEVO.Dss.App.WorkflowTree
