@@ -1,0 +1,10 @@
+/// <summary>
+/// Color mode of a workflow scan in the OXP workflow configuration schema.
+/// </summary>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+public enum colorModeType
+{
+    SEND_COLORMODE_COLOR,
+    SEND_COLORMODE_MONO
+}

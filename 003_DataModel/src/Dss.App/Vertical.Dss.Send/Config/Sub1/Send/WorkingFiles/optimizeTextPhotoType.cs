@@ -1,0 +1,9 @@
+/// <summary>
+/// Text/photo optimization of a workflow scan in the OXP workflow configuration schema.
+/// </summary>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+public enum optimizeTextPhotoType
+{
+    SEND_OPTIMIZETEXTPHOTO_MIXED_2
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// Output quality (file size) of a workflow scan in the OXP workflow configuration schema.
+/// </summary>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+public enum outputQualityType
+{
+    SEND_OUTQUALITY_MEDIUM
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// Page orientation of a workflow scan in the OXP workflow configuration schema.
+/// </summary>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+public enum pageOrientationType
+{
+}
