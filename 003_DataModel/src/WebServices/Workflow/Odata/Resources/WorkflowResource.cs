@@ -4,17 +4,10 @@ using System.Xml.Schema;
 using IXVEVO.Mfp.App.Web.Services.Framework.Resource;
 using IXVEVO.Mfp.App.Web.Services.Workflow.Data;
 using IXVEVO.Mfp.App.Services.Oxp.Configuration;
-using IXVEVO.Mfp.Vertical.ESendExtKm;
 using IXVEVO.Mfp.App.Services.Oxp;
 using IXVEVO.Mfp.App.Web.Services.Framework.Messages;
 using System.Net.NetworkInformation;
-using IXVEVO.Mfp.ApplicationServices.PersonalizationServicesAPI;
 using System.Management;
-using IXVEVO.Dss.Privileged.ManagementDataAccess.ManagementObjectTypes;
-using IXVEVO.Dss.Privileged.ActionMeSettingValueService;
-using Management;
-using IXVEVO.Mfp.App.Web.Services.Framework.Odata.Resource;
-using IXVEVO.Dss.Privileged.DiskEncryptionConfigurationNameSpace;
 
 namespace IXVEVO.Mfp.App.Web.Services.Workflow.Resources
 {
