@@ -1,0 +1,11 @@
+/// <summary>
+/// Sub-configuration (a menu or form screen) of an OXP workflow configuration.
+/// </summary>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+public class configurationSubConfiguration
+{
+}
