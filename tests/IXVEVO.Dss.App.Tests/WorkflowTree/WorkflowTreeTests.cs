@@ -58,6 +58,20 @@ namespace IXVEVO.Dss.App.Tests.WorkflowTree
 		}
 
 		[Fact]
+		public void CloneKeepsTheNodeButNotItsParentOrChildren()
+		{
+			BuildTree(out Group group, out Menu menu, out FormNode form);
+
+			Menu copy = (Menu)menu.Clone();
+
+			Assert.Equal(4, copy.NodeId);
+			Assert.Null(copy.Parent);
+			Assert.Empty(copy.Children);
+			Assert.Equal(2, menu.NumberOfChildren);
+			Assert.Same(group, menu.Parent);
+		}
+
+		[Fact]
 		public void PromptOxpCarriesItsTypeAndTag()
 		{
 			BuildTree(out Group group, out Menu menu, out FormNode form);

@@ -86,12 +86,20 @@ namespace IXVEVO.Dss.App.WorkflowTree
         public abstract string GenerateOxp();
 
         /// <summary>
-        /// Creates a copy of this node.
+        /// Creates a copy of this node. The parent and the children are not cloned (NonCloneable in the node tickets):
+        /// the copy stands alone until it is added to a tree.
         /// </summary>
         /// <returns>Copy of this node</returns>
         public object Clone()
         {
-            return MemberwiseClone();
+            Node copy = (Node)MemberwiseClone();
+            copy.Parent = null;
+            ParentNode parentCopy = copy as ParentNode;
+            if (parentCopy != null)
+            {
+                parentCopy.Children = new System.Collections.ObjectModel.Collection<Node>();
+            }
+            return copy;
         }
 
         /// <summary>

@@ -16,6 +16,7 @@ namespace IXVEVO.Dss.App.WorkflowTree
         public Collection<Node> Children
         {
             get;
+            internal set;
         } = new Collection<Node>();
 
         /// <summary>
