@@ -3,24 +3,17 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-using HP.Platform.Attributes;
-using HP.Common.System.DataModel;
-using HP.Common.System.DataModel.Classification;
-using HP.Common.System.State;
-using HP.Platform.Resource;
-using IXVEVO.Dss.App.ResourceManager;
-using HP.Common.Types;
+using IXVEVO.Common.System.DataModel;
+using IXVEVO.Common.System.DataModel.Classification;
+using IXVEVO.Common.System.State;
+using IXVEVO.Common.Types;
 
 using DataModel = IXVEVO.Dss.App.Types;
-using HP.Common.System.Diagnostics;
-using IXVEVO.Dss.App.Dsmp.LegacyHelper;
-using HP.Common.System.Exceptions;
-using DSSObject = IXVEVO.Dss.App.Types.DssObject;
+using IXVEVO.Common.System.Diagnostics;
 
 using LM = IXVEVO.Dss.App.LicenseManagement;
 
 using IXVEVO.Dss.App.DssLogManager;
-using HP.Common.Services;
 using IXVEVO.Dss.App.ServerSettings;
 
 #endregion
@@ -46,14 +39,14 @@ namespace IXVEVO.Dss.App.LicenseManagement
     [Factory("HP.Dss.App.LicenseManagement.ILicenseContext")]
     public class ILicenseContextFactory
     {
-        private static HP.Common.System.DataModel.FactoryHandler<LicenseContext> FactoryHandler;
+        private static IXVEVO.Common.System.DataModel.FactoryHandler<LicenseContext> FactoryHandler;
     }
 
     /// A class for Generated Factory
     [Factory("HP.Dss.App.LicenseManagement.ILicenseNotifyStateProvider")]
     public class ILicenseNotifyStateProviderFactory 
     {        
-        private static HP.Common.System.DataModel.FactoryHandler<LicenseNotifyStateProvider> FactoryHandler;
+        private static IXVEVO.Common.System.DataModel.FactoryHandler<LicenseNotifyStateProvider> FactoryHandler;
     }
 
 }

@@ -16,7 +16,23 @@ namespace IXVEVO.Dss.App.DssLogManager
     {
         public static ErrorNotifyStateProvider instanceOfErrorNotifyStateProviderSingleton;
 
-        public static ErrorNotifyStateProvider Instance { get; }
+        public static ErrorNotifyStateProvider Instance { get { return instanceOfErrorNotifyStateProviderSingleton; } }
+
+        /// <summary>
+        /// Started by the component manager: this instance becomes the provider's singleton instance.
+        /// </summary>
+        public void Start()
+        {
+            instanceOfErrorNotifyStateProviderSingleton = this;
+        }
+
+        /// <summary>
+        /// Stopped by the component manager: the singleton instance is released.
+        /// </summary>
+        public void Stop()
+        {
+            instanceOfErrorNotifyStateProviderSingleton = null;
+        }
 
         static bool cinit;
         static object cinitLock;

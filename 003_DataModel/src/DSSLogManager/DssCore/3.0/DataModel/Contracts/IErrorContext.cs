@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 
-using HP.Common.System.DataModel;
-using HP.Common.System.DataModel.Classification;
-using HP.Common.System.State;
+using IXVEVO.Common.System.DataModel;
+using IXVEVO.Common.System.DataModel.Classification;
+using IXVEVO.Common.System.State;
 
 namespace IXVEVO.Dss.App.DssLogManager
 {

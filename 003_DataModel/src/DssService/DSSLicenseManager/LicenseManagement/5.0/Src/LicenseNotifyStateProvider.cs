@@ -1,15 +1,11 @@
 using IXVEVO.Dss.App.Types;
 using DataModel = IXVEVO.Dss.App.Types;
-using HP.Common.System.DataModel;  // Includes IDataModel
-using HP.Common.System.State;      // State context classes, IStateContext, StateContextException
-using HP.Common.System.ConstraintEngine;  // IConstrainedObject
-using HP.Common.System.FormatValidators;  // Includes Validator
+using IXVEVO.Common.System.DataModel;  // Includes IDataModel
+using IXVEVO.Common.System.State;      // State context classes, IStateContext, StateContextException
+using IXVEVO.Common.System.ConstraintEngine;  // IConstrainedObject
 
-using HPTrace = HP.Common.System.Diagnostics.HPTrace;
+using HPTrace = IXVEVO.Common.System.Diagnostics.HPTrace;
 
-using ResourceList = IXVEVO.Dss.App.LicenseManagement.Resource;
-using HP.Platform.Resource;
-using DssRes = IXVEVO.Dss.App.Resource;
 
 namespace IXVEVO.Dss.App.LicenseManagement
 {

@@ -14,7 +14,23 @@ namespace IXVEVO.Dss.App.LicenseManagement
     [GeneratedCode("DataModelGenerator", "1")]
     public class LicenseNotifyStateProvider : StateProvider, ILicenseNotifyStateProvider, ISingleton
     {
-        public static LicenseNotifyStateProvider Instance { get; }
+        public static LicenseNotifyStateProvider Instance { get { return instanceOfLicenseNotifyStateProviderSingleton; } }
+
+        /// <summary>
+        /// Started by the component manager: this instance becomes the provider's singleton instance.
+        /// </summary>
+        public void Start()
+        {
+            instanceOfLicenseNotifyStateProviderSingleton = this;
+        }
+
+        /// <summary>
+        /// Stopped by the component manager: the singleton instance is released.
+        /// </summary>
+        public void Stop()
+        {
+            instanceOfLicenseNotifyStateProviderSingleton = null;
+        }
 
         public static LicenseNotifyStateProvider instanceOfLicenseNotifyStateProviderSingleton;
 
