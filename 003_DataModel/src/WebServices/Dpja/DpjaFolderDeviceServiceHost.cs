@@ -1,13 +1,10 @@
-using IXVEVO.Platform.Framework.Configuration;
 using IXVEVO.Common.System.Components;
 
 using IXVEVO.Mfp.App.Web.Services.Framework.Resource;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Mfp.App.Services;
-using IXVEVO.Mfp.App.Common.Capability;
 using IXVEVO.Mfp.App.Services.Oxp;
 using IXVEVO.Mfp.App.Services.Oxp.Configuration;
-using IXVEVO.Mfp.App.Services.Hosts;
 using IXVEVO.Mfp.App.Web.Services.Dpja.Resources.Folder;
 using IXVEVO.Mfp.App.Web.Services.Dpja.Framework;
 
