@@ -1,8 +1,11 @@
+using System;
+
 namespace IXVEVO.Mfp.App.Services.Oxp.Configuration
 {
     /// <summary>
-    /// The OXP configuration record of one workflow, as the workflow service keeps it.
+    /// Stored record of one OXP workflow configuration of the device.
     /// </summary>
+    [Serializable]
     public class OxpWorkflowConfigRecord
     {
     }

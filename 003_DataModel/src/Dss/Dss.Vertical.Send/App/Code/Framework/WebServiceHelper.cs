@@ -1,15 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
+using System.Xml;
+using IXVEVO.Dss.App.Web.Framework.DataAccess.Client;
 using System.Threading;
 
-using IXVEVO.Common.System.Configuration;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Mfp.App.Web.Services.Framework;
 using IXVEVO.Mfp.App.Web.Services.Framework.Enumeration;
 using IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data;
 using IXVEVO.Mfp.App.Web.Services.Framework.Transfer;
-using IXVEVO.Mfp.Types;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
@@ -93,17 +93,38 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         /// A static reader of (mostly) timeouts and retry related appsettings.
         /// item
         /// </summary>
-        public static DssCuAppSettingsReader AppSettingsReader { get; }
+        public static DssCuAppSettingsReader AppSettingsReader
+        {
+            get
+            {
+                if (_appSettingsReader == null)
+                    _appSettingsReader = new DssCuAppSettingsReader();
+
+                return _appSettingsReader;
+            }
+        }
 
 
 
         /// <summary>
         /// Use one ChannelFactory per HttpBinding identified.  We create and cache it the first time it's used.
         /// </summary>
-        internal ChannelFactory<Resource> ResourceChannelFactory { get; }
-        internal ChannelFactory<Resource> RolePolicyResourceChannelFactory { get; }
-        internal ChannelFactory<DataSource> DataSourceChannelFactory { get; }
-        internal ChannelFactory<ResourceFactory> ResourceFactoryChannelFactory { get; }
+        internal ChannelFactory<Resource> ResourceChannelFactory
+        {
+            get { return _resourceChannelFactory ?? (_resourceChannelFactory = new ChannelFactory<Resource>("Resource")); }
+        }
+        internal ChannelFactory<Resource> RolePolicyResourceChannelFactory
+        {
+            get { return _rolePolicyResourceChannelFactory ?? (_rolePolicyResourceChannelFactory = new ChannelFactory<Resource>("RolePolicyResource")); }
+        }
+        internal ChannelFactory<DataSource> DataSourceChannelFactory
+        {
+            get { return _dataSourceChannelFactory ?? (_dataSourceChannelFactory = new ChannelFactory<DataSource>("DataSource")); }
+        }
+        internal ChannelFactory<ResourceFactory> ResourceFactoryChannelFactory
+        {
+            get { return _resourceFactoryChannelFactory ?? (_resourceFactoryChannelFactory = new ChannelFactory<ResourceFactory>("ResourceFactory")); }
+        }
         internal static ChannelFactory<Resource> _resourceChannelFactory;
         internal static ChannelFactory<Resource> _rolePolicyResourceChannelFactory;
         internal static ChannelFactory<DataSource> _dataSourceChannelFactory;
@@ -111,5 +132,101 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 
         //Flag: Has Dispose already been called?
         Boolean _disposed = false;
+
+        /// <summary>
+        /// Creates a helper that calls the web services with the credentials of the signed-in user.
+        /// </summary>
+        public WebServiceHelper() : this(true)
+        {
+        }
+
+        /// <summary>
+        /// Creates a helper; with <paramref name="useCredentials"/> false the requests carry no user credentials.
+        /// Retry counts, interval and message size come from the DssCUConnection settings.
+        /// </summary>
+        public WebServiceHelper(Boolean useCredentials)
+        {
+            _trace = new HPTrace("WebServiceHelper");
+            _thisIsNotSleep = new AutoResetEvent(false);
+            _maxEndpointRetries = AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "MaxEndpointRetries", 2);
+            _maxConnectRetries = AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "MaxConnectRetries", 2);
+            _retryInterval = AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "RetryInterval", 1000);
+            _maxMsgSize = AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "MaxReceivedMessageSize", 65536000);
+            _serializeConfigurationData = Boolean.TrueString.Equals(AppSettingsReader.GetValue(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "SerializeConfigurationData"), StringComparison.OrdinalIgnoreCase);
+            RetryCount = _maxConnectRetries;
+            RetryEndpointCount = _maxEndpointRetries;
+            RetryInterval = _retryInterval;
+            if (useCredentials)
+            {
+                UserName = CredentialsProvider.Instance.UserName;
+                UserPassword = CredentialsProvider.Instance.Password;
+            }
+        }
+
+        /// <summary>
+        /// Runs <paramref name="request"/>, retrying RetryCount times on communication failures and timeouts,
+        /// waiting RetryInterval more each time.
+        /// </summary>
+        public T Invoke<T>(Func<T> request)
+        {
+            for (int attempt = 0; ; attempt++)
+            {
+                try
+                {
+                    return request();
+                }
+                catch (Exception ex) when ((ex is CommunicationException || ex is TimeoutException) && !(ex is FaultException) && attempt < RetryCount)
+                {
+                    _trace.WriteTrace(TraceLevel.Warning, "Web service request failed, retrying: " + ex.Message);
+                    ThisIsNotSleep.WaitOne(RetryInterval * (attempt + 1));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets the XML representation of the WS-Transfer resource <paramref name="resourceUri"/> at <paramref name="address"/>.
+        /// </summary>
+        public XmlElement GetResource(EndpointAddress address, String resourceUri)
+        {
+            Resource channel = ResourceChannelFactory.CreateChannel(address);
+            GetRequest request = new GetRequest();
+            request.ResourceURI = CreateResourceUri(resourceUri);
+            return Invoke(() => channel.Get(request)).GetResponseBody;
+        }
+
+        /// <summary>
+        /// Replaces the WS-Transfer resource <paramref name="resourceUri"/> at <paramref name="address"/> with <paramref name="representation"/>.
+        /// </summary>
+        public void PutResource(EndpointAddress address, String resourceUri, XmlElement representation)
+        {
+            Resource channel = ResourceChannelFactory.CreateChannel(address);
+            PutRequest request = new PutRequest();
+            request.ResourceURI = CreateResourceUri(resourceUri);
+            request.PutRequestBody = representation;
+            Invoke(() => channel.Put(request));
+        }
+
+        /// <summary>
+        /// The WS-Management ResourceURI header naming the resource of a WS-Transfer request.
+        /// </summary>
+        private static ResourceURI CreateResourceUri(String resourceUri)
+        {
+            ResourceURI header = new ResourceURI();
+            header.Value = resourceUri;
+            return header;
+        }
+
+        /// <summary>
+        /// Releases the wait event of this helper.
+        /// </summary>
+        public void Dispose()
+        {
+            if (_disposed)
+            {
+                return;
+            }
+            _thisIsNotSleep.Dispose();
+            _disposed = true;
+        }
     }
 }

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Mfp.Pja.Types;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
 {
@@ -45,6 +44,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
             this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
         #endregion
+
 
     }
 }
