@@ -6,7 +6,6 @@ using IXVEVO.Mfp.App.Web.Services.LdapAuthenticationAgent;
 using IXVEVO.Mfp.App.Web.Services.NovellNdsAuthenticationAgent;
 using IXVEVO.Mfp.App.Web.Services.PersonalAddressBook;
 using IXVEVO.Mfp.App.Web.Services.SharePoint;
-using IXVEVO.Dss.Vertical.Send.Svcs.EmailService;
 using IXVEVO.Mfp.App.Web.Services.WindowsAuthenticationAgent;
 using System.Collections.Generic;
 
