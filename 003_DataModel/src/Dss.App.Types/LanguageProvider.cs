@@ -2,8 +2,6 @@ namespace IXVEVO.Dss.App.Types
 {
     using System.Globalization;
     using IXVEVO.Common.System.Diagnostics;
-    using IXVEVO.Common.System.Utility;
-    using IXVEVO.Dss.App.Types.Fax;
     using IXVEVO.Mfp.App.Framework;
     using IXVEVO.Mfp.App.Framework.Security;
 
@@ -41,7 +39,7 @@ namespace IXVEVO.Dss.App.Types
         public static LanguageProvider Instance
         {
             get;
-        }
+        } = new LanguageProvider();
         #endregion
         #region CurrentCultureInfo
         public CultureInfo CurrentCultureInfo
