@@ -3,13 +3,10 @@ using System.ServiceModel.Web;
 
 using IXVEVO.Common.System.Data;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Mfp.Types;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System.DataModel;
 using IXVEVO.Common.System.DataModel.Classification;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.Diagnostics.Collections;
-using IXVEVO.Mfp.App.Web.Services.Framework.Storage;
 
 namespace IXVEVO.Dss.App.DssLogManager
 {

@@ -5,10 +5,6 @@ using System.Collections.Generic;
 
 using IXVEVO.Common.System.Data;
 using IXVEVO.Common.System.DataModel;
-using IXVEVO.Common.System.DataModel.Controls;
-using IXVEVO.Mfp.Types;
-using IXVEVO.Mfp.App.Web.Services.Framework.Client;
-using IXVEVO.Mfp.Framework.Logging;
 
 namespace IXVEVO.Dss.App.DssLogManager
 {

@@ -4,9 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 using IXVEVO.Common.System.Data;
 using IXVEVO.Common.System.DataModel;
-using IXVEVO.Common.System.DataModel.Controls;
-using IXVEVO.Common.System.IO;
-using IXVEVO.Common.System.Profile;
 
 namespace IXVEVO.Dss.App.DssLogManager
 {

@@ -4,10 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 using IXVEVO.Common.System.Data;
 using IXVEVO.Common.System.DataModel;
-using IXVEVO.Common.System.DataModel.Controls;
-using IXVEVO.Common.System.IO;
-using IXVEVO.Common.System.Profile;
-using IXVEVO.Mfp.App.Web.Services.Framework.Utility;
 using IXVEVO.Dss.App.Web.Framework;
 
 namespace IXVEVO.Dss.App.DssLogManager
