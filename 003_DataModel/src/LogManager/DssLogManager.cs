@@ -1,24 +1,9 @@
 using IXVEVO.Common.System.Components;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.Types;
-using IXVEVO.Dss.SPR.Job.Pub;
 using IXVEVO.Mfp.App.Web.Services.SystemConfiguration;
 using IXVEVO.Mfp.App.Web.Services.SystemConfiguration.Data;
-using IXVEVO.Mfp.App.Web.Services.SystemConfiguration.Framework;
-using IXVEVO.Mfp.Framework.Accounting;
-using IXVEVO.Mfp.Pja.JobQueue;
 using IXVEVO.Mfp.Pja.Jobs;
-using IXVEVO.Mfp.Pja.Jobs.Email;
-using IXVEVO.Mfp.Pja.Jobs.Fax;
-using IXVEVO.Mfp.Pja.Jobs.FileFormat;
-using IXVEVO.Mfp.Pja.Jobs.FileInfo;
-using IXVEVO.Mfp.Pja.Jobs.FileSystem;
-using IXVEVO.Mfp.Pja.Jobs.Finishing;
-using IXVEVO.Mfp.Pja.Jobs.JobTemplate;
-using IXVEVO.Mfp.Pja.Jobs.Source;
-using IXVEVO.Mfp.Pja.Jobs.WorkFlow;
-using IXVEVO.Mfp.Pja.Types;
-using IXVEVO.Mfp.Vertical.Log;
 using Microsoft.SqlServer.Server;
 using System;
 using System.Collections.Generic;
@@ -113,6 +98,38 @@ namespace IXVEVO.Dss.App.DssLogManager
       #region IManageableComponent Members
 
       IXVEVO.Common.System.Components.ComponentState mComponentState;
+
+      /// <summary>
+      /// State of the log manager component.
+      /// </summary>
+      public IXVEVO.Common.System.Components.ComponentState ComponentState
+      {
+         get { return mComponentState; }
+      }
+
+      /// <summary>
+      /// Started by the component manager.
+      /// </summary>
+      public void Start()
+      {
+         mComponentState = IXVEVO.Common.System.Components.ComponentState.Started;
+      }
+
+      /// <summary>
+      /// Stopped by the component manager.
+      /// </summary>
+      public void Stop()
+      {
+         mComponentState = IXVEVO.Common.System.Components.ComponentState.Stopped;
+      }
       #endregion
+
+      /// <summary>
+      /// Holds the single instance, created on first use.
+      /// </summary>
+      private static class DssLogManagerImpl
+      {
+         internal static readonly DssLogManager Instance = new DssLogManager();
+      }
    }
 }
