@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ServiceModel;
 using System.Threading;
-using System.Windows;
 using System.Windows.Input;
 using System.Windows.Threading;
 using IXVEVO.Common.System.Diagnostics;
@@ -11,7 +10,6 @@ using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.Web.Framework.DataAccess.Client;
 using IXVEVO.Dss.App.Web.Services;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Templates;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
 {
@@ -339,17 +337,14 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
             {
                 if (!string.IsNullOrEmpty(request.duplicateDeviceNetworkID))
                 {
-                    DuplicateDeviceIDEventArgs duplicate = new DuplicateDeviceIDEventArgs();
-                    duplicate.CurrentNetworkID = request.deviceNetworkID;
+                    DuplicateDeviceIDEventArgs duplicate = new DuplicateDeviceIDEventArgs(request.deviceNetworkID);
                     duplicate.DuplicateNetworkID = request.duplicateDeviceNetworkID;
                     duplicate.IsDeviceImport = mIsDeviceImport;
                     OnDuplicateDeviceID(duplicate);
                 }
                 else if (request.DeviceConnectResult == DeviceConnectResult.invalidCredentials)
                 {
-                    DeviceAdminCredentialsInvalidEventArgs credentials = new DeviceAdminCredentialsInvalidEventArgs();
-                    credentials.NetworkID = request.deviceNetworkID;
-                    credentials.Device = request.BoundDevice;
+                    DeviceAdminCredentialsInvalidEventArgs credentials = new DeviceAdminCredentialsInvalidEventArgs(request.deviceNetworkID, request.BoundDevice);
                     credentials.FirstTime = mFirstTimeAdminCredentials;
                     OnDeviceAdminCredentialsInvalid(credentials);
                 }

@@ -1,11 +1,5 @@
-using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Dss.App.Web.Services;
 using System.ServiceModel;
-using IXVEVO.Mfp.App.Web.Services.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel;
-using System.Security.Cryptography.X509Certificates;
-using System.ServiceModel.Channels;
-using IXVEVO.Common.System.Security;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
@@ -161,8 +155,12 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
             ChannelFactory<IDigitalSendingService> factory = defaultTimeout ? DigitalSendingServiceChannelFactoryDefaultTimeout : DigitalSendingServiceChannelFactory;
             lock (this)
             {
-                factory.Credentials.UserName.UserName = CredentialsProvider.Instance.UserName;
-                factory.Credentials.UserName.Password = CredentialsProvider.Instance.Password;
+                // The credentials can only be given before the factory opens its first channel.
+                if (factory.State == CommunicationState.Created)
+                {
+                    factory.Credentials.UserName.UserName = CredentialsProvider.Instance.UserName;
+                    factory.Credentials.UserName.Password = CredentialsProvider.Instance.Password;
+                }
                 m_Client = factory.CreateChannel();
             }
             return m_Client;

@@ -1,6 +1,4 @@
-using System;
 
-using IXVEVO.Common.System.Diagnostics;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {

@@ -2,13 +2,8 @@ using System;
 using System.ComponentModel;
 
 using IXVEVO.Common.System.Security;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.App.Web.Services;
-using IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data;
 
-using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.Types.DataDictionary;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Security
 {
