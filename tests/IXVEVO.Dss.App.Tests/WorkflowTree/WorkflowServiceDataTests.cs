@@ -1,6 +1,6 @@
 using System.IO;
 using System.Xml.Serialization;
-using IXVEVO.Mfp.App.Services.Oxp.Configuration;
+using IXVEVO.Mfp.Types;
 using IXVEVO.Mfp.App.Web.Services.Workflow.Data;
 using Xunit;
 

@@ -3,6 +3,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using IXVEVO.Mfp.App.Services.Oxp.Configuration;
+using IXVEVO.Mfp.Types;
 
 
 namespace IXVEVO.Mfp.App.Web.Services.Workflow.Data
