@@ -10,18 +10,9 @@ using System.Threading.Tasks;
 
 
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.DataModel;
-using System.Windows.Data;
 
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.App.Web.Services;
-using IXVEVO.Dss.App.Web.Services.Data;
-using IXVEVO.Common.System.Security;
 using System.Xml;
-using IXVEVO.Mfp.App.Web.Services.SystemConfiguration;
-using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Common.System;
 
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
@@ -368,6 +359,25 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         protected void OnDuplicateDeviceID(DuplicateDeviceIDEventArgs e)
         {
             DuplicateDeviceID?.Invoke(this, e);
+        }
+
+        /// <summary>
+        /// Has each of <paramref name="models"/> that is an IDataModel get its data (all, or only the dirty ones).
+        /// </summary>
+        protected static void GetOrSetDataOf(IEnumerable<DataModel> models, bool set)
+        {
+            foreach (DataModel dataModel in models)
+            {
+                IDataModel model = dataModel as IDataModel;
+                if (model != null && !set)
+                {
+                    model.GetData();
+                }
+                else if (model != null && dataModel.Dirty)
+                {
+                    model.SetData();
+                }
+            }
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using System.Windows;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -18,8 +17,6 @@ using IXVEVO.Mfp.App.Web.Services.DigitalSendServiceData.Gen.Data;
 using IXVEVO.Dss.App.Web.Services;
 using IXVEVO.Dss.App.Web.Framework;
 using System.Xml;
-using System.Net.NetworkInformation;
-using IXVEVO.Mfp.App.Web.Services.Framework;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
 {
@@ -597,23 +594,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
         {
             if (mIsNewGroup)
             {
-                DeviceGroup group = new DeviceGroup();
-                group.Name = mGroupName;
-                group.Devices = new Collection<string>();
-                if (mSelectedDeviceGroup == null)
-                {
-                    mDeviceRootGroup.Add(group);
-                }
-                else
-                {
-                    group.Parent = mSelectedDeviceGroup;
-                    if (mSelectedDeviceGroup.SubGroups == null)
-                    {
-                        mSelectedDeviceGroup.SubGroups = new DeviceGroupList();
-                        mSelectedDeviceGroup.SubGroups.GroupList = new ObservableCollection<DeviceGroup>();
-                    }
-                    mSelectedDeviceGroup.SubGroups.GroupList.Add(group);
-                }
+                DeviceGroupHelper.AddGroup(mDeviceRootGroup, mSelectedDeviceGroup, mGroupName);
             }
             else
             {
@@ -628,14 +609,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
         /// </summary>
         private void RemoveGroup()
         {
-            if (mSelectedDeviceGroup.Parent == null)
-            {
-                mDeviceRootGroup.Remove(mSelectedDeviceGroup);
-            }
-            else
-            {
-                mSelectedDeviceGroup.Parent.SubGroups.GroupList.Remove(mSelectedDeviceGroup);
-            }
+            DeviceGroupHelper.RemoveGroup(mDeviceRootGroup, mSelectedDeviceGroup);
             mSelectedDeviceGroup = null;
             SetData();
         }
