@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Mfp.App.Web.Services.SystemConfiguration.Data;
-using IXVEVO.Mfp.Pja.Types;
+using IXVEVO.Mfp.Pja.Framework;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Log
 {
