@@ -1,13 +1,4 @@
 using System.Text.RegularExpressions;
-using IXVEVO.Common.Net;
-using IXVEVO.Common.System.ConstraintEngine;
-using IXVEVO.Common.System.DataModel;
-using IXVEVO.Common.System.Net;
-using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Mfp.App.Web.Services.JetAdvantageDirectory;
-using IXVEVO.Mfp.Framework;
-using IXVEVO.Mfp.Types;
-using HostNameType = IXVEVO.Common.System.Net.HostNameType;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
 {

@@ -1,4 +1,4 @@
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication;
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Mfp.App.Services.AddressBook;
 
@@ -29,6 +29,15 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.AddressBookManager
         public IAddEditContactData DataSource
         {
             get { return mDataSource; }
+        }
+
+        /// <summary>
+        /// Takes the contact the dialog edits as the new data source.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            mDataSource = newSource as IAddEditContactData;
+            OnPropertyChanged("DataSource");
         }
     }
 }

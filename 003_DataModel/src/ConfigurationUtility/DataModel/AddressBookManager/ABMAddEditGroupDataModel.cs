@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Mfp.App.Services.AddressBook;
 
@@ -110,5 +111,15 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.AddressBookManager
         }
 
         #endregion Public Properties(bindings)
+
+        /// <summary>
+        /// Takes the group the dialog edits as the new data source; its name is kept as the original name.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            mDataSource = newSource as IAddEditGroupData;
+            mOriginalName = (mDataSource == null) ? "" : mDataSource.GroupName;
+            OnPropertyChanged("DataSource");
+        }
     }
 }

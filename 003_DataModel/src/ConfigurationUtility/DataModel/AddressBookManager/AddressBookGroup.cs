@@ -60,5 +60,24 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.AddressBookManager
             set { mContactList = value; }
         }
 
+        /// <summary>
+        /// Disposes the personal address books under this group and lets go of the contact list.
+        /// </summary>
+        public void Dispose()
+        {
+            if (mPersonalAddressBooks != null)
+            {
+                foreach (AddressBookGroup personalAddressBook in mPersonalAddressBooks)
+                {
+                    personalAddressBook.Dispose();
+                }
+                mPersonalAddressBooks.Clear();
+            }
+            if (mContactList != null)
+            {
+                mContactList.Clear();
+            }
+        }
+
     }
 }

@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Mfp.App.Services.AddressBook;
 using System.Windows.Controls;
-using IXVEVO.Dss.App.ConfigurationUtility.GUI;
 using IXVEVO.Common.Types.Internal;
 using System.Windows.Threading;
 using IXVEVO.Dss.App.Types;

@@ -18,5 +18,13 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.AddressBookManager
         /// </summary>
         private HPTrace helperLogger;
 
+        /// <summary>
+        /// Lets go of the logger; the helper holds nothing else.
+        /// </summary>
+        public void Dispose()
+        {
+            helperLogger = null;
+        }
+
     }
 }
