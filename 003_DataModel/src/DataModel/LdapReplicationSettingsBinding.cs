@@ -1,19 +1,13 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.GUI.Framework;
 using Media = System.Windows.Media;
 using IXVEVO.Mfp.App.Services.AddressBook;
-using IXVEVO.Mfp.App.Common.Configuration;
-using IXVEVO.Mfp.App.Services.ScanToNetwork;
 using System.Windows.Input;
 using IXVEVO.Mfp.App.Web.Services.Framework.Resource;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.Net;
-using IXVEVO.Mfp.App.Web.Services.Contacts;
-using IXVEVO.Mfp.App.Web.Services.Contacts.Data;
-using IXVEVO.Common.System.Windows;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
 {
@@ -346,5 +340,28 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
         }
 
         #endregion
+
+        /// <summary>
+        /// Takes the replication schedule as the new data source and keeps a copy of the binding as the loaded one.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            dataSource = newSource as ILdapReplicationSchedule;
+            loadedDataSource = dataSource;
+            loadedLdapReplicationSettingsBinding = (LdapReplicationSettingsBinding)Clone();
+            OnPropertyChanged("DataSource");
+        }
+
+        /// <summary>
+        /// Creates a copy of the binding with its own copy of the schedule's days.
+        /// </summary>
+        public object Clone()
+        {
+            LdapReplicationSettingsBinding clone = (LdapReplicationSettingsBinding)MemberwiseClone();
+            clone.daysOfWeek = (DayOfWeek[])daysOfWeek.Clone();
+            clone.isDayOfWeekChecked = (bool[])isDayOfWeekChecked.Clone();
+            clone.loadedLdapReplicationSettingsBinding = null;
+            return clone;
+        }
     }
 }

@@ -1,18 +1,12 @@
 using System.Windows;
 using System.Windows.Controls;
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.GUI.Framework;
 using Media = System.Windows.Media;
 using IXVEVO.Mfp.App.Services.AddressBook;
-using IXVEVO.Mfp.App.Common.Configuration;
-using IXVEVO.Mfp.App.Services.ScanToNetwork;
 using System.Windows.Input;
 using IXVEVO.Mfp.App.Web.Services.Framework.Resource;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.Net;
-using IXVEVO.Mfp.App.Web.Services.Contacts;
-using IXVEVO.Mfp.App.Web.Services.Contacts.Data;
-using IXVEVO.Common.System.Windows;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
 {
@@ -85,5 +79,16 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
         }
 
         #endregion Public Properties
+
+        /// <summary>
+        /// Takes the personal address book configuration as the new data source and keeps the
+        /// binding's current settings as the loaded ones.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            dataSource = newSource as IAddressBookConfiguration;
+            loadedPersonalAddressBookSettingsBinding = (PersonalAddressBookSettingsBindingDataPath)dataSourcePersonalAddressBookSettingsBinding.Clone();
+            OnPropertyChanged("DataSource");
+        }
     }
 }

@@ -1,18 +1,12 @@
 using System.Windows;
 using System.Windows.Controls;
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.GUI.Framework;
 using Media = System.Windows.Media;
 using IXVEVO.Mfp.App.Services.AddressBook;
-using IXVEVO.Mfp.App.Common.Configuration;
-using IXVEVO.Mfp.App.Services.ScanToNetwork;
 using System.Windows.Input;
 using IXVEVO.Mfp.App.Web.Services.Framework.Resource;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.Net;
-using IXVEVO.Mfp.App.Web.Services.Contacts;
-using IXVEVO.Mfp.App.Web.Services.Contacts.Data;
-using IXVEVO.Common.System.Windows;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
 {
@@ -360,5 +354,96 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
 
         #endregion Public Properties
 
+        /// <summary>
+        /// Takes the address book configuration as the new data source and keeps the binding's
+        /// current settings as the loaded ones.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            IAddressBookConfiguration source = newSource as IAddressBookConfiguration;
+            if (source != null)
+            {
+                DataSource = source;
+                loadedDataSource = source;
+            }
+            loadedAddressingSettingsBinding = (AddressSettingsBindingDataPath)dataSourceAddressingSettingsBinding.Clone();
+            OnPropertyChanged("DataSource");
+        }
+
+        /// <summary>
+        /// Stores the chosen LDAP authentication method; anonymous means the server needs no authentication.
+        /// </summary>
+        private void OnLdapAuthenticationMethodChanged(LdapAuthenticationMethod method)
+        {
+            dataSourceAddressingSettingsBinding.LdapAuthenticationMethod = method;
+            dataSourceAddressingSettingsBinding.IsServerDoesNotRequireAuthenticationChecked = (method == LdapAuthenticationMethod.Anonymous);
+            dataSourceAddressingSettingsBinding.IsServerDoesRequireAuthenticationChecked = (method != LdapAuthenticationMethod.Anonymous);
+            OnPropertyChanged("LdapAuthenticationMethod");
+            OnPropertyChanged("IsServerDoesNotRequireAuthenticationChecked");
+            OnPropertyChanged("IsServerDoesRequireAuthenticationChecked");
+        }
+
+        /// <summary>
+        /// Active Directory chosen: the contacts are read from the Active Directory attributes.
+        /// </summary>
+        private void OnUseActiveDirectoryChanged()
+        {
+            if (UseActiveDirectoryAttributes)
+            {
+                SetAttributes(activeDirectoryNameAttribute, activeDirectoryEmailAttribute, activeDirectoryFaxAttribute);
+                dataSourceAddressingSettingsBinding.UseExchangeAttributes = false;
+                dataSourceAddressingSettingsBinding.UseCustomAttributes = false;
+            }
+            OnAttributeChoiceChanged();
+        }
+
+        /// <summary>
+        /// Exchange chosen: the contacts are read from the Exchange attributes.
+        /// </summary>
+        private void OnUseExchangeChanged()
+        {
+            if (UseExchangeAttributes)
+            {
+                SetAttributes(exchangeNameAttribute, exchangeEmailAttribute, exchangeFaxAttribute);
+                dataSourceAddressingSettingsBinding.UseActiveDirectoryAttributes = false;
+                dataSourceAddressingSettingsBinding.UseCustomAttributes = false;
+            }
+            OnAttributeChoiceChanged();
+        }
+
+        /// <summary>
+        /// Custom attributes chosen: the attribute names stay as the user enters them.
+        /// </summary>
+        private void OnUseCustomChanged()
+        {
+            if (UseCustomAttributes)
+            {
+                dataSourceAddressingSettingsBinding.UseActiveDirectoryAttributes = false;
+                dataSourceAddressingSettingsBinding.UseExchangeAttributes = false;
+            }
+            OnAttributeChoiceChanged();
+        }
+
+        /// <summary>
+        /// Sets the directory attributes the contacts' names, e-mail addresses and fax numbers are read from.
+        /// </summary>
+        private void SetAttributes(string nameAttribute, string emailAttribute, string faxAttribute)
+        {
+            dataSource.EmailAttributes.Name = nameAttribute;
+            dataSource.EmailAttributes.Email = emailAttribute;
+            dataSource.FaxAttributes.Name = nameAttribute;
+            dataSource.FaxAttributes.Fax = faxAttribute;
+        }
+
+        /// <summary>
+        /// Tells the view that the attribute choice and the attributes changed.
+        /// </summary>
+        private void OnAttributeChoiceChanged()
+        {
+            OnPropertyChanged("UseActiveDirectoryAttributes");
+            OnPropertyChanged("UseExchangeAttributes");
+            OnPropertyChanged("UseCustomAttributes");
+            OnPropertyChanged("DataSource");
+        }
     }
 }
