@@ -7,7 +7,6 @@ namespace IXVEVO.Dss.App.Types
 	using System.CodeDom.Compiler;
 	using IXVEVO.Common.System.DataModel.Classification;
 	using IXVEVO.Common.System.DataModel;
-	using IXVEVO.Common.System.DataModel.PersistProvider;
 
 
 	/// <summary>

@@ -4,7 +4,6 @@ namespace IXVEVO.Dss.App.Types.Fax
     using System.Collections.Generic;
     using System.Xml.Serialization;
     using IXVEVO.Mfp.App.Web.Services.Fax;
-    using IXVEVO.Mfp.App.Web.Services.Fax.Analog.Data;
     using IXVEVO.Mfp.Pja.Jobs.ReceiveFax;
     using IXVEVO.Mfp.Pja.Jobs.SendFax;
     using IXVEVO.Common.System.Net.Mail;

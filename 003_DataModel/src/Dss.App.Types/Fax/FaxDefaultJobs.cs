@@ -3,7 +3,6 @@ namespace IXVEVO.Dss.App.Types.Fax
     using System;
     using System.Xml.Serialization;
     using IXVEVO.Mfp.App.Web.Services.Fax;
-    using IXVEVO.Mfp.App.Web.Services.Fax.Analog.Data;
     using IXVEVO.Mfp.Pja.Jobs.ReceiveFax;
     using IXVEVO.Mfp.Pja.Jobs.SendFax;
 

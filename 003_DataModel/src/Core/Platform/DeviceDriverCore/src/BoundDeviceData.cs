@@ -12,9 +12,7 @@ namespace IXVEVO.Dss.App.Web.Services
     using IXVEVO.Mfp.App.Web.Services.Framework.DataDomains;
     using IXVEVO.Mfp.App.Web.Services.Framework.DataDomains.Security;
     using IXVEVO.Mfp.App.Web.Services.Framework.Security;
-    using IXVEVO.Mfp.Security;
     using System.ServiceModel.Security;
-    using IXVEVO.Dss.App.Web.FrameworkExtensions;
 
     [Serializable]
     [XmlRoot(Namespace = "http://www.hp.com/schemas/imaging/con/service/digitalsending/2009/03/11")]

@@ -6,7 +6,6 @@ namespace IXVEVO.Dss.App.Web.Services
     using System.Xml.Serialization;
 
     using IXVEVO.Dss.App.ServerSettings;
-    using IXVEVO.Dss.App.Web.FrameworkExtensions;
     using IXVEVO.Mfp.App.Framework;
     using IXVEVO.Mfp.App.Web.Services.Framework;
     using System.ServiceModel.Security;

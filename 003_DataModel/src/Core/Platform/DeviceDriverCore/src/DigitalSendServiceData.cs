@@ -4,7 +4,6 @@ namespace IXVEVO.Dss.App.Web.Services
     using System.Collections.Generic;
     using System.Xml;
     using System.Xml.Serialization;
-    using IXVEVO.Common.Security.Crypto.DataSettings;
     using IXVEVO.Dss.App.ServerSettings;
     using IXVEVO.Dss.App.Types;
     using IXVEVO.Dss.App.Web.Services.Data;
@@ -12,12 +11,8 @@ namespace IXVEVO.Dss.App.Web.Services
     using IXVEVO.Mfp.App.Web.Services.Framework;
     using IXVEVO.Mfp.App.Web.Services.Framework.DataDomains.Security;
     using IXVEVO.Mfp.App.Web.Services.Framework.Security;
-    using IXVEVO.Mfp.App.Web.Services.Security;
-    using IXVEVO.Mfp.App.Web.Services.Security.Credentials;
     
-using IXVEVO.Mfp.Security;
     using System.ServiceModel.Security;
-    using IXVEVO.Dss.App.Web.FrameworkExtensions;
 
 
     [Serializable]

@@ -1,5 +1,5 @@
-using HP.Common.System.DataModel;
-using HP.Common.System.DataModel.Classification;
+using IXVEVO.Common.System.DataModel;
+using IXVEVO.Common.System.DataModel.Classification;
 using System.Runtime.Serialization;
 
 namespace IXVEVO.Dss.App.ServerSettings
@@ -15,7 +15,7 @@ namespace IXVEVO.Dss.App.ServerSettings
         IXVEVO.Dss.App.Types.BoundDevice Device { get; set;}
 
         [DataMember]
-        HP.Common.System.Security.ISimpleCredential DeviceAdminCredentials { get; set; }
+        IXVEVO.Common.System.Security.ISimpleCredential DeviceAdminCredentials { get; set; }
 
         [DataMember]
         IXVEVO.Dss.App.Types.INetworkInterfaceCards NICCollection { get; set; }
