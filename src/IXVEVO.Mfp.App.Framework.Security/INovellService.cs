@@ -1,0 +1,9 @@
+namespace IXVEVO.Mfp.App.Framework.Security
+{
+    /// <summary>
+    /// Configuration of the Novell NDS authentication agent.
+    /// </summary>
+    public interface INovellService : ICommonAgentSettings
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace IXVEVO.Mfp.App.Web.Services.NovellNdsAuthenticationAgent.Data
+{
+    /// <summary>
+    /// The service data of the device's Novell NDS authentication agent service (what a backup holds of it).
+    /// No line of the code base reads a member of it: the Configuration Utility only holds it.
+    /// </summary>
+    public class NovellNdsAuthenticationAgentServiceData
+    {
+    }
+}
