@@ -1,3 +1,5 @@
+using IXVEVO.Common.System.Security;
+
 namespace IXVEVO.Common.System.Net.Mail
 {
     /// <summary>
@@ -5,5 +7,14 @@ namespace IXVEVO.Common.System.Net.Mail
     /// </summary>
     public interface ISmtpServer
     {
+        /// <summary>
+        /// Gets what the server is used for and in which order.
+        /// </summary>
+        ISmtpServerUsageSettings UsageSettings { get; }
+
+        /// <summary>
+        /// Gets the account the device signs in to the server with (null when the server needs none).
+        /// </summary>
+        ISimpleCredential Credentials { get; }
     }
 }

@@ -5,5 +5,14 @@ namespace IXVEVO.Common.System.Security
     /// </summary>
     public interface ISimpleCredential
     {
+        /// <summary>
+        /// Gets or sets the user name.
+        /// </summary>
+        string UserName { get; set; }
+
+        /// <summary>
+        /// Gets or sets the password.
+        /// </summary>
+        PasswordString Password { get; set; }
     }
 }

@@ -2,10 +2,7 @@ using System.Collections.Generic;
 using System.Windows.Data;
 using IXVEVO.Common.System.ConstraintEngine;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Dss.App.Services.Framework;
-using IXVEVO.Dss.App.Services.Framework.Entities;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Mfp.App.Framework.DataModels;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
@@ -64,5 +61,33 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 
         private List<IConflictMonitor> _conflictMonitors;
         public List<IConflictMonitor> ConflictMonitors { get { return _conflictMonitors; } }
+
+        /// <summary>
+        /// Creates a helper that monitors no binding and no conflict monitor yet.
+        /// </summary>
+        public DataModelConflictHelper()
+        {
+            _trace = new HPTrace(HPTrace.ConfigurationUtility, "DataModelConflictHelper");
+            _monitoredBindingExpressions = new Dictionary<string, BindingExpressionBase>();
+            _conflictMonitors = new List<IConflictMonitor>();
+        }
+
+        /// <summary>
+        /// True when one of the monitored bindings holds a validation error.
+        /// </summary>
+        public bool ContainsErrorConflict
+        {
+            get
+            {
+                foreach (BindingExpressionBase expression in _monitoredBindingExpressions.Values)
+                {
+                    if (expression.HasError)
+                    {
+                        return true;
+                    }
+                }
+                return false;
+            }
+        }
     }
 }

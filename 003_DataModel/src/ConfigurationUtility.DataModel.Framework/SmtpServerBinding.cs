@@ -4,8 +4,8 @@ using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System.Net.Mail;
 using IXVEVO.Common.Types.Internal;
 using System.Runtime.CompilerServices;
-using IXVEVO.Mfp.App.Framework.DataModels;
 using IXVEVO.Common.System.Diagnostics;
+using IXVEVO.Common.System.DataModel;
 
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
@@ -28,6 +28,34 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         {
             get;
             set;
+        }
+
+        /// <summary>
+        /// Copies the usage settings (the loaded copy the binding's Dirty compares with).
+        /// </summary>
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
+
+        /// <summary>
+        /// Two usage settings are equal when they allow the same usages.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            SmtpServerUsageSettings other = obj as SmtpServerUsageSettings;
+            return other != null
+                && AllowEmailSmtpUsage == other.AllowEmailSmtpUsage
+                && AllowInternetFaxSmtpUsage == other.AllowInternetFaxSmtpUsage
+                && AllowAlertSmtpUsage == other.AllowAlertSmtpUsage;
+        }
+
+        /// <summary>
+        /// Hash of the allowed usages.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return (AllowEmailSmtpUsage ? 1 : 0) | (AllowInternetFaxSmtpUsage ? 2 : 0) | (AllowAlertSmtpUsage ? 4 : 0);
         }
     }
 
@@ -165,5 +193,17 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         private static string[] ValidEntryConstraintNames;
 
         private HPTrace TraceLog;
+
+        /// <summary>
+        /// Takes the SMTP server as the new data source; it is also the loaded server, and the current usage
+        /// settings are kept as the loaded ones.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            _dataSource = newSource as ISmtpServer;
+            _loadedDataSource = _dataSource;
+            _smtpServerUsageBindingsLoadedDataSource = (_smtpServerUsageBindingsDataSource == null) ? null : (SmtpServerUsageSettings)_smtpServerUsageBindingsDataSource.Clone();
+            OnPropertyChanged("DataSource");
+        }
     }
 }

@@ -4,6 +4,7 @@ using System.Net.Mime;
 
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System.Net.Mail;
+using IXVEVO.Dss.App.Web.Services;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.Web.Services.Email;
 
@@ -54,7 +55,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         /// <summary>
         /// Gets a storage container for items holding the results of find SMTP servers.
         /// </summary>
-        public List<ISmtpServer> FoundSmtpServers { get; }
+        public List<ISmtpServer> FoundSmtpServers { get { return _foundSmtpServers; } }
     }
 
     /// <summary>
@@ -81,8 +82,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         /// </summary>
         public event EventHandler<FindSmtpServersCompleteEventArgs> FindComplete;
 
-        public SmtpServerBinding SmtpServerBinding { get; }
-        public IConflictMonitor SmtpServerConflictMonitor { get; }
+        public SmtpServerBinding SmtpServerBinding { get { return _smtpServerBinding; } }
+        public IConflictMonitor SmtpServerConflictMonitor { get { return _smtpServerConflictMonitor; } }
 
         public override Boolean Dirty
         {
@@ -100,7 +101,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
             set
             {
                 _testAddress = value;
-                NotifyPropertyChanged("TestAddress");
+                OnPropertyChanged("TestAddress");
             }
         }
     }

@@ -13,8 +13,6 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
     using IXVEVO.Dss.App.Web.Services;
     using IXVEVO.Dss.App.Web.Services.Data;
 
-    using IXVEVO.Mfp.App.Web.Services.SystemConfiguration.Enumeration;
-    using IXVEVO.Mfp.App.Web.Services.SystemConfiguration.Transfer;
     using IXVEVO.Mfp.App.Web.Services.SystemConfiguration.Data;
 
     using IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data;
@@ -99,20 +97,61 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         /// </summary>
         public event EventHandler SmtpServerListChanged;
 
-        public ObservableCollection<SmtpServerDataModel> EmailSmtpServerCollection { get; }
-        public ObservableCollection<SmtpServerDataModel> InternetFaxSmtpServerCollection { get; }
-        public ObservableCollection<SmtpServerDataModel> AnalogFaxSmtpServerCollection { get; }
+        /// <summary>
+        /// The names of the SMTP servers found on the network, offered to the user to choose from.
+        /// </summary>
+        internal ObservableCollection<String> _findSmtpServersList;
+
+        public ObservableCollection<SmtpServerDataModel> EmailSmtpServerCollection { get { return emailSmtpServerCollection; } }
+        public ObservableCollection<SmtpServerDataModel> InternetFaxSmtpServerCollection { get { return internetFaxSmtpServerCollection; } }
+        public ObservableCollection<SmtpServerDataModel> AnalogFaxSmtpServerCollection { get { return analogFaxSmtpServerCollection; } }
 
         /// <summary>
         /// Gets the collection of SmptServers that is the aggregation of
         /// the SmtpServers collection and the loaded function specific SmtpServers collections.
         /// </summary>
-        public Dictionary<String, SmtpServerDataModel> AggregateSmtpServers { get; }
+        public Dictionary<String, SmtpServerDataModel> AggregateSmtpServers { get { return aggregatedSmtpServers; } }
 
-        public Boolean IsDeviceSmtpServerList { get; }
+        public Boolean IsDeviceSmtpServerList { get { return !thisInstanceIsService; } }
         /// <summary>
         /// The most recent gateway sent by Save().
         /// </summary>
         public String LastSetSmtpGateway { get; private set; }
+
+        /// <summary>
+        /// Creates the empty SMTP server lists of the DSS service.
+        /// </summary>
+        public SmtpServerLists()
+        {
+            trace = new HPTrace(HPTrace.ConfigurationUtility, "SmtpServerLists");
+            thisInstanceIsService = true;
+            aggregatedSmtpServers = new Dictionary<String, SmtpServerDataModel>();
+            loadedSmtpServers = new Dictionary<String, ISmtpServer>();
+            emailSmtpServerCollection = new ObservableCollection<SmtpServerDataModel>();
+            internetFaxSmtpServerCollection = new ObservableCollection<SmtpServerDataModel>();
+            analogFaxSmtpServerCollection = new ObservableCollection<SmtpServerDataModel>();
+            addedSmtpServers = new Dictionary<String, ISmtpServer>();
+            modifiedSmtpServers = new Dictionary<String, ISmtpServer>();
+            removedSmtpServers = new Dictionary<String, ISmtpServer>();
+            _findSmtpServersList = new ObservableCollection<String>();
+            webServiceHelper = new WebServiceHelper();
+        }
+
+        /// <summary>
+        /// Closes the web-service channels and lets go of the servers.
+        /// </summary>
+        public void Dispose()
+        {
+            if (webServiceHelper != null)
+            {
+                webServiceHelper.Dispose();
+                webServiceHelper = null;
+            }
+            aggregatedSmtpServers.Clear();
+            loadedSmtpServers.Clear();
+            addedSmtpServers.Clear();
+            modifiedSmtpServers.Clear();
+            removedSmtpServers.Clear();
+        }
     }
 }
