@@ -7,32 +7,35 @@ namespace IXVEVO.Mfp.App.Services.AddressBook
 	/// </summary>
 	public class DirectoryServiceConfiguration : IAddressBookConfiguration
 	{
-		private readonly EmailAttributes emailAttributes = new EmailAttributes();
-		private readonly FaxAttributes faxAttributes = new FaxAttributes();
-		private readonly DomainCredential authenticationCredentials = new DomainCredential();
+		private EmailAttributes emailAttributes = new EmailAttributes();
+		private FaxAttributes faxAttributes = new FaxAttributes();
+		private DomainCredential authenticationCredentials = new DomainCredential();
 
 		/// <summary>
-		/// Gets the directory attributes read for e-mail contacts.
+		/// Gets or sets the directory attributes read for e-mail contacts.
 		/// </summary>
 		public EmailAttributes EmailAttributes
 		{
 			get { return emailAttributes; }
+			set { emailAttributes = value; }
 		}
 
 		/// <summary>
-		/// Gets the directory attributes read for fax contacts.
+		/// Gets or sets the directory attributes read for fax contacts.
 		/// </summary>
 		public FaxAttributes FaxAttributes
 		{
 			get { return faxAttributes; }
+			set { faxAttributes = value; }
 		}
 
 		/// <summary>
-		/// Gets the credentials used to bind to the directory.
+		/// Gets or sets the credentials used to bind to the directory.
 		/// </summary>
 		public DomainCredential AuthenticationCredentials
 		{
 			get { return authenticationCredentials; }
+			set { authenticationCredentials = value; }
 		}
 	}
 }

@@ -6,37 +6,24 @@ using System.Windows.Controls;
 using System.Windows;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing;
-using IXVEVO.Dss.App.ConfigurationUtility.GUI.Framework;
-using IXVEVO.Dss.Device.Pkm;
-using IXVEVO.Dss.Device.Pkm.DeviceCapability;
-using IXVEVO.Dss.Device.Pkm.Models;
-using IXVEVO.Dss.Device.Pkm.DeviceProfile;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.Device.Pkm.Utility;
 using IXVEVO.Common.System.Diagnostics;
 using System.Windows.Controls.Primitives;
 using System.Collections.ObjectModel;
 using System.DirectoryServices;
 using System.Windows.Media.Animation;
 using IXVEVO.Mfp.App.Services.AddressBook;
-using IXVEVO.Mfp.App.Common.Configuration;
 using System.Windows.Threading;
 using System.ServiceModel;
 using IXVEVO.Common.Types.Internal;
-using IXVEVO.Mfp.App.Web.Services.Framework.Addressing;
+using IXVEVO.Dss.App.Web.Framework.DataAccess.Client;
 using IXVEVO.Mfp.App.Web.Services.Framework.Messages;
 using IXVEVO.Common.System.Configuration;
 using IXVEVO.Mfp.App.Web.Services.LdapAddressing.Data;
 using System.ComponentModel.Composition;
 using IXVEVO.Common.System.Net;
-using IXVEVO.Mfp.App.Services.PersonalAddressBook;
 using IXVEVO.Dss.Privileged.DirectoryServices;
-using IXVEVO.Dss.Privileged.ManagementDataAccess;
-using IXVEVO.Dss.Privileged.ManagementDataAccess.ManagementObjectTypes;
 using IXVEVO.Mfp.App.Web.Services.PersonalAddressBook.Data;
-using IXVEVO.Common.System.Repository;
-using IXVEVO.Common.System.Windows;
-using IXVEVO.Mfp.App.Framework.DataAccess;
 using IXVEVO.Mfp.App.Services.Contacts;
 using IXVEVO.Mfp.App.Web.Services.LdapAddressing;
 using IXVEVO.Mfp.App.Web.Services.PersonalAddressBook;
@@ -103,6 +90,87 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
         protected abstract void SaveConfiguration();
         protected abstract void WebServicesDataSet();
         protected abstract EndpointAddress CreateEndpointAddress(string uri);
+
+        /// <summary>
+        /// Fetches the LDAP addressing and the personal address book settings (on a worker task) and hands them
+        /// to the bindings (WebServicesDataSet, on the dispatcher thread).
+        /// </summary>
+        public void GetData()
+        {
+            RunGetData(() =>
+            {
+                LdapAddressingServiceData = CallGetLdapAddressingServiceData();
+                PersonalAddressBookServiceData = CallGetPersonalAddressBookServiceData();
+            }, WebServicesDataSet);
+        }
+
+        /// <summary>
+        /// Sends the settings changed in the bindings back to the services.
+        /// </summary>
+        public void SetData()
+        {
+            RunSetData(SaveConfiguration);
+        }
+
+        /// <summary>
+        /// Reads the settings resource <paramref name="resourceUri"/> of the service at <paramref name="address"/>
+        /// (null when the service has none).
+        /// </summary>
+        protected T GetServiceResource<T>(EndpointAddress address, string resourceUri) where T : class
+        {
+            XmlElement element = WebServiceHelper.GetResource(address, resourceUri);
+            return element == null ? null : FromXml<T>(element);
+        }
+
+        /// <summary>
+        /// Writes <paramref name="value"/> to the settings resource <paramref name="resourceUri"/> of the service at
+        /// <paramref name="address"/> (nothing when there is no value).
+        /// </summary>
+        protected void PutServiceResource<T>(EndpointAddress address, string resourceUri, T value) where T : class
+        {
+            if (value != null)
+            {
+                WebServiceHelper.PutResource(address, resourceUri, ToXml(value));
+            }
+        }
+
+        /// <summary>
+        /// The fetched settings become the current configurations and the data sources of the bindings.
+        /// </summary>
+        protected void SetBindingDataSources()
+        {
+            CurrentAddressBookConfiguration = LdapAddressingServiceData;
+            CurrentPersonalAddressBookConfiguration = PersonalAddressBookServiceData;
+            if (LdapAddressingServiceData != null)
+            {
+                AddressingSettingsBinding.DataSource = LdapAddressingServiceData;
+            }
+            if (PersonalAddressBookServiceData != null)
+            {
+                PersonalAddressBookSettingsBinding.DataSource = PersonalAddressBookServiceData;
+            }
+            OnPropertyChanged("AddressingSettingsBinding");
+            OnPropertyChanged("PersonalAddressBookSettingsBinding");
+        }
+
+        /// <summary>
+        /// Copies the attributes and the credentials edited in the addressing binding into the LDAP addressing
+        /// settings to send (the personal address book binding edits its settings in place).
+        /// </summary>
+        protected void TakeAddressingSettings()
+        {
+            if (LdapAddressingServiceData == null)
+            {
+                return;
+            }
+            IAddressBookConfiguration edited = AddressingSettingsBinding.DataSource;
+            LdapAddressingServiceData.EmailAttributes.Name = edited.EmailAttributes.Name;
+            LdapAddressingServiceData.EmailAttributes.Email = edited.EmailAttributes.Email;
+            LdapAddressingServiceData.FaxAttributes.Name = edited.FaxAttributes.Name;
+            LdapAddressingServiceData.FaxAttributes.Fax = edited.FaxAttributes.Fax;
+            LdapAddressingServiceData.AuthenticationCredentials.UserName = AddressingSettingsBinding.UserName;
+            LdapAddressingServiceData.AuthenticationCredentials.Domain = AddressingSettingsBinding.Domain;
+        }
 
         protected LdapAddressingServiceData LdapAddressingServiceData
         {

@@ -1,13 +1,12 @@
 using System.Collections.Generic;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Mfp.App.Services.AddressBook;
-using IXVEVO.Mfp.App.Common.Configuration;
 using System.Windows.Controls;
 using System.Windows;
 using IXVEVO.Common.Types.Internal;
 using System.ServiceModel;
 using IXVEVO.Mfp.App.Web.Services.LdapAddressing.Data;
-using IXVEVO.Mfp.App.Web.Services.Framework.Addressing;
+using IXVEVO.Mfp.App.Web.Services.Framework.Resource;
 using System.Windows.Media.Animation;
 using IXVEVO.Mfp.App.Web.Services.Framework.Messages;
 using IXVEVO.Dss.App.Types;
@@ -15,14 +14,8 @@ using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System.Net;
 using System.DirectoryServices;
 using IXVEVO.Mfp.App.Web.Services.PersonalAddressBook.Data;
-using IXVEVO.Mfp.App.Services.PersonalAddressBook;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing;
-using IXVEVO.Dss.Privileged.DirectoryServices;
-using IXVEVO.Dss.Privileged.ManagementDataAccess;
-using IXVEVO.Dss.Privileged.ManagementDataAccess.ManagementObjectTypes;
 using System.Windows.Threading;
-using IXVEVO.Dss.App.ConfigurationUtility.GUI.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.GUI.AbstractControls;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
 {
@@ -34,7 +27,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
     {
         #region Member Variables
         private BoundDevice mDevice = null;
-        private DeviceType mDeviceType = null;
+        private DeviceType? mDeviceType = null;
         private EndpointAddress ldapAddressingEndpointAddress = null;
         private EndpointAddress personalAddressBookEndpointAddress = null;
         bool mIsCondor = true;
@@ -102,5 +95,61 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
         }
 
         #endregion Public Properties
+
+        #region Web Services
+
+        /// <summary>
+        /// The address of the device's web services (its first endpoint reference).
+        /// </summary>
+        private string DeviceServiceAddress
+        {
+            get { return mDevice.EndpointReferences[0].Address.Value; }
+        }
+
+        protected override EndpointAddress CreateEndpointAddress(string uri)
+        {
+            return new EndpointAddress(uri);
+        }
+
+        /// <summary>
+        /// Reads the LDAP addressing settings of the device.
+        /// </summary>
+        protected override LdapAddressingServiceData CallGetLdapAddressingServiceData()
+        {
+            if (ldapAddressingEndpointAddress == null)
+            {
+                ldapAddressingEndpointAddress = CreateEndpointAddress(DeviceServiceAddress);
+            }
+            return GetServiceResource<LdapAddressingServiceData>(ldapAddressingEndpointAddress, ResourceUriConstants.LDAPAddressingService);
+        }
+
+        /// <summary>
+        /// Reads the personal address book settings of the device.
+        /// </summary>
+        protected override PersonalAddressBookServiceData CallGetPersonalAddressBookServiceData()
+        {
+            if (personalAddressBookEndpointAddress == null)
+            {
+                personalAddressBookEndpointAddress = CreateEndpointAddress(DeviceServiceAddress);
+            }
+            return GetServiceResource<PersonalAddressBookServiceData>(personalAddressBookEndpointAddress, ResourceUriConstants.PersonalAddressBookService);
+        }
+
+        protected override void WebServicesDataSet()
+        {
+            SetBindingDataSources();
+        }
+
+        /// <summary>
+        /// Sends the edited LDAP addressing and personal address book settings to the device.
+        /// </summary>
+        protected override void SaveConfiguration()
+        {
+            TakeAddressingSettings();
+            PutServiceResource(ldapAddressingEndpointAddress, ResourceUriConstants.LDAPAddressingService, LdapAddressingServiceData);
+            PutServiceResource(personalAddressBookEndpointAddress, ResourceUriConstants.PersonalAddressBookService, PersonalAddressBookServiceData);
+        }
+
+        #endregion Web Services
     }
 }

@@ -3,16 +3,14 @@ using System.ServiceModel;
 using System.Windows.Controls;
 using System.Windows;
 using IXVEVO.Mfp.App.Web.Services.LdapAddressing.Data;
-using IXVEVO.Mfp.App.Web.Services.Framework.Addressing;
+using IXVEVO.Mfp.App.Web.Services.PersonalAddressBook.Data;
+using IXVEVO.Mfp.App.Web.Services.Framework.Resource;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Common.Types.Internal;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Mfp.App.Web.Services.Framework.Messages;
 using IXVEVO.Mfp.App.Services.AddressBook;
-using IXVEVO.Mfp.App.Services.PersonalAddressBook;
 using System.Windows.Threading;
-using IXVEVO.Dss.App.ConfigurationUtility.GUI.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.GUI.AbstractControls;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
 {
@@ -102,5 +100,63 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
             get { return mLastLdapReplicationStatus; }
             set { mLastLdapReplicationStatus = value; }
         }
+
+        #region Web Services
+
+        protected override EndpointAddress CreateEndpointAddress(string uri)
+        {
+            return new EndpointAddress(uri);
+        }
+
+        /// <summary>
+        /// Reads the LDAP addressing settings and the LDAP replication schedule of the DSS.
+        /// </summary>
+        protected override LdapAddressingServiceData CallGetLdapAddressingServiceData()
+        {
+            ldapAddressingServiceAddress = DigitalSendingServiceProxy.ServiceAddress;
+            EndpointAddress address = CreateEndpointAddress(ldapAddressingServiceAddress);
+            CurrentLdapReplicationScheduleConfiguration = GetServiceResource<LdapReplicationSchedule>(address, ResourceUriConstants.LDAPAddressingServiceLDAPReplicationSchedule);
+            return GetServiceResource<LdapAddressingServiceData>(address, ResourceUriConstants.LDAPAddressingService);
+        }
+
+        /// <summary>
+        /// Reads the personal address book settings of the DSS.
+        /// </summary>
+        protected override PersonalAddressBookServiceData CallGetPersonalAddressBookServiceData()
+        {
+            personalAddressBookServiceAddress = DigitalSendingServiceProxy.ServiceAddress;
+            return GetServiceResource<PersonalAddressBookServiceData>(CreateEndpointAddress(personalAddressBookServiceAddress), ResourceUriConstants.PersonalAddressBookService);
+        }
+
+        /// <summary>
+        /// Hands the fetched settings and the replication schedule to the bindings.
+        /// </summary>
+        protected override void WebServicesDataSet()
+        {
+            SetBindingDataSources();
+            if (LdapReplicationSettingsBinding == null)
+            {
+                LdapReplicationSettingsBinding = new LdapReplicationSettingsBinding();
+            }
+            if (CurrentLdapReplicationScheduleConfiguration != null)
+            {
+                LdapReplicationSettingsBinding.DataSource = CurrentLdapReplicationScheduleConfiguration;
+            }
+            OnPropertyChanged("LdapReplicationSettingsBinding");
+        }
+
+        /// <summary>
+        /// Sends the edited LDAP addressing and personal address book settings and the replication schedule to the DSS.
+        /// </summary>
+        protected override void SaveConfiguration()
+        {
+            TakeAddressingSettings();
+            EndpointAddress ldapAddress = CreateEndpointAddress(ldapAddressingServiceAddress);
+            PutServiceResource(ldapAddress, ResourceUriConstants.LDAPAddressingService, LdapAddressingServiceData);
+            PutServiceResource(ldapAddress, ResourceUriConstants.LDAPAddressingServiceLDAPReplicationSchedule, LdapReplicationSettingsBinding.DataSource as LdapReplicationSchedule);
+            PutServiceResource(CreateEndpointAddress(personalAddressBookServiceAddress), ResourceUriConstants.PersonalAddressBookService, PersonalAddressBookServiceData);
+        }
+
+        #endregion Web Services
     }
 }
