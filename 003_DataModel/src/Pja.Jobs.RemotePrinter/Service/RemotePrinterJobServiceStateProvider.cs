@@ -3,11 +3,8 @@ namespace IXVEVO.Dss.Pja.Jobs.RemotePrinter
     using System;
     using IXVEVO.Common.System.State;
     using IXVEVO.Common.System.Components;
-    using IXVEVO.Common.System.Storage;
     using IXVEVO.Common.System.DataModel;
     using IXVEVO.Mfp.Pja.Jobs.DigitalSend;
-    using IXVEVO.Mfp.Pja.Types;
-    using IXVEVO.Mfp.Pja.Jobs.Administration;
 
     /// <summary>
     /// The states of the remote printer job service that are made available to UI clients.
@@ -21,7 +18,25 @@ namespace IXVEVO.Dss.Pja.Jobs.RemotePrinter
         /// </summary>
         public static RemotePrinterJobServiceStateProvider Instance
         {
-            get;
+            get { return sInstance; }
+        }
+
+        private static RemotePrinterJobServiceStateProvider sInstance;
+
+        /// <summary>
+        /// Started by the component manager: this instance becomes the provider's singleton instance.
+        /// </summary>
+        public void Start()
+        {
+            sInstance = this;
+        }
+
+        /// <summary>
+        /// Stopped by the component manager: the singleton instance is released.
+        /// </summary>
+        public void Stop()
+        {
+            sInstance = null;
         }
         #endregion
 
@@ -32,7 +47,7 @@ namespace IXVEVO.Dss.Pja.Jobs.RemotePrinter
         public static string ProviderName
         {
             get;
-        }
+        } = typeof(RemotePrinterJobServiceStateProvider).Name;
         #endregion
     }
 }
