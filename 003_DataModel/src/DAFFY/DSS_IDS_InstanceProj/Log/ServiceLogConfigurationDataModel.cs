@@ -11,14 +11,10 @@ using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System.DataModel;
 using IXVEVO.Common.System.ConstraintEngine.Types;
 using IXVEVO.Common.System.ConstraintEngine;
-using IXVEVO.Common.System.Device;
 
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.Web.Framework;
 using IXVEVO.Dss.App.Web.Services.Data;
-using IXVEVO.Dss.App.Web.Services.Framework;
-using IXVEVO.Dss.App.Web.Services.KeyService.Data;
-using IXVEVO.Dss.App.Web.Services.SystemConfiguration;
 
 
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
