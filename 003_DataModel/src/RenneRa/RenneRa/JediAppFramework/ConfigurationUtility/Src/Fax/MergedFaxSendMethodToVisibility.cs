@@ -1,14 +1,6 @@
 using System.Windows;
-using System.Windows.Controls;
 using System.Windows.Data;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.Properties;
-using IXVEVO.Dss.App.Helpers;
-using IXVEVO.Dss.App.Types;
-using IXVEVO.Mfp.Pja.Jobs.SendFax;
-using IXVEVO.Mfp.Support;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Jedi.Fax;
-using IXVEVO.Mfp.Types;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 {
