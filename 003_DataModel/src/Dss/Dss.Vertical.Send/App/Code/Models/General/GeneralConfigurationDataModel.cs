@@ -1,23 +1,11 @@
 using System;
 
-using IXVEVO.Common.Types.DataDictionary;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.Net.Sockets;
-using IXVEVO.Common.System.Net;
-using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Mfp.App.Framework.util;
 using IXVEVO.Mfp.App.Web.Services.SystemConfiguration.Data;
-using IXVEVO.Mfp.Framework;
-using IXVEVO.Mfp.Pja.Types;
-using IXVEVO.Mfp.Types;
-using IXVEVO.Mfp.App.Web.Services.SystemConfiguration.Enumeration;
-
-using System.Windows;
-using System.ServiceModel;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.General
 {
-    public class GeneralConfigurationDataModel : DataModel.Framework.DataModel, DataModel.Framework.IDataModel
+    public abstract class GeneralConfigurationDataModel : DataModel.Framework.DataModel, DataModel.Framework.IDataModel
     {
         protected HPTrace _trace;
         private String _dssNetworkId;
@@ -26,13 +14,51 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.General
         protected ConfigurationProviderSettingsData _configurationProviderSettingsData;
 
         private AdminSettingsBinding _adminSettingsBinding;
-        public ConfigurationProviderSettingsData ConfigurationProviderSettingsData { get; }
+        /// <summary>
+        /// Creates the General tab model with its administrator settings binding.
+        /// </summary>
+        protected GeneralConfigurationDataModel()
+        {
+            _trace = new HPTrace(HPTrace.ConfigurationUtility, GetType().Name);
+            _adminSettingsBinding = new AdminSettingsBinding();
+            _adminSettingsBinding.Parent = this;
+        }
 
-        public AdminSettingsBinding AdminSettingsBinding { get; }
+        public ConfigurationProviderSettingsData ConfigurationProviderSettingsData { get { return _configurationProviderSettingsData; } }
 
+        public AdminSettingsBinding AdminSettingsBinding { get { return _adminSettingsBinding; } }
+
+        /// <summary>
+        /// Dirty when the administrator settings or the configuration provider differ from the loaded ones.
+        /// </summary>
         public override Boolean Dirty
         {
-            get;
+            get
+            {
+                return _adminSettingsBinding.Dirty || (_configurationProviderSettingsData != null
+                    && _configurationProviderSettingsData.ConfigurationProviderNetworkId != _configurationProviderSettings.ConfigurationProviderNetworkId);
+            }
+        }
+
+        /// <summary>
+        /// Fetches the general settings.
+        /// </summary>
+        public abstract void GetData();
+
+        /// <summary>
+        /// Sends the changed general settings.
+        /// </summary>
+        public abstract void SetData();
+
+        /// <summary>
+        /// Shows <paramref name="adminSettings"/> and <paramref name="configurationProvider"/> and keeps copies as the loaded values.
+        /// </summary>
+        protected void ShowSettings(IAdminSettings adminSettings, ConfigurationProviderSettingsData configurationProvider)
+        {
+            _adminSettingsBinding.DataSource = adminSettings;
+            _configurationProviderSettingsData = configurationProvider;
+            _configurationProviderSettings = configurationProvider == null ? null : (ConfigurationProviderSettings)configurationProvider.Clone();
+            OnPropertyChanged("ConfigurationProviderSettingsData");
         }
 
     }
