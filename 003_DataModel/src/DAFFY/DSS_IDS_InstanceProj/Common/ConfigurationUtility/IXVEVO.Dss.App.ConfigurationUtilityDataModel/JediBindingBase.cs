@@ -46,6 +46,30 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
             }
         }
 
+        /// <summary>
+        /// Loads the binding from <paramref name="source"/>: a copy of a data contract (the object itself otherwise, e.g.
+        /// the binding with its Loaded* values) is kept under <paramref name="key"/> for the dirty checks to compare
+        /// against, and a data contract becomes the binding's data source (its current values are updated).
+        /// </summary>
+        protected void LoadBinding(string key, object source)
+        {
+            IDataContract contract = source as IDataContract;
+            ComparisonInstanceDictionary[key] = contract is global::System.ICloneable ? ((global::System.ICloneable)contract).Clone() : source;
+            if (contract != null)
+            {
+                DataSourceContract = contract;
+            }
+        }
+
+        /// <summary>
+        /// Empties the binding: no loaded values to compare against and no data source.
+        /// </summary>
+        protected void Clear()
+        {
+            ComparisonInstanceDictionary.Clear();
+            DataSourceContract = null;
+        }
+
         #region Public Properties
 
         public virtual IXVEVO.Common.System.ConstraintEngine.ConstraintEngine ConstraintLockValidate

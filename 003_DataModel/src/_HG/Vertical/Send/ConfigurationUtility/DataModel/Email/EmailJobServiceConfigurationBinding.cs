@@ -1,5 +1,4 @@
-using System.Windows.Controls;
-using IXVEVO.Common.System.ConstraintEngine;
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Mfp.Pja.Jobs.Email;
 
@@ -40,5 +39,13 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
             }
         }
         #endregion Public Properties
+
+        /// <summary>
+        /// The e-mail job service configuration shown changed: the view rereads the data source.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            OnPropertyChanged("DataSource");
+        }
     }
 }

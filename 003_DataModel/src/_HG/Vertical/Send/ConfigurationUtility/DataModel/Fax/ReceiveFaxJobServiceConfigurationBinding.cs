@@ -1,5 +1,5 @@
 using System.Windows.Controls;
-using IXVEVO.Common.Types.DataDictionary;
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Mfp.Pja.Jobs.ReceiveFax;
 
@@ -43,5 +43,13 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         }
 
         #endregion Properties
+
+        /// <summary>
+        /// The receive-fax job service configuration shown changed: the view rereads the data source.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            OnPropertyChanged("DataSource");
+        }
     }
 }
