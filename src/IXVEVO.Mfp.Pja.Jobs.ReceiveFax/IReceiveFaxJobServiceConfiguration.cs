@@ -1,9 +1,19 @@
+using System;
+using System.Runtime.Serialization;
+
+using IXVEVO.Common.System.DataModel;
+
 namespace IXVEVO.Mfp.Pja.Jobs.ReceiveFax
 {
     /// <summary>
-    /// The configuration of the receive-fax job service.
+    /// Configuration of a device's receive-fax job service.
     /// </summary>
-    public interface IReceiveFaxJobServiceConfiguration
+    public interface IReceiveFaxJobServiceConfiguration : IDataContract, ICloneable
     {
+        /// <summary>
+        /// Number of rings before the device answers an incoming fax call.
+        /// </summary>
+        [DataMember]
+        Int32 RingsToAnswer { get; set; }
     }
 }
