@@ -1,15 +1,6 @@
-using System.Web;
 using System.Windows;
-using System.Windows.Controls;
 using System.Windows.Data;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Jedi.Fax;
-using IXVEVO.Dss.App.ConfigurationUtility.Properties;
-using IXVEVO.Dss.App.Helpers;
-using IXVEVO.Dss.App.Types;
-using IXVEVO.Mfp.Pja.Jobs.SendFax;
-using IXVEVO.Mfp.Support;
-using IXVEVO.Mfp.Types;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 {
@@ -32,5 +23,21 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         private IXVEVO.Mfp.Pja.Jobs.SendFax.SendFaxJobServiceConfiguration _serviceFaxConfiguration;
 
         #endregion
+
+        /// <summary>
+        /// Visibility of a merged fax send method: see <see cref="ConverterParameterHelper"/>; the parameter names the matching values.
+        /// </summary>
+        public object Convert(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            return ConverterParameterHelper.ToVisibility(ConverterParameterHelper.Result(ConverterParameterHelper.Matches(value, parameter), _collapsedOnFalse));
+        }
+
+        /// <summary>
+        /// The merged fax send method named by the parameter when the visibility stands for a match.
+        /// </summary>
+        public object ConvertBack(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            return ConverterParameterHelper.ConvertBack(value is Visibility && (Visibility)value == Visibility.Visible, _collapsedOnFalse, targetType, parameter);
+        }
     }
 }

@@ -1,9 +1,9 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Mfp.Pja.Jobs.SendFax;
-using WorkflowPromptDesign;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 {
@@ -34,7 +34,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         public IInternetFaxSettings DataSource
         {
             get { return _dataSource; }
-            set { _dataSource = value; }
+            set { DataSourceContract = value; }
         }
 
         public TextBox FaxEmailTextBox
@@ -71,5 +71,17 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         #endregion
 
         #endregion
+
+        /// <summary>
+        /// Shows the internet fax settings <paramref name="newSource"/> and keeps a copy as the loaded values the dirty
+        /// checks compare against.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            _dataSource = newSource as IInternetFaxSettings;
+            _loadedDataSource = _dataSource == null ? null : (IInternetFaxSettings)_dataSource.Clone();
+            ComparisonInstanceDictionary[INTERNETFAX_SETTINGS_KEY] = _loadedDataSource;
+            OnPropertyChanged("DataSource");
+        }
     }
 }
