@@ -1,18 +1,7 @@
-using System.Windows;
-using System.Windows.Media.Animation;
-using System.Windows.Controls;
-using System.Diagnostics.CodeAnalysis;
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.Properties;
-using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
-using IXVEVO.Mfp.Pja.Types;
 using IXVEVO.Mfp.Pja.Jobs.SendFax;
-using IXVEVO.Dss.App.Helpers;
-using IXVEVO.Common.System.Resources;
-using IXVEVO.Mfp.PjaPipeline;
-using IXVEVO.Common.Types.DataDictionary;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Mfp.Types;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 {
@@ -31,7 +20,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
             }
             set
             {
-                _dataSource = value;
+                DataSourceContract = value;
             }
         }
 
@@ -92,5 +81,17 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         /// </summary>
         bool mIsLanguageComboBoxVisible;
         #endregion
+
+        /// <summary>
+        /// Shows the fax report language of the send-fax settings <paramref name="newSource"/> and keeps it as the
+        /// loaded language.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            _dataSource = newSource as ISendFaxSettings;
+            _loadedData = _dataSource == null ? null : _dataSource.FaxReportLanguage;
+            SelectedLanguage = _loadedData;
+            OnPropertyChanged("SelectedLanguage");
+        }
     }
 }
