@@ -3,7 +3,7 @@ using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
 {
-    public class MfpWorkflowConfigFormBinding : DataModel
+    public class MfpWorkflowConfigFormBinding : Framework.DataModel
     {
         private const string MFP_WORKFLOW_SETTINGS_KEY = "MfpWorkflowSettings";
 
