@@ -2,12 +2,7 @@ using System.Resources;
 using IXVEVO.Common.System.ConstraintEngine;
 using IXVEVO.Dss.App.WorkflowTree;
 using IXVEVO.Common.System.DataModel;
-using IXVEVO.Common.System.Types;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using PersistenceServiceProxy = IXVEVO.Common.System.ConfigurationService.Jedi.ConfigurationService.ConfigurationServiceClient;
-using IXVEVO.Common.System.ConfigurationService.Jedi.ConfigurationMatrixService;
-using IXVEVO.Common.System.ConfigurationService.Jedi.ItemTypeConfigurationService;
-using IXVEVO.Mfp.Vertical.Common;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
 {
@@ -35,5 +30,15 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
 
 
         #endregion
+
+        /// <summary>
+        /// Takes the menu ticket as the new data source and keeps a copy of it as the loaded data.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            _dataSource = newSource as IMenuTicket;
+            _loadedDataSource = (_dataSource == null) ? null : (IMenuTicket)_dataSource.Clone();
+            OnPropertyChanged("DataSource");
+        }
     }
 }
