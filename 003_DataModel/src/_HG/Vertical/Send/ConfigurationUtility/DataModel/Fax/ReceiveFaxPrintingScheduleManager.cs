@@ -1,15 +1,5 @@
 using System;
-using System.Windows.Controls;
 using IXVEVO.Mfp.Pja.Jobs.ReceiveFax;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Mfp.Pja.Framework;
-using IXVEVO.Mfp.HardwareServices;
-using System.Security.Cryptography;
-using System.Security;
-using System.Security.Permissions;
-using IXVEVO.Common.System.Collections;
-using IXVEVO.Common.System.Diagnostics;
-using System.Windows;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 {
@@ -40,7 +30,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 if (_securityPin != value)
                 {
                     _securityPin = value;
-                    OnPropertyUpdated("SecurityPin");
+                    OnPropertyChanged("SecurityPin");
                 }
             }
         }
