@@ -24,6 +24,7 @@ namespace IXVEVO.Mfp.App.Web.Services.Workflow.Data
         public bool WorkflowsEnabled
         {
             get;
+            set;
         }
 
         [XmlElement]
