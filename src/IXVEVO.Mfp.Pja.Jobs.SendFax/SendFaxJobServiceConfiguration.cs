@@ -7,7 +7,7 @@ namespace IXVEVO.Mfp.Pja.Jobs.SendFax
     /// loaded values.
     /// </summary>
     [Serializable]
-    public class SendFaxJobServiceConfiguration : ICloneable
+    public class SendFaxJobServiceConfiguration : ISendFaxJobServiceConfiguration, ICloneable
     {
         /// <summary>
         /// A copy of this configuration.

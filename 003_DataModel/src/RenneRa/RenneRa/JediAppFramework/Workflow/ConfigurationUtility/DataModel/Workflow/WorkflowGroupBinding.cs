@@ -1,8 +1,5 @@
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media.Animation;
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.Properties;
 using IXVEVO.Dss.App.WorkflowTree;
 using IXVEVO.Mfp.App.Framework;
 
@@ -24,12 +21,25 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
         public IGroupTicket DataSource
         {
             get { return _dataSource; }
+            set { DataSourceContract = value; }
         }
 
         private IConflictMonitor workflowGroupConflictMonitor;
         public IConflictMonitor WorkflowGroupConflictMonitor
         {
             get { return workflowGroupConflictMonitor; }
+        }
+
+        /// <summary>
+        /// Shows the workflow group ticket <paramref name="newSource"/> and keeps a copy as the loaded values the
+        /// dirty checks compare against.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            _dataSource = newSource as IGroupTicket;
+            _loadedDataSource = _dataSource == null ? null : (IGroupTicket)_dataSource.Clone();
+            ComparisonInstanceDictionary[WORKFLOW_GROUP_SETTINGS_KEY] = _loadedDataSource;
+            OnPropertyChanged("DataSource");
         }
     }
 }
