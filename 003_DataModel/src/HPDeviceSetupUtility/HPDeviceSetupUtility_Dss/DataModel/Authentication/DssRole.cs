@@ -1,13 +1,9 @@
 using IXVEVO.Common.System.DataModel;
 using IXVEVO.Common.System.Security;
 using IXVEVO.Mfp.App.Framework.Security;
-using IXVEVO.Mfp.App.Web.Services.Security.Data;
 using IXVEVO.Mfp.Device.Framework.Licensing;
 using System;
 using System.ComponentModel;
-using IXVEVO.Common.General;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework.Wsdl;
-using IXVEVO.Common.System.IPC;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
 {
@@ -121,6 +117,24 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
       #region Events
       public event PropertyChangedEventHandler PropertyChanged;
       #endregion Events
+
+      /// <summary>
+      /// On an external update (not an internal one) the role notes whether it now differs from the loaded
+      /// role and tells the listeners.
+      /// </summary>
+      private void NotifyPropertyChanged(PropertyChangedEventArgs e)
+      {
+         if (IsInternalUpdate)
+         {
+            return;
+         }
+         m_HasAllPermissionsUpdateFlag = m_HasAllPermissions != m_LoadedHasAllPermissions;
+         PropertyChangedEventHandler handler = PropertyChanged;
+         if (handler != null)
+         {
+            handler(this, e);
+         }
+      }
 
       #endregion Public Members
    }

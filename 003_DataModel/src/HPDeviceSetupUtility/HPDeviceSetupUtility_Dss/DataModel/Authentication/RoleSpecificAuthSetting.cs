@@ -1,7 +1,6 @@
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Common.System.DataModel;
 using IXVEVO.Mfp.App.Framework.Security;
-using IXVEVO.Mfp.App.Web.Services.Security.Data;
 using System.ComponentModel;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
@@ -71,6 +70,19 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
       #region Events
       public event PropertyChangedEventHandler PropertyChanged;
       #endregion Events
+
+      /// <summary>
+      /// Notes whether the setting now differs from the loaded one and tells the listeners.
+      /// </summary>
+      private void NotifyPropertyChanged(string propertyName)
+      {
+         m_SettingsUpdateFlag = m_AuthenticationRequired != m_LoadedAuthenticationRequired;
+         PropertyChangedEventHandler handler = PropertyChanged;
+         if (handler != null)
+         {
+            handler(this, new PropertyChangedEventArgs(propertyName));
+         }
+      }
       #endregion
    }
 }
