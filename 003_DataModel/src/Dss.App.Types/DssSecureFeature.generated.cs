@@ -37,6 +37,7 @@ namespace IXVEVO.Dss.App.Types
 			set
 			{
 				this._settableFeaturePermission = value;
+				base.FeaturePermission = value;
 			}
 		}
 		
@@ -53,6 +54,7 @@ namespace IXVEVO.Dss.App.Types
 			set
 			{
 				this._subFeaturePermissionList = value;
+				base.SubFeaturePermissions = value == null ? null : value.AsReadOnly();
 			}
 		}
 		

@@ -109,6 +109,7 @@ namespace IXVEVO.Dss.App.Types
 			set
 			{
 				this._authenticationAgentList = value;
+				base.AuthenticationAgents = value == null ? null : value.AsReadOnly();
 			}
 		}
 
@@ -124,6 +125,7 @@ namespace IXVEVO.Dss.App.Types
 			set
 			{
 				this._policyAgentList = value;
+				base.PolicyAgents = value == null ? null : value.AsReadOnly();
 			}
 		}
 
@@ -139,6 +141,7 @@ namespace IXVEVO.Dss.App.Types
 			set
 			{
 				this._featureList = value;
+				base.SecureFeatures = value == null ? null : value.AsReadOnly();
 			}
 		}
 
