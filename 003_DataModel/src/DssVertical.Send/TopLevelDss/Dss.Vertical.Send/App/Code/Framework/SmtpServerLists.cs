@@ -112,19 +112,18 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         /// </summary>
         public Dictionary<String, SmtpServerDataModel> AggregateSmtpServers { get { return aggregatedSmtpServers; } }
 
-        public Boolean IsDeviceSmtpServerList { get { return !thisInstanceIsService; } }
+        public Boolean IsDeviceSmtpServerList { get; }
         /// <summary>
         /// The most recent gateway sent by Save().
         /// </summary>
         public String LastSetSmtpGateway { get; private set; }
 
         /// <summary>
-        /// Creates the empty SMTP server lists of the DSS service.
+        /// Creates empty SMTP server lists.
         /// </summary>
         public SmtpServerLists()
         {
             trace = new HPTrace(HPTrace.ConfigurationUtility, "SmtpServerLists");
-            thisInstanceIsService = true;
             aggregatedSmtpServers = new Dictionary<String, SmtpServerDataModel>();
             loadedSmtpServers = new Dictionary<String, ISmtpServer>();
             emailSmtpServerCollection = new ObservableCollection<SmtpServerDataModel>();
