@@ -4,7 +4,7 @@ namespace IXVEVO.Mfp.App.Web.Services.LdapAddressing.Data
     /// An LDAP server with its settings, the one an LDAP verification runs against.
     /// No line of the code base reads a member of it.
     /// </summary>
-    public class LdapServerWithSettings
+    public class LdapServerWithSettings : IXVEVO.Common.Types.Internal.ILdapServerWithSettings
     {
     }
 }

@@ -1,14 +1,7 @@
 using System.Collections.ObjectModel;
-using IXVEVO.Mfp.BusinessLogic.Devices.DataTypes;
-using IXVEVO.Dss.App.Services.Framework;
 using IXVEVO.Mfp.App.Framework;
 
-using IXVEVO.TALTETRA.AdminWcfClient.AdminWcfServices;
-
 using IXVEVO.Mfp.App.Web.Services.Framework;
-using IXVEVO.Mfp.App.Web.Services.Entity;
-using IXVEVO.Taltetra;
-using IXVEVO.Taltetra.WCF;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
@@ -100,5 +93,13 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 		{
 			get {  return DSSAutoCompleteManagerNestedClass.instance; }
 		}
+
+        /// <summary>
+        /// Holds the single instance <see cref="Instance"/> gives.
+        /// </summary>
+        private class DSSAutoCompleteManagerNestedClass
+        {
+            internal static readonly DSSAutoCompleteManager instance = new DSSAutoCompleteManager();
+        }
     }
 }

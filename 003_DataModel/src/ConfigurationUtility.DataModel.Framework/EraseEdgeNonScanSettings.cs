@@ -1,6 +1,5 @@
 using System;
 using IXVEVO.Mfp.Pja.Types;
-using IXVEVO.Dss.App.Services.Framework;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
@@ -93,6 +92,14 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         {
             get;
             set;
+        }
+
+        /// <summary>
+        /// A copy of the erase-edge choices (kept as the loaded values the dirty checks compare against).
+        /// </summary>
+        public object Clone()
+        {
+            return MemberwiseClone();
         }
     }
 }

@@ -1,8 +1,7 @@
+using System.Collections.Generic;
 using System.Windows.Controls;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Mfp.App.Framework.DataModels;
 
-using IXVEVO.Dss.App.Services.Framework;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Mfp.Pja.Types;
 
@@ -41,5 +40,38 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         }
 
         private string _conflictId;
+        /// <summary>
+        /// Name of the monitored control, under which the conflict monitor reports its conflicts.
+        /// </summary>
+        public string ConflictId
+        {
+            get { return _conflictId; }
+            set { _conflictId = value; }
+        }
+
+        /// <summary>
+        /// Invalid while the conflict monitor reports a conflict for the control; the result carries the conflict's message.
+        /// </summary>
+        public override ValidationResult Validate(object value, System.Globalization.CultureInfo cultureInfo)
+        {
+            if (_conflictMonitor != null)
+            {
+                Dictionary<string, ValidationError> errorConflictMap = new Dictionary<string, ValidationError>();
+                _conflictMonitor.GetErrorState(_conflictId, ref errorConflictMap);
+                foreach (string message in errorConflictMap.Keys)
+                {
+                    return new ValidationResult(false, message);
+                }
+            }
+            return ValidationResult.ValidResult;
+        }
+
+        /// <summary>
+        /// Releases the conflict monitor.
+        /// </summary>
+        public void Cleanup()
+        {
+            _conflictMonitor = null;
+        }
     }
 }

@@ -3,44 +3,22 @@ using System.Windows.Controls;
 using System.Windows.Xps;
 using System.Xml.Serialization;
 
-using IXVEVO.Dss.StLib;
-using IXVEVO.Dss.Odyssey.StLib;
-using IXVEVO.Dss.Odyssey.StLib.Model.L3;
-using IXVEVO.Dss.Odyssey.StLib.Model.L2;
-using IXVEVO.Dss.Odyssey.StLib.Utilities;
-using IXVEVO.Dss.Odyssey.StLib.Entities;
-using IXVEVO.Dss.App.Services.Framework;
-using IXVEVO.Dss.App.Services.Framework.Entities;
-using IXVEVO.Dss.App.Services.Framework.Entities.ConfigurationUtility;
 
 
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Draroro.DSS.AdminWcfServices;
 
 //Special for MFP only
-using IXVEVO.Mfp.App.Web.Services.Domain.Data.Devices;
-using IXVEVO.Mfp.BusinessLogic.Devices.CircuitManager;
 using IXVEVO.Mfp.App.Web.Services.Framework.DataDomains.Security;
-using IXVEVO.Mfp.Vertical.Admin.Framework.Services;
 using IXVEVO.Mfp.App.Framework.JobTicketCatalog;
-using IXVEVO.Mfp.App.Framework.DataModels;
 using IXVEVO.Mfp.App.Framework;
 
 using IXVEVO.Mfp.Pja.Framework;
-using IXVEVO.Mfp.BusinessLogic.Devices.DataTypes.AuthOptions;
-using IXVEVO.Mfp.BusinessLogic.Network;
-using IXVEVO.Mfp.BusinessLogic.Security;
 using IXVEVO.Mfp.Pja.Types;
 
-using IXVEVO.Mfp.App.Web.Services.Framework.Utility;
-using IXVEVO.Mfp.Vertical.Send.Framework;
 using IXVEVO.Mfp.Pja.Jobs.DigitalSend;
-using IXVEVO.Dss.Robocop.Client.Services.Configuration;
      
- using IXVEVO.Mfp.Devices;
- using IXVEVO.Mfp.BusinessLogic.Network;
- using IXVEVO.Mfp.App.Web.Services.Framework.Utility;
  using IXVEVO.Common.Types.Internal;
+using IXVEVO.Common.System.DataModel;
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
     /// <summary>
@@ -53,7 +31,16 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         public IXVEVO.Common.Types.Internal.ILdapServerWithSettings DataSource
         {
             get { return _dataSource; }
-            set { _dataSource = value; }
+            set { DataSourceContract = value; }
+        }
+
+        /// <summary>
+        /// Shows the LDAP server <paramref name="newSource"/> with its settings.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            _dataSource = newSource as IXVEVO.Common.Types.Internal.ILdapServerWithSettings;
+            OnPropertyChanged(string.Empty);
         }
     }
 }

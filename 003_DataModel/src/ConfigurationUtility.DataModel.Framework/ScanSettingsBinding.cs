@@ -1,5 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Mfp.Pja.Types;
 using IXVEVO.Mfp.App.Framework;
 using System.Windows.Controls;
@@ -18,13 +19,36 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         public IScanSettings DataSource
         {
             get { return _dataSource; }
-            set { _dataSource = value; }
+            set { DataSourceContract = value; }
         }
         private IScanSettings _loadedDataSource;
 
         private EraseEdgeNonScanSettings _loadedEraseEdgeNonScanSettings;
 
         private EraseEdgeNonScanSettings _eraseEdgeNonScanSettings;
+
+        /// <summary>
+        /// Shows the scan settings <paramref name="newSource"/> and keeps a copy of them, and of the erase-edge choices
+        /// shown with them (kept by the binding, not in the scan settings), as the loaded values the dirty checks compare against.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            _dataSource = newSource as IScanSettings;
+            _loadedDataSource = _dataSource == null ? null : (IScanSettings)_dataSource.Clone();
+            ComparisonInstanceDictionary[SCAN_SETTINGS_KEY] = _loadedDataSource;
+            _eraseEdgeNonScanSettings = new EraseEdgeNonScanSettings();
+            _eraseEdgeNonScanSettings.EraseEdges = EraseEdges;
+            _eraseEdgeNonScanSettings.FrontSideDifferentWidthEdgesChecked = FrontSideDifferentWidthEdgesChecked;
+            _eraseEdgeNonScanSettings.FrontSideApplySameWidthToAllEdgesChecked = FrontSideApplySameWidthToAllEdgesChecked;
+            _eraseEdgeNonScanSettings.BackSideDifferentWidthEdgesChecked = BackSideDifferentWidthEdgesChecked;
+            _eraseEdgeNonScanSettings.BackSideApplySameWidthToAllEdgesChecked = BackSideApplySameWidthToAllEdgesChecked;
+            _eraseEdgeNonScanSettings.BackSideMirrorFrontSideChecked = BackSideMirrorFrontSideChecked;
+            _eraseEdgeNonScanSettings.FrontSideApplySameEdgeEraseWidth = FrontSideApplySameEdgeEraseWidth;
+            _eraseEdgeNonScanSettings.BackSideApplySameEraseEdgeWidth = BackSideApplySameEraseEdgeWidth;
+            _loadedEraseEdgeNonScanSettings = (EraseEdgeNonScanSettings)_eraseEdgeNonScanSettings.Clone();
+            ComparisonInstanceDictionary[EDGE_ERASE_SETTINGS_KEY] = _loadedEraseEdgeNonScanSettings;
+            OnPropertyChanged(String.Empty);
+        }
 
         static string[] LockConstraintNames;
         static string[] ValidEntryConstraintNames;
