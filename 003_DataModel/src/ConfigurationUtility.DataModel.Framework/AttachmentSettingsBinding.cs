@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Controls;
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.Pja.Types;
 
@@ -36,7 +37,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         public IAttachmentSettings DataSource
         {
             get { return _dataSource; }
-            set { _dataSource = value; }
+            set { DataSourceContract = value; }
         }
 
         private string _exampleFileNameFormatSpecifier;
@@ -93,5 +94,17 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         }
 
         #endregion
+
+        /// <summary>
+        /// Shows the attachment settings <paramref name="newSource"/> and keeps a copy of them as the loaded values
+        /// the dirty checks compare against.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            _dataSource = newSource as IAttachmentSettings;
+            _loadedDataSource = _dataSource == null ? null : (IAttachmentSettings)_dataSource.Clone();
+            ComparisonInstanceDictionary[ATTACHMENT_SETTINGS_KEY] = _loadedDataSource;
+            OnPropertyChanged(String.Empty);
+        }
     }
 }

@@ -1,9 +1,7 @@
+using System;
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.Pja.Types;
-using IXVEVO.Dss.App.Services.Framework;
-using IXVEVO.Mfp.Vertical.Send.Framework;
-using IXVEVO.Mfp.BusinessLogic.Devices.DataTypes;
-using IXVEVO.TALTETRA.AdminWcfClient.AdminWcfServices;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
@@ -18,12 +16,24 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         public IMetadataSettings DataSource
         {
             get { return _dataSource; }
-            set { _dataSource = value; }
+            set { DataSourceContract = value; }
         }
         private IXVEVO.Mfp.Types.MetadataFileType _loadedOutputFormat;
 
         public IXVEVO.Mfp.Types.MetadataFileType OutputFormatSelectedValue { get; set; }
 
         public IXVEVO.Mfp.Types.MetadataFileType LoadedOutputFormat { get; set; }
+
+        /// <summary>
+        /// Shows the metadata settings <paramref name="newSource"/> and keeps a copy of them as the loaded values the
+        /// dirty checks compare against; the output format shown with them becomes the loaded format.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            _dataSource = newSource as IMetadataSettings;
+            ComparisonInstanceDictionary[METADATA_SETTINGS_KEY] = _dataSource == null ? null : _dataSource.Clone();
+            LoadedOutputFormat = OutputFormatSelectedValue;
+            OnPropertyChanged(String.Empty);
+        }
     }
 }

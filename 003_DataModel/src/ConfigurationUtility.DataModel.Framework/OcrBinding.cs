@@ -1,10 +1,9 @@
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Mfp.Pja.Types;
 using IXVEVO.Common.Types.DataDictionary;
 using IXVEVO.Common.Types.Internal;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Mfp.Vertical.Send.Framework;
-using IXVEVO.Mfp.BusinessLogic.Devices.DataTypes;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
@@ -26,7 +25,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         public IAttachmentSettings DataSource
         {
             get { return _dataSource; }
-            set { _dataSource = value; }
+            set { DataSourceContract = value; }
         }
 
         public bool RemoteRequired
@@ -49,5 +48,15 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         }
 
         #endregion
+
+        /// <summary>
+        /// Shows the attachment settings <paramref name="newSource"/>; the OCR choice shown with them becomes the loaded value.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            _dataSource = newSource as IAttachmentSettings;
+            _loadedEnableOcr = _enableOcr;
+            OnPropertyChanged(string.Empty);
+        }
     }
 }

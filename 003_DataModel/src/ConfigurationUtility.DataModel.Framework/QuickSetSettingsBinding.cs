@@ -1,6 +1,7 @@
+using System;
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.Pja.Types;
-using IXVEVO.Dss.App.Services.Framework;
 using IXVEVO.Mfp.App.Framework.JobTicketCatalog;
 using IXVEVO.Common.Types.DataDictionary;
 
@@ -17,9 +18,21 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         public IScanProfileCatalogItem DataSource
         {
             get { return _dataSource; }
-            set { _dataSource = value; }
+            set { DataSourceContract = value; }
         }
 
         private IScanProfileCatalogItem _loadedDataSource;
+
+        /// <summary>
+        /// Shows the quick set (scan profile) <paramref name="newSource"/> and keeps a copy of it as the loaded values
+        /// the dirty checks compare against.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            _dataSource = newSource as IScanProfileCatalogItem;
+            _loadedDataSource = _dataSource == null ? null : (IScanProfileCatalogItem)_dataSource.Clone();
+            ComparisonInstanceDictionary[SCAN_PROFILE_KEY] = _loadedDataSource;
+            OnPropertyChanged(String.Empty);
+        }
     }
 }
