@@ -7,7 +7,6 @@ namespace IXVEVO.Dss.App.Types
 	using System.CodeDom.Compiler;
 	using IXVEVO.Common.System.DataModel.Classification;
 	using IXVEVO.Common.System.DataModel;
-	using IXVEVO.Common.System.DataModel.PersistProvider;
 
 
 	/// <summary>
@@ -38,6 +37,7 @@ namespace IXVEVO.Dss.App.Types
 			set
 			{
 				this._settableFeaturePermission = value;
+				base.FeaturePermission = value;
 			}
 		}
 		
@@ -54,6 +54,7 @@ namespace IXVEVO.Dss.App.Types
 			set
 			{
 				this._subFeaturePermissionList = value;
+				base.SubFeaturePermissions = value == null ? null : value.AsReadOnly();
 			}
 		}
 		

@@ -7,7 +7,6 @@ namespace IXVEVO.Dss.App.Types
 	using System.CodeDom.Compiler;
 	using IXVEVO.Common.System.DataModel.Classification;
 	using IXVEVO.Common.System.DataModel;
-	using IXVEVO.Common.System.DataModel.PersistProvider;
 
 
 	/// <summary>
@@ -110,6 +109,7 @@ namespace IXVEVO.Dss.App.Types
 			set
 			{
 				this._authenticationAgentList = value;
+				base.AuthenticationAgents = value == null ? null : value.AsReadOnly();
 			}
 		}
 
@@ -125,6 +125,7 @@ namespace IXVEVO.Dss.App.Types
 			set
 			{
 				this._policyAgentList = value;
+				base.PolicyAgents = value == null ? null : value.AsReadOnly();
 			}
 		}
 
@@ -140,6 +141,7 @@ namespace IXVEVO.Dss.App.Types
 			set
 			{
 				this._featureList = value;
+				base.SecureFeatures = value == null ? null : value.AsReadOnly();
 			}
 		}
 

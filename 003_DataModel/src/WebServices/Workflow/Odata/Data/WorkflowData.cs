@@ -53,39 +53,35 @@ namespace IXVEVO.Mfp.App.Web.Services.Workflow.Data
 
         public XmlElement Data { get; set; }
 
+        /// <summary>
+        /// The configuration has no fixed schema: it is the device's OXP configuration xml.
+        /// </summary>
         public System.Xml.Schema.XmlSchema GetSchema()
         {
             return null;
         }
 
         /// <summary>
-        /// Reads the configuration element: its first child element is kept as <see cref="Data"/>.
+        /// Reads the configuration element, with all it holds, as it stands.
         /// </summary>
         public void ReadXml(XmlReader reader)
         {
-            bool isEmpty = reader.IsEmptyElement;
-            reader.ReadStartElement();
-            if (isEmpty)
-            {
-                return;
-            }
-
-            if (reader.MoveToContent() == XmlNodeType.Element)
-            {
-                this.dataField = new XmlDocument();
-                this.Data = (XmlElement)this.dataField.ReadNode(reader);
-            }
-
-            reader.MoveToContent();
-            reader.ReadEndElement();
+            dataField = new XmlDocument();
+            Data = (XmlElement)dataField.ReadNode(reader);
+            dataField.AppendChild(Data);
         }
 
         /// <summary>
-        /// Writes <see cref="Data"/> as the content of the configuration element.
+        /// Writes the attributes and content of the configuration into the element the serializer opened.
         /// </summary>
         public void WriteXml(XmlWriter writer)
         {
-            this.Data?.WriteTo(writer);
+            if (Data == null)
+                return;
+            foreach (XmlAttribute attribute in Data.Attributes)
+                attribute.WriteTo(writer);
+            foreach (XmlNode node in Data.ChildNodes)
+                node.WriteTo(writer);
         }
     }
 }
