@@ -1,11 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.ServiceModel;
 using System.Windows;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Log;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Preferences;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Security;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Templates;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.Web.Services;
 using FrameworkDataModel = IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework.DataModel;
@@ -75,11 +78,19 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 			devices.OpenConfigureDeviceWindow += (boundDevice, args) =>
 			{
 				ConfigureMfpDataModel device = new ConfigureMfpDataModel((BoundDevice)boundDevice);
+				// the device's web services are at its first endpoint reference
+				EndpointAddress deviceServices = new EndpointAddress(device.BoundDevice.EndpointReferences[0].Address.Value);
 				DssDeviceLogDataModel jobLog = new DssDeviceLogDataModel(device.BoundDevice);
-				device.AddDataModel(jobLog);
+				List<FrameworkDataModel> deviceTabs = new List<FrameworkDataModel>
+				{
+					new MfpPreferencesConfigurationDataModel(device.BoundDevice, deviceServices),
+					new MfpWorkflowConfigurationDataModel(device.BoundDevice, deviceServices),
+					jobLog,
+				};
+				deviceTabs.ForEach(device.AddDataModel);
 				jobLog.GetLog();
-				new DataModelWindow("Configure Device " + device.BoundDevice.DeviceName, device, new FrameworkDataModel[] { jobLog }) { Owner = MainWindow }.ShowDialog();
-				jobLog.Dispose();
+				new DataModelWindow("Configure Device " + device.BoundDevice.DeviceName, device, deviceTabs) { Owner = MainWindow }.ShowDialog();
+				deviceTabs.ForEach(tab => tab.Dispose());
 				device.Dispose();
 			};
 
