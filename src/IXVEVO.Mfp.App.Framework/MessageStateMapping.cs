@@ -14,9 +14,17 @@ namespace IXVEVO.Mfp.App.Framework
         public MessageStateMapping(params string[] messages)
         {
             this.Messages = new List<string>(messages);
+            this.MessagesDown = new List<string>();
+            this.MessagesFocus = new List<string>();
         }
 
         /// <summary>Text lines of the message.</summary>
         public IList<string> Messages { get; private set; }
+
+        /// <summary>Text lines the image of the pressed status indicator is looked up by.</summary>
+        public IList<string> MessagesDown { get; private set; }
+
+        /// <summary>Text lines the image of the focused status indicator is looked up by.</summary>
+        public IList<string> MessagesFocus { get; private set; }
     }
 }

@@ -8,6 +8,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
     public interface IStatusPopupLaunchCommand : IPopupLaunchCommand
     {
         /// <summary>The status message the popup shows.</summary>
-        MessageStateMapping MessageMapping { get; }
+        MessageStateMapping MessageMapping { get; set; }
     }
 }

@@ -18,7 +18,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 		/// <summary>
 		/// Gets the message mapping state
 		/// </summary>
-		public MessageStateMapping MessageMapping { get; protected set; }
+		public MessageStateMapping MessageMapping { get; set; }
 		#endregion
 	}
 }

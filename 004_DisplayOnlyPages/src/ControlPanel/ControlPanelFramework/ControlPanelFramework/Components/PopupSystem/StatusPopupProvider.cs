@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.Framework;
@@ -139,7 +138,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 		/// <summary>
 		/// Gets or sets the Status Popup
 		/// </summary>
-		protected IPopupLaunchCommand  CurrentStatusPopupCommand
+		protected IStatusPopupLaunchCommand  CurrentStatusPopupCommand
 		{
 			get
 			{
@@ -176,6 +175,19 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 		}
 		#endregion
 
+		#region Private Methods
+		/// <summary>
+		/// Sets whether the provider shows the messages as popups only
+		/// </summary>
+		private void SetShowPopupsOnly(bool showPopupsOnly)
+		{
+			lock (mSynchRoot)
+			{
+				mShowPopupsOnly = showPopupsOnly;
+			}
+		}
+		#endregion
+
 		#region Member Variables
 		private IHPControlHelper mControlHelper = null;
 		private object mSynchRoot = new object();
@@ -191,7 +203,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 		private string mCurrentImageDownId = mErrorDnImageId;
 		private string mCurrentImageFocusId = mErrorFocusImageId;
 		private bool mShowPopupsOnly = false;
-		private IPopupLaunchCommand mCurrentStatusPopupCommand = null;
+		private IStatusPopupLaunchCommand mCurrentStatusPopupCommand = null;
 		private MessageStateMapping mCurrentStatusMessageStateMapping = null;
 		#endregion
 	}
