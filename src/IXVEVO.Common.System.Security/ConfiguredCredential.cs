@@ -8,5 +8,14 @@ namespace IXVEVO.Common.System.Security
 	[Serializable]
 	public class ConfiguredCredential : IConfiguredCredential
 	{
+		/// <summary>
+		/// Gets or sets the kind of the configured credential.
+		/// </summary>
+		public CredentialTypes CredentialType { get; set; }
+
+		/// <summary>
+		/// Gets or sets the configured credential (of the kind <see cref="CredentialType"/>).
+		/// </summary>
+		public ISimpleCredential Credential { get; set; }
 	}
 }

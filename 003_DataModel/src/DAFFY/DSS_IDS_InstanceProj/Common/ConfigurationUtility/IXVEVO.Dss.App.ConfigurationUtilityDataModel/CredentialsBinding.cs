@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Common.System.Security;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
@@ -31,12 +32,46 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 
         #endregion Private Data
 
+        /// <summary>
+        /// Creates the binding for a destination that accepts the credential types <paramref name="supportedCredentialTypes"/>.
+        /// </summary>
+        public CredentialsBinding(List<CredentialTypes> supportedCredentialTypes)
+        {
+            _supportedCredentialTypes = supportedCredentialTypes;
+            _credentialTypeToBoolean = new CredentialTypeToBoolean();
+        }
+
+        /// <summary>
+        /// Shows the configured credential <paramref name="newSource"/>: its type and its credential become the current
+        /// values, and independent copies of them the loaded values the dirty rules compare against (under the keys
+        /// CredentialType - this binding's LoadedCredentialType -, Simple, Domain and Novell).
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            _dataSource = newSource as IConfiguredCredential;
+            _credentialType = _dataSource == null ? CredentialTypes.Simple : _dataSource.CredentialType;
+            _loadedCredentialType = _credentialType;
+            ISimpleCredential credential = _dataSource == null ? null : _dataSource.Credential;
+            ISimpleCredential loadedCredential = credential == null ? null : (ISimpleCredential)credential.Clone();
+            _simpleCredential = _credentialType == CredentialTypes.Simple ? credential : null;
+            _loadedSimpleCredential = _credentialType == CredentialTypes.Simple ? loadedCredential : null;
+            _domainCredential = _credentialType == CredentialTypes.Domain ? credential as IDomainCredential : null;
+            _loadedDomainCredential = _credentialType == CredentialTypes.Domain ? loadedCredential as IDomainCredential : null;
+            _novellCredential = _credentialType == CredentialTypes.Novell ? credential as INovellCredential : null;
+            _loadedNovellCredential = _credentialType == CredentialTypes.Novell ? loadedCredential as INovellCredential : null;
+            ComparisonInstanceDictionary[CREDENTIAL_TYPE_KEY] = this;
+            ComparisonInstanceDictionary[SIMPLE_KEY] = _loadedSimpleCredential;
+            ComparisonInstanceDictionary[DOMAIN_KEY] = _loadedDomainCredential;
+            ComparisonInstanceDictionary[NOVELL_KEY] = _loadedNovellCredential;
+            OnPropertyChanged(string.Empty);
+        }
+
         #region Public Properties
 
         public IConfiguredCredential DataSource
         {
             get { return _dataSource; }
-            set { _dataSource = value; }
+            set { DataSourceContract = value; }
         }
 
         public List<CredentialTypes> SupportedCredentialTypes
