@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Windows;
 
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System.Security;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
@@ -45,11 +46,36 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
         private IXVEVO.Dss.App.Types.DssSecurityServiceData mAuthenticationConfiguration;
 
         /// <summary>
+        /// Creates the binding of a workflow form; its public credential is written to the form's folder or FTP
+        /// destination, which accept simple, domain and Novell credentials.
+        /// </summary>
+        public WorkflowFormBinding()
+        {
+            _supportedCredentialTypes = new List<CredentialTypes> { CredentialTypes.Simple, CredentialTypes.Domain, CredentialTypes.Novell };
+            _credentialsBinding = new CredentialsBinding(_supportedCredentialTypes);
+        }
+
+        /// <summary>
+        /// Shows the form ticket <paramref name="newSource"/>: a clone is kept under WorkflowFormSettings as the loaded
+        /// values, its public credential goes to the credentials binding and its printer to the printer combo box.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            _dataSource = newSource as IFormTicket;
+            _loadedDataSource = _dataSource == null ? null : (IFormTicket)_dataSource.Clone();
+            ComparisonInstanceDictionary[WORKFLOW_FORM_SETTINGS_KEY] = _loadedDataSource;
+            _credentialsBinding.DataSource = _dataSource == null ? null : _dataSource.PublicCredential;
+            _printer = _dataSource == null ? null : _dataSource.Printer;
+            OnPropertyChanged(string.Empty);
+        }
+
+        /// <summary>
         /// Accessor for the filter ticket
         /// </summary>
         public IFormTicket DataSource
         {
             get { return _dataSource; }
+            set { DataSourceContract = value; }
         }
 
         public string DssAddress
@@ -155,8 +181,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
         {
             get
             {
-                object loadValue = LoadedDataSource.GetType().GetProperty("CustomPrinting").GetValue(
-                    LoadedDataSource, null);
+                object loadValue = _loadedDataSource.GetType().GetProperty("CustomPrinting").GetValue(
+                    _loadedDataSource, null);
 
                 return loadValue as string != UseCustomPrinting.ToString().ToLowerInvariant();
             }
