@@ -1,14 +1,11 @@
-using System;
 using System.Collections.Generic;
 
 using System.Collections.ObjectModel;
 using System.Windows;
 
 using IXVEVO.Common.System.DataModel;
-using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System.Security;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.WorkflowTree;
 using IXVEVO.Mfp.App.Framework;
 
