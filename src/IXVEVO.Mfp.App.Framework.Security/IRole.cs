@@ -31,5 +31,15 @@ namespace IXVEVO.Mfp.App.Framework.Security
         /// Gets whether the permissions of the role cannot be changed.
         /// </summary>
         bool IsReadOnly { get; }
+
+        /// <summary>
+        /// Gets the number identifying the role; 0 for a role customized for every sign-in method.
+        /// </summary>
+        int UniqueIdentifier { get; }
+
+        /// <summary>
+        /// Gets the permission sets of the role: what its users may do, per authentication (sign-in method).
+        /// </summary>
+        PermissionSet[] PermissionSets { get; }
     }
 }

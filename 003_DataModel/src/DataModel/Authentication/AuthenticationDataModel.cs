@@ -2,18 +2,10 @@ using System;
 using System.Xml;
 
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework.BindingList;
-using IXVEVO.Mfp.App.Web.Services.Security;
-using IXVEVO.Mfp.App.Web.Services.Security.Client;
-using IXVEVO.Mfp.App.Web.Services.Security.Data;
 
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.Framework.Security;
-using IXVEVO.Mfp.Device.FW.Pw.Fax;
-using IXVEVO.Mfp.Pja;
-using IXVEVO.Mfp.Framework.ServicesFramework;
 
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
@@ -69,7 +61,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
          set
          {
             _username = value;
-            NotifyPropertyChanged("UserName");
+            OnPropertyChanged("UserName");
          }
       }
 
@@ -86,7 +78,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
          set
          {
             _password = value;
-            NotifyPropertyChanged("Password");
+            OnPropertyChanged("Password");
          }
       }
 
@@ -105,6 +97,46 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
 
             return dirty;
          }
+      }
+      #endregion
+
+      #region Constructor
+      /// <summary>
+      /// Creates the model of an authentication page of <paramref name="device"/> (null: of the DSS itself), a page of
+      /// the security model <paramref name="securityDataModel"/> whose settings it shows.
+      /// </summary>
+      protected AuthenticationDataModel(BoundDevice device, SecurityDataModel securityDataModel)
+      {
+         _trace = new HPTrace(HPTrace.ConfigurationUtility, GetType().Name);
+         _device = device;
+         _securityDataModel = securityDataModel;
+      }
+      #endregion
+
+      #region IDataModel
+      /// <summary>
+      /// Address of the services the page configures: the device's, else the DSS service's.
+      /// </summary>
+      protected string ServiceAddress
+      {
+         get { return _device != null ? _device.EndpointReferences[0].Address.Value : DigitalSendingServiceProxy.ServiceAddress; }
+      }
+
+      /// <summary>
+      /// Gets the settings of the page: those of the security model it belongs to (security service, role
+      /// policies and authentication agents).
+      /// </summary>
+      public virtual void GetData()
+      {
+         _securityDataModel.GetData();
+      }
+
+      /// <summary>
+      /// Sends the changed settings of the page: those of the security model it belongs to.
+      /// </summary>
+      public virtual void SetData()
+      {
+         _securityDataModel.SetData();
       }
       #endregion
    }

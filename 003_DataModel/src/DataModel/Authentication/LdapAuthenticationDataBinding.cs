@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using IXVEVO.Common.System.DataModel;
 
 using System.Windows.Data;
 
@@ -60,7 +61,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
 
             return _dataSource;
          }
-         set { _dataSource = value; }
+         set { LoadBinding(AUTH_LDAP_SETTINGS_KEY, value); if (value == null) { Clear(); } }
       }
       #endregion
       #endregion
@@ -90,6 +91,46 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
       #region Export (Write) to Print Device
 
       bool _updating = false;
+
+      /// <summary>
+      /// Writes the binding's fields into its data source: the settings to send to the LDAP authentication agent.
+      /// </summary>
+      internal void UpdateDataSource()
+      {
+         if (_dataSource == null)
+         {
+            return;
+         }
+         _updating = true;
+         _dataSource.Enable = EnableField;
+         _dataSource.ServerName = ServerNameField;
+         _dataSource.Port = PortField;
+         _dataSource.EnableSsl = EnableSsl;
+         _dataSource.BindPrefix = BindPrefixField;
+         _dataSource.BindRoot = BindRootField;
+         _dataSource.SearchMatch = SearchMatchField;
+         _dataSource.EmailMatch = EmailMatchField;
+         _dataSource.NameMatch = NameMatchField;
+         _dataSource.GroupSearch = GroupSearchField;
+         _dataSource.ExactMatchOnGroup = EnableGroupExactMatch;
+         _updating = false;
+      }
+
+      /// <summary>
+      /// Whether the binding's fields differ from the settings loaded from the LDAP authentication agent.
+      /// </summary>
+      internal bool ChangedFromLoaded
+      {
+         get
+         {
+            LdapAuthenticationDataBinding loaded = _loadedLdapBindingSource;
+            return loaded != null && (EnableField != loaded.EnableField || ServerNameField != loaded.ServerNameField ||
+               PortField != loaded.PortField || EnableSsl != loaded.EnableSsl || BindPrefixField != loaded.BindPrefixField ||
+               BindRootField != loaded.BindRootField || SearchMatchField != loaded.SearchMatchField ||
+               EmailMatchField != loaded.EmailMatchField || NameMatchField != loaded.NameMatchField ||
+               GroupSearchField != loaded.GroupSearchField || EnableGroupExactMatch != loaded.EnableGroupExactMatch);
+         }
+      }
       #endregion HPApplication Implementation Overrides (Future enhancement for partial loading of datamodel server-side.) N/A for now
 
       #region Validation
@@ -110,7 +151,38 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
       #endregion Validation
       #endregion
 
+      #region Load
+      /// <summary>
+      /// Takes the LDAP authentication agent settings as the data source: the fields show them, and the loaded
+      /// settings and a copy of the binding are kept to tell what was changed.
+      /// </summary>
+      protected override void UpdateCurrentValues(IDataContract newSource)
+      {
+         _dataSource = newSource as ILdapService;
+         ICloneable cloneable = _dataSource as ICloneable;
+         _loadedDataSource = cloneable != null ? (ILdapService)cloneable.Clone() : _dataSource;
+         if (_dataSource != null)
+         {
+            EnableField = _dataSource.Enable ?? EnableDisable.DISABLE;
+            ServerNameField = _dataSource.ServerName;
+            PortField = _dataSource.Port;
+            EnableSsl = _dataSource.EnableSsl;
+            BindPrefixField = _dataSource.BindPrefix;
+            BindRootField = _dataSource.BindRoot;
+            SearchMatchField = _dataSource.SearchMatch;
+            EmailMatchField = _dataSource.EmailMatch;
+            NameMatchField = _dataSource.NameMatch;
+            GroupSearchField = _dataSource.GroupSearch;
+            EnableGroupExactMatch = _dataSource.ExactMatchOnGroup;
+         }
+         _loadedLdapBindingSource = (LdapAuthenticationDataBinding)MemberwiseClone();
+         OnPropertyChanged("DataSource");
+      }
+      #endregion
+
       #region Notifications Enable/Disable for the Landscape View
+      private string _enableValue = EnableDisable.Disable;
+
       public EnableDisable EnableField
       {
          get { return new EnableDisable(_enableValue); }

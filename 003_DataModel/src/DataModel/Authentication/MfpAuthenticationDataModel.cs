@@ -9,8 +9,6 @@ using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Common.Types.DataDictionary;
 using IXVEVO.Mfp.App.Framework.Security;
-using IXVEVO.Mfp.Framework.Service.Client;
-using IXVEVO.Mfp.App.Web.Services.Security.Data;
 
 using IXVEVO.Mfp.App.Framework;
 
@@ -109,6 +107,22 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
       private ProductProtocol _productProtocol = ProductProtocol.unknown;
 
       public delegate void FeatureAuthChangeHandler();
+      #endregion
+
+      #region Constructor
+      /// <summary>
+      /// Creates the model of the authentication settings of <paramref name="device"/>; the sign-in method rules
+      /// validate against it. Whether the device's workflow feature is secured is known once its data is read.
+      /// </summary>
+      public MfpAuthenticationDataModel(BoundDevice device, string dssNetworkId)
+         : base(device, dssNetworkId)
+      {
+         _productProtocol = device.ProductProtocol;
+         _signInMethodValidator = new SignInMethodValidator();
+         SignInMethodValidator.DataModel = this;
+         SignInMethodEnableDisableValidator.DataModel = this;
+         GetDataComplete += (sender, e) => IsWorkflowEnabled = _oxpWorkflowEnabled;
+      }
       #endregion
    }
 }

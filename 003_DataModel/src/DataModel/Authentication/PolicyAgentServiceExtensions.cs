@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using IXVEVO.Mfp.App.Framework.Security;
-using IXVEVO.Mfp.App.Web.Services.PolicyAgent;
 using IXVEVO.Mfp.Device.PermissionSets;
 using PermissionSet = IXVEVO.Mfp.App.Framework.Security.PermissionSet;
-using PermissionSetProperties = IXVEVO.Mfp.Device.PermissionSets.PermissionSetProperties;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
 {
@@ -95,6 +93,15 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
             }
 
             return true;
+        }
+
+        /// <summary>
+        /// Returns true if the permissions of <paramref name="role"/> can be customized: it is not a built-in
+        /// read-only role.
+        /// </summary>
+        public static bool Role_Is_Customizable(DssRole role)
+        {
+            return !role.IsBuiltInReadOnlyRole;
         }
 
         #endregion

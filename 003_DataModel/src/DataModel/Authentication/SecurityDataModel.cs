@@ -1,25 +1,20 @@
 using System;
 
 using System.ServiceModel;
-using IXVEVO.Mfp.App.Web.Services.Framework;
 using System.Threading;
+using System.Xml;
+using IXVEVO.Mfp.App.Web.Services.Framework.Resource;
 
-using IXVEVO.Mfp.App.Web.Services.Security;
-using IXVEVO.Mfp.App.Web.Services.Security.Client;
 using IXVEVO.Mfp.App.Web.Services.Security.Data;
 
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Common.System.Diagnostics;
 
-using IXVEVO.Mfp.App.Web.Services.RolePolicyAgent;
-using IXVEVO.Mfp.App.Web.Services.RolePolicyAgent.Client;
+using IXVEVO.Mfp.App.Web.Services.PolicyAgent;
 using IXVEVO.Mfp.App.Web.Services.RolePolicyAgent.Data;
 
-using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Mfp.App.Framework.Security;
 
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework.BindingList;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
 {
@@ -140,6 +135,154 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
       #endregion
       #endregion
       #endregion
+      #endregion
+
+      #region Constructor
+      /// <summary>
+      /// Creates the model of the security settings (security service, role policies, Windows and LDAP
+      /// authentication agents) of <paramref name="device"/>, or of the DSS <paramref name="dssNetworkId"/> when
+      /// there is no device.
+      /// </summary>
+      public SecurityDataModel(BoundDevice device, string dssNetworkId)
+      {
+         _trace = new HPTrace(HPTrace.ConfigurationUtility, GetType().Name);
+         _device = device;
+         _dssNetworkId = dssNetworkId;
+         _securityServiceAddress = device != null ? device.EndpointReferences[0].Address.Value : DigitalSendingServiceProxy.ServiceAddress;
+         _securityDeviceEndpointAddress = new EndpointAddress(_securityServiceAddress);
+         _rolePolicyServiceAddress = _securityServiceAddress;
+         _rolePolicyServiceEndpointAddress = new EndpointAddress(_rolePolicyServiceAddress);
+         _securityServiceBinding = new SecurityServiceDataBinding();
+         _securityServiceBinding.Device = device;
+         _windowsAuthenticationDataModel = new WindowsAuthenticationDataModel(device, this);
+         _ldapAuthenticationDataModel = new LdapAuthenticationDataModel(device, this);
+         _synchronizedGetEvent = new AutoResetEvent(false);
+         GetDataComplete += (sender, e) =>
+         {
+            _lastGetDataCompletedEventArgs = e;
+            _synchronizedGetEvent.Set();
+         };
+      }
+      #endregion
+
+      #region Sign-in methods
+      /// <summary>
+      /// The sign-in method users sign in with by default: the security service's default authentication agent.
+      /// </summary>
+      public IXVEVO.Mfp.App.Framework.Security.DefaultAuthAgentId DefaultSignInMethod
+      {
+         get
+         {
+            IXVEVO.Mfp.App.Framework.Security.DefaultAuthAgentId agent;
+            return Enum.TryParse(_currentAuthAgent, true, out agent) ? agent : IXVEVO.Mfp.App.Framework.Security.DefaultAuthAgentId.None;
+         }
+         set
+         {
+            _currentAuthAgent = value == IXVEVO.Mfp.App.Framework.Security.DefaultAuthAgentId.None ? String.Empty : value.ToString();
+            if (_securityServiceData != null)
+            {
+               _securityServiceData.DefaultAuthenticationAgent = _currentAuthAgent;
+            }
+            OnPropertyChanged("DefaultSignInMethod");
+         }
+      }
+
+      /// <summary>
+      /// Whether the authentication agent of <paramref name="agent"/> runs, that is, signs users in: the Windows and
+      /// LDAP agents when enabled in their page; no Novell NDS agent is configured here.
+      /// </summary>
+      internal bool IsAuthAgentRunning(IXVEVO.Mfp.App.Framework.Security.DefaultAuthAgentId agent)
+      {
+         switch (agent)
+         {
+            case IXVEVO.Mfp.App.Framework.Security.DefaultAuthAgentId.None:
+               return true;
+            case IXVEVO.Mfp.App.Framework.Security.DefaultAuthAgentId.Windows:
+               return _windowsAuthenticationDataModel.WindowsAuthenticationBinding.EnableField == IXVEVO.Common.Types.DataDictionary.EnableDisable.Enable;
+            case IXVEVO.Mfp.App.Framework.Security.DefaultAuthAgentId.Ldap:
+               return _ldapAuthenticationDataModel.LdapAuthenticationBinding.EnableField == IXVEVO.Common.Types.DataDictionary.EnableDisable.Enable;
+            default:
+               return false;
+         }
+      }
+      #endregion
+
+      #region IDataModel
+      /// <summary>
+      /// Reads the security service settings and the role policies, hands them to the bindings (the loaded copies
+      /// are kept to tell changes), then has the Windows and LDAP authentication pages get theirs.
+      /// </summary>
+      public virtual void GetData()
+      {
+         SecurityServiceData security = null;
+         RolePolicyAgentServiceData policies = null;
+         RunGetData(() =>
+         {
+            XmlElement element = WebServiceHelper.GetResource(_securityDeviceEndpointAddress, ResourceUriConstants.SecurityService);
+            security = element == null ? new SecurityServiceData() : FromXml<SecurityServiceData>(element);
+            element = WebServiceHelper.GetResource(_rolePolicyServiceEndpointAddress, ResourceUriConstants.RolePolicyAgentService);
+            policies = element == null ? new RolePolicyAgentServiceData() : FromXml<RolePolicyAgentServiceData>(element);
+         }, () =>
+         {
+            security.AcceptChanges();
+            policies.AcceptChanges();
+            SecurityServiceData = security;
+            SecureFeaturesData = security;
+            _rolePolicyAgentServiceData = policies;
+            _policyAgentServiceData = policies;
+            _currentAuthAgent = security.DefaultAuthenticationAgent ?? String.Empty;
+            _dssWorkflowSecureFeature = security.SecureFeatures.Find(feature => feature.PermissionId == DssRole.WorkflowPermissionDDId);
+            _oxpWorkflowEnabled = _dssWorkflowSecureFeature != null;
+            _currentServiceConfiguration = ToDssConfiguration(security, policies);
+            _loadedServiceConfiguration = ToDssConfiguration((SecureFeaturesData)security.Clone(), policies);
+            _currentDssServiceConfiguration = _currentServiceConfiguration;
+            _securityServiceBinding.DataSource = security;
+            OnPropertyChanged("SecurityServiceBinding");
+            OnPropertyChanged("DefaultSignInMethod");
+            GetOrSetDataOf(new Framework.DataModel[] { _windowsAuthenticationDataModel, _ldapAuthenticationDataModel }, false);
+         });
+      }
+
+      /// <summary>
+      /// Sends the security service settings and the role policies that were changed, then has the Windows and LDAP
+      /// authentication pages send theirs. Nothing is sent when the settings could not be read.
+      /// </summary>
+      public virtual void SetData()
+      {
+         RunSetData(() =>
+         {
+            if (_lastGetDataCompletedEventArgs == null || _lastGetDataCompletedEventArgs.Failed || _securityServiceData == null)
+            {
+               throw new InvalidOperationException("The security settings of " + _securityServiceAddress + " were not read: nothing is sent.");
+            }
+            _securityServiceBinding.UpdateDataSource();
+            if (_securityServiceData.IsDirty)
+            {
+               WebServiceHelper.PutResource(_securityDeviceEndpointAddress, ResourceUriConstants.SecurityService, ToXml(_securityServiceData));
+               _securityServiceData.AcceptChanges();
+               _trace.WriteTrace(TraceLevel.Info, "Security service settings sent to " + _securityServiceAddress);
+            }
+            if (_rolePolicyAgentServiceData.Dirty)
+            {
+               WebServiceHelper.PutResource(_rolePolicyServiceEndpointAddress, ResourceUriConstants.RolePolicyAgentService, ToXml(_rolePolicyAgentServiceData));
+               _rolePolicyAgentServiceData.AcceptChanges();
+               _trace.WriteTrace(TraceLevel.Info, "Role policies sent to " + _rolePolicyServiceAddress);
+            }
+            _windowsAuthenticationDataModel.SetData();
+            _ldapAuthenticationDataModel.SetData();
+         });
+      }
+
+      /// <summary>
+      /// The DSS form of the security settings: their secure features and the role policy agent.
+      /// </summary>
+      private static DssSecurityServiceData ToDssConfiguration(SecureFeaturesData security, RolePolicyAgentServiceData policies)
+      {
+         DssSecurityServiceData configuration = new DssSecurityServiceData();
+         configuration.FeatureList = security.SecureFeatures.ConvertAll(feature => (IXVEVO.Mfp.App.Framework.Security.ISecureFeature)feature);
+         configuration.PolicyAgentList = new System.Collections.Generic.List<IXVEVO.Mfp.App.Framework.Security.ICommonPolicyAgentSettings> { policies };
+         return configuration;
+      }
       #endregion
    }
 }

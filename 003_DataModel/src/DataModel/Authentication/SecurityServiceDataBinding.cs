@@ -1,4 +1,5 @@
-using IXVEVO.Common.System.Xml;
+using System;
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Common.Types.DataDictionary;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.Types;
@@ -37,7 +38,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
 
             return _dataSource;
          }
-         set { _dataSource = value; } 
+         set { LoadBinding(AUTH_SECURITY_SETTINGS_KEY, value); if (value == null) { Clear(); } }
       }
 
       public override bool Dirty
@@ -52,6 +53,41 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
       private const string AUTH_SECURITY_SETTINGS_KEY         = "AuthenticationSecuritySettings";
       private const string AUTOMATICALLY_SIGN_USERS_OUT_SETTINGS_KEY = "AutomaticallySignUsersOutSettings";
       #endregion
+
+      /// <summary>
+      /// Takes the security service settings as the data source: the automatic sign-out settings show them, and the
+      /// loaded settings are kept (the sign-out ones under their key) to tell what was changed.
+      /// </summary>
+      protected override void UpdateCurrentValues(IDataContract newSource)
+      {
+         _dataSource = newSource as ISecurityServiceData;
+         ICloneable cloneable = _dataSource as ICloneable;
+         _loadedDataSource = cloneable != null ? (ISecurityServiceData)cloneable.Clone() : _dataSource;
+         if (_dataSource != null)
+         {
+            AutomaticallySignUsersOutSettings settings = new AutomaticallySignUsersOutSettings();
+            settings.AutomaticallySignUsersOutAfterStartingEachJob = _dataSource.ResetAfterJobStart ?? EnableDisable.DISABLE;
+            settings.AutomaticallySignUsersOutModeImmediate = _dataSource.ResetAfterJobStartMode == ResetAfterJobStartMode.Immediate;
+            _automaticallySignOutSetings = settings;
+            _loadedAutomaticallySignOutSetings = (AutomaticallySignUsersOutSettings)settings.Clone();
+            ComparisonInstanceDictionary[AUTOMATICALLY_SIGN_USERS_OUT_SETTINGS_KEY] = _loadedAutomaticallySignOutSetings;
+         }
+         OnPropertyChanged("DataSource");
+         OnPropertyChanged("AutomaticallySignOutSetings");
+      }
+
+      /// <summary>
+      /// Writes the automatic sign-out settings into the data source: the settings to send to the security service.
+      /// </summary>
+      internal void UpdateDataSource()
+      {
+         if (_dataSource == null || _automaticallySignOutSetings == null)
+         {
+            return;
+         }
+         _dataSource.ResetAfterJobStart = _automaticallySignOutSetings.AutomaticallySignUsersOutAfterStartingEachJob;
+         _dataSource.ResetAfterJobStartMode = _automaticallySignOutSetings.AutomaticallySignUsersOutMode;
+      }
       #endregion IXVEVO Portable Jedi Implementation
       #region New API
 

@@ -2,7 +2,6 @@ using System.Xml;
 
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Mfp.App.Web.Services.RolePolicyAgent.Data;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework.BindingList;
 
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Dss.App.Types;
@@ -16,6 +15,16 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
 
       protected IConflictMonitor _serviceAuthenticationConflictMonitor = null;
       protected DataModelConflictHelper _conflictHelper = null;
+      #region Constructor
+      /// <summary>
+      /// Creates the model of the authentication settings of the DSS <paramref name="dssNetworkId"/> itself.
+      /// </summary>
+      public ServiceAuthenticationDataModel(string dssNetworkId)
+         : base(null, dssNetworkId)
+      {
+      }
+      #endregion
+
       #region Properties
       public ProductProtocol DeviceProductProtocol
       {

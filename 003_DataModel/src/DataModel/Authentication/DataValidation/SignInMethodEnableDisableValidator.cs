@@ -1,4 +1,7 @@
+using System.Globalization;
 using System.Windows.Controls;
+
+using IXVEVO.Common.Types.DataDictionary;
 
 using IXVEVO.Common.System.Security;
 using IXVEVO.Mfp.App.Framework.Security;
@@ -28,6 +31,29 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication.DataValid
       /// </summary>
       public static MfpAuthenticationDataModel DataModel { set { s_MfpAuthenticationDataModel = value; } }
 
+      /// <summary>
+      /// The authentication agent whose enable/disable setting this rule checks (set by the view).
+      /// </summary>
+      public DefaultAuthAgentId AuthAgent
+      {
+         get { return _authAgent; }
+         set { _authAgent = value; }
+      }
+
+      /// <summary>
+      /// Disabling the authentication agent is invalid while it is the default sign-in method: its service would
+      /// no longer run.
+      /// </summary>
+      public override ValidationResult Validate(object value, CultureInfo cultureInfo)
+      {
+         EnableDisable enable = value as EnableDisable ?? (value is bool ? new EnableDisable((bool)value ? EnableDisable.Enable : EnableDisable.Disable) : null);
+         if (enable == null || enable == EnableDisable.Enable || s_MfpAuthenticationDataModel == null ||
+             s_MfpAuthenticationDataModel.DefaultSignInMethod != _authAgent)
+         {
+            return ValidationResult.ValidResult;
+         }
+         return new ValidationResult(false, "The authentication service " + _authAgent + " is the default sign-in method and cannot be disabled.");
+      }
 
    }
 }

@@ -1,10 +1,10 @@
+using System.Globalization;
 using System.Windows.Controls;
 
 
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Common.System.Security;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel;
-using IXVEVO.Mfp.Device.FW;
 using IXVEVO.Mfp.App.Framework.Security;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication.DataValidation
@@ -25,5 +25,22 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication.DataValid
       /// Sets the reference to the authentication DataModel for use in validation checks
       /// </summary>
       public static MfpAuthenticationDataModel DataModel { set { s_MfpAuthenticationDataModel = value; } }
+
+      /// <summary>
+      /// A selected sign-in method is valid when it is None or when its authentication agent runs.
+      /// </summary>
+      public override ValidationResult Validate(object value, CultureInfo cultureInfo)
+      {
+         if (!(value is DefaultAuthAgentId) || s_MfpAuthenticationDataModel == null)
+         {
+            return ValidationResult.ValidResult;
+         }
+         DefaultAuthAgentId signInMethod = (DefaultAuthAgentId)value;
+         if (s_MfpAuthenticationDataModel.IsAuthAgentRunning(signInMethod))
+         {
+            return ValidationResult.ValidResult;
+         }
+         return new ValidationResult(false, "The authentication service of the sign-in method " + signInMethod + " is not running.");
+      }
    }
 }

@@ -1,26 +1,17 @@
 using System.ServiceModel;
 
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication.LDAP;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework.TCPConfigurationStrategy;
 using IXVEVO.Dss.App.Types;
 
-using IXVEVO.Mfp.App.Web.Services.Framework.Addressing;
-using IXVEVO.Mfp.App.Web.Services.Framework.Client;
+using IXVEVO.Dss.App.Web.Framework.DataAccess.Client;
 using IXVEVO.Mfp.App.Web.Services.LdapAuthenticationAgent;
 using IXVEVO.Common.System.Security;
 using IXVEVO.Mfp.App.Web.Services.LdapAuthenticationAgent.Data;
-using IXVEVO.Mfp.App.Web.Services.LdapAuthenticationAgent.Client;
 using IXVEVO.Mfp.App.Framework.Security;
 
 
-using IXVEVO.Mfp.Pja;
-using System.ServiceModel.Channels;
-using IXVEVO.Mfp.Framework.ServicesFramework;
-using IXVEVO.Common.General;
-using IXVEVO.Mfp.Types.Bool;
-using IXVEVO.Mfp.Types;
-using IXVEVO.Mfp.App.Framework;
+using IXVEVO.Mfp.App.Web.Services.Framework.Resource;
+using System.Xml;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
 {
@@ -87,5 +78,84 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
       private EndpointReferenceType _registeredCallback = null;
 
       #endregion Internal Settings
+
+      #region Constructor
+      /// <summary>
+      /// Creates the model of the LDAP authentication page of <paramref name="device"/> (null: of the DSS's own
+      /// LDAP authentication agent), a page of <paramref name="securityDataModel"/>.
+      /// </summary>
+      public LdapAuthenticationDataModel(BoundDevice device, SecurityDataModel securityDataModel)
+         : base(device, securityDataModel)
+      {
+         _ldapAuthenticationBinding = new LdapAuthenticationDataBinding();
+         if (device != null)
+         {
+            _mfpServiceEndpointAddress = new EndpointAddress(ServiceAddress);
+         }
+         else
+         {
+            _dssServiceAddress = ServiceAddress;
+         }
+      }
+      #endregion
+
+      #region IDataModel
+      /// <summary>
+      /// The LDAP authentication agent service configured: the device's, else the DSS's.
+      /// </summary>
+      private EndpointAddress AgentAddress
+      {
+         get { return _mfpServiceEndpointAddress ?? new EndpointAddress(_dssServiceAddress); }
+      }
+
+      /// <summary>
+      /// Reads the settings of the LDAP authentication agent; they become the current and the loaded configuration
+      /// and the binding's data source.
+      /// </summary>
+      public override void GetData()
+      {
+         LdapAuthenticationAgentServiceData data = null;
+         RunGetData(() =>
+         {
+            XmlElement element = WebServiceHelper.GetResource(AgentAddress, ResourceUriConstants.LdapAuthenticationAgentService);
+            data = element == null ? new LdapAuthenticationAgentServiceData() : FromXml<LdapAuthenticationAgentServiceData>(element);
+         }, () =>
+         {
+            lock (_synch)
+            {
+               LdapAuthAgentData = data;
+               _currentLdapAuthConfiguration = data;
+               _loadedLdapAuthConfiguration = (ILdapService)data.Clone();
+               _serviceLdapAuthConfiguration = data;
+               EmailLDAPAttribute = data.EmailMatch;
+               _ldapAuthenticationBinding.DataSource = data;
+            }
+            OnPropertyChanged("LdapAuthenticationBinding");
+            OnPropertyChanged("CurrentLdapAuthConfiguration");
+         });
+      }
+
+      /// <summary>
+      /// Sends the settings edited in the binding to the LDAP authentication agent when they differ from the loaded
+      /// ones; they then become the loaded ones.
+      /// </summary>
+      public override void SetData()
+      {
+         RunSetData(() =>
+         {
+            lock (_synch)
+            {
+               if (LdapAuthAgentData == null || !_ldapAuthenticationBinding.ChangedFromLoaded)
+               {
+                  return;
+               }
+               _ldapAuthenticationBinding.UpdateDataSource();
+               WebServiceHelper.PutResource(AgentAddress, ResourceUriConstants.LdapAuthenticationAgentService, ToXml(LdapAuthAgentData));
+               _loadedLdapAuthConfiguration = (ILdapService)LdapAuthAgentData.Clone();
+               _ldapAuthenticationBinding.DataSource = LdapAuthAgentData;
+            }
+         });
+      }
+      #endregion
    }
 }

@@ -1,7 +1,9 @@
 using System;
-using System.ComponentModel;
+using System.Linq;
 
 using System.Windows.Data;
+
+using IXVEVO.Common.System.DataModel;
 
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication.DataValidation;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
@@ -47,7 +49,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
 
             return _dataSource;
          }
-         set { _dataSource = value; }
+         set { LoadBinding(AUTH_WINDOWS_SETTINGS_KEY, value); if (value == null) { Clear(); } }
       }
 
       private bool _serviceAuthWindowsEnabled = false;
@@ -61,7 +63,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
          set
          {
             _serviceAuthWindowsEnabled = value;
-            OnPropertyChanged(new PropertyChangedEventArgs("IsServiceAuthWindowsEnabled"));
+            OnPropertyChanged("IsServiceAuthWindowsEnabled");
          }
       }
 
@@ -102,6 +104,62 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
       }
 
 
+      /// <summary>
+      /// Takes the Windows authentication agent settings as the data source: the fields and the domain list show
+      /// them, and the loaded settings and a copy of the binding are kept to tell what was changed.
+      /// </summary>
+      protected override void UpdateCurrentValues(IDataContract newSource)
+      {
+         _dataSource = newSource as IWindowsService;
+         ICloneable cloneable = _dataSource as ICloneable;
+         _loadedDataSource = cloneable != null ? (IWindowsService)cloneable.Clone() : _dataSource;
+         if (_dataSource != null)
+         {
+            EnableField = _dataSource.Enable ?? EnableDisable.DISABLE;
+            DefaultDomain = _dataSource.DefaultDomain;
+            SearchMatchField = _dataSource.SearchMatch;
+            EmailMatchField = _dataSource.EmailMatch;
+            HomeFolderMatchField = _dataSource.HomeFolderMatch;
+            EnableSsl = _dataSource.EnableSsl;
+            DomainCollection = new CollectionReflector<string>(_dataSource.DomainNames);
+         }
+         _loadedWindowsBindingSource = (WindowsAuthenticationDataBinding)MemberwiseClone();
+         OnPropertyChanged("DataSource");
+         OnPropertyChanged("DomainCollection");
+      }
+
+      /// <summary>
+      /// Writes the binding's fields into its data source: the settings to send to the Windows authentication agent.
+      /// </summary>
+      internal void UpdateDataSource()
+      {
+         if (_dataSource == null)
+         {
+            return;
+         }
+         _dataSource.Enable = EnableField;
+         _dataSource.DefaultDomain = DefaultDomain;
+         _dataSource.SearchMatch = SearchMatchField;
+         _dataSource.EmailMatch = EmailMatchField;
+         _dataSource.HomeFolderMatch = HomeFolderMatchField;
+         _dataSource.EnableSsl = EnableSsl;
+      }
+
+      /// <summary>
+      /// Whether the binding's fields or the domain list differ from the settings loaded from the Windows
+      /// authentication agent.
+      /// </summary>
+      internal bool ChangedFromLoaded
+      {
+         get
+         {
+            WindowsAuthenticationDataBinding loaded = _loadedWindowsBindingSource;
+            return loaded != null && (EnableField != loaded.EnableField || DefaultDomain != loaded.DefaultDomain ||
+               SearchMatchField != loaded.SearchMatchField || EmailMatchField != loaded.EmailMatchField ||
+               HomeFolderMatchField != loaded.HomeFolderMatchField || EnableSsl != loaded.EnableSsl ||
+               (_dataSource != null && _loadedDataSource != null && !_dataSource.DomainNames.SequenceEqual(_loadedDataSource.DomainNames)));
+         }
+      }
       #endregion InternalUpdate
 
       #region Data Validation Rules
@@ -137,6 +195,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
       #endregion
       #endregion
       #region Notifications Enable/Disable for the Landscape View
+      private string _enableValue = EnableDisable.Disable;
+
       public EnableDisable EnableField
       {
          get { return new EnableDisable(_enableValue); }

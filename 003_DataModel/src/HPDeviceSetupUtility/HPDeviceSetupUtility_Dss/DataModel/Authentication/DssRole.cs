@@ -86,6 +86,21 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
          get { return m_DeviceRole.PermissionSet.Count; }
       }
 
+      public int UniqueIdentifier
+      {
+         get { return m_DeviceRole.UniqueIdentifier; }
+      }
+
+      public IXVEVO.Mfp.App.Framework.Security.PermissionSet[] PermissionSets
+      {
+         get { return m_DeviceRole.PermissionSets; }
+      }
+
+      public int PermissionSetCount
+      {
+         get { return m_DeviceRole.PermissionSets == null ? 0 : m_DeviceRole.PermissionSets.Length; }
+      }
+
       internal bool IsGuestRole
       {
          get
@@ -100,6 +115,23 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
          {
             return m_DeviceRole.Type == RoleType.BuiltIn && m_DeviceRole.IsReadOnly;
          }
+      }
+      #endregion
+
+      #region Constructors
+      /// <summary>
+      /// Creates a role not yet bound to a device role.
+      /// </summary>
+      public DssRole()
+      {
+      }
+
+      /// <summary>
+      /// Creates the Configuration Utility's view of the device role <paramref name="deviceRole"/>.
+      /// </summary>
+      public DssRole(IRole deviceRole)
+      {
+         m_DeviceRole = deviceRole;
       }
       #endregion
 

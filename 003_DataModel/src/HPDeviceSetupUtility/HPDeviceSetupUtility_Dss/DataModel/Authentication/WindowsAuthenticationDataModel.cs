@@ -1,25 +1,16 @@
 using System;
 using System.ServiceModel;
 
-using IXVEVO.Common.Types.DataDictionary;
+using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework.BindingList;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework.TCPConfigurationStrategy;
 
-using IXVEVO.Mfp.App.Web.Services.Framework.Addressing;
-using IXVEVO.Mfp.App.Web.Services.Framework.Client;
+using IXVEVO.Dss.App.Web.Framework.DataAccess.Client;
 using IXVEVO.Mfp.App.Web.Services.WindowsAuthenticationAgent;
 using IXVEVO.Mfp.App.Web.Services.WindowsAuthenticationAgent.Data;
-using IXVEVO.Mfp.App.Web.Services.WindowsAuthenticationAgent.Client;
 using IXVEVO.Mfp.App.Framework.Security;
+using IXVEVO.Mfp.App.Web.Services.Framework.Resource;
+using System.Xml;
 
-using IXVEVO.Mfp.Pja;
-using System.ServiceModel.Channels;
-using IXVEVO.Mfp.Framework.ServicesFramework;
-using IXVEVO.Common.General;
-using IXVEVO.Common.Services;
-using IXVEVO.Mfp.Types;
-using IXVEVO.Mfp.Types.Bool;
 
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
@@ -95,6 +86,86 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
 
       private EndpointReferenceType _registeredCallback = null;
 
+      #endregion
+
+      #region Constructor
+      /// <summary>
+      /// Creates the model of the Windows authentication page of <paramref name="device"/> (null: of the DSS's own
+      /// Windows authentication agent), a page of <paramref name="securityDataModel"/>.
+      /// </summary>
+      public WindowsAuthenticationDataModel(BoundDevice device, SecurityDataModel securityDataModel)
+         : base(device, securityDataModel)
+      {
+         _windowsAuthenticationBinding = new WindowsAuthenticationDataBinding();
+         if (device != null)
+         {
+            _mfpServiceEndpointAddress = new EndpointAddress(ServiceAddress);
+         }
+         else
+         {
+            _dssServiceAddress = ServiceAddress;
+            _digitalSendingWebServiceAddress = _dssServiceAddress;
+         }
+      }
+      #endregion
+
+      #region IDataModel
+      /// <summary>
+      /// The Windows authentication agent service configured: the device's, else the DSS's.
+      /// </summary>
+      private EndpointAddress AgentAddress
+      {
+         get { return _mfpServiceEndpointAddress ?? new EndpointAddress(_digitalSendingWebServiceAddress); }
+      }
+
+      /// <summary>
+      /// Reads the settings of the Windows authentication agent; they become the current and the loaded
+      /// configuration and the binding's data source.
+      /// </summary>
+      public override void GetData()
+      {
+         WindowsAuthenticationAgentServiceData data = null;
+         RunGetData(() =>
+         {
+            XmlElement element = WebServiceHelper.GetResource(AgentAddress, ResourceUriConstants.WindowsAuthenticationAgentService);
+            data = element == null ? new WindowsAuthenticationAgentServiceData() : FromXml<WindowsAuthenticationAgentServiceData>(element);
+         }, () =>
+         {
+            lock (_synch)
+            {
+               WindowsAuthAgentData = data;
+               _currentWindowsAuthConfigurationDC = data;
+               _loadedWindowsAuthConfigurationDC = (IWindowsService)data.Clone();
+               _serviceWindowsAuthConfiguration = data;
+               EmailWinAttribute = data.EmailMatch;
+               _windowsAuthenticationBinding.DataSource = data;
+            }
+            OnPropertyChanged("WindowsAuthenticationBinding");
+            OnPropertyChanged("CurrentWindowsAuthConfiguration");
+         });
+      }
+
+      /// <summary>
+      /// Sends the settings edited in the binding to the Windows authentication agent when they differ from the
+      /// loaded ones; they then become the loaded ones.
+      /// </summary>
+      public override void SetData()
+      {
+         RunSetData(() =>
+         {
+            lock (_synch)
+            {
+               if (WindowsAuthAgentData == null || !_windowsAuthenticationBinding.ChangedFromLoaded)
+               {
+                  return;
+               }
+               _windowsAuthenticationBinding.UpdateDataSource();
+               WebServiceHelper.PutResource(AgentAddress, ResourceUriConstants.WindowsAuthenticationAgentService, ToXml(WindowsAuthAgentData));
+               _loadedWindowsAuthConfigurationDC = (IWindowsService)WindowsAuthAgentData.Clone();
+               _windowsAuthenticationBinding.DataSource = WindowsAuthAgentData;
+            }
+         });
+      }
       #endregion
    }
 }

@@ -1,0 +1,14 @@
+using System;
+using IXVEVO.Mfp.App.Framework.Security;
+
+namespace IXVEVO.Mfp.App.Web.Services.WindowsAuthenticationAgent.Data
+{
+    /// <summary>
+    /// The settings of the Windows authentication agent service as its WindowsAuthenticationAgentService resource
+    /// hands them over.
+    /// </summary>
+    [Serializable]
+    public class WindowsAuthenticationAgentServiceData : WindowsServiceData
+    {
+    }
+}
