@@ -1,5 +1,4 @@
 using System;
-using System.Xml;
 
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 

@@ -1,17 +1,13 @@
 using System;
-using System.Linq;
 using IXVEVO.Common.System.DataModel;
 
 using System.Windows.Data;
 
-using IXVEVO.Common.System.Configuration;
 using IXVEVO.Common.Types.DataDictionary;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication.DataValidation;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.Types;
 using IXVEVO.Mfp.App.Framework.Security;
 
-using IXVEVO.Mfp.App.Framework;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
 {

@@ -1,4 +1,3 @@
-using System.Linq;
 
 using System.Windows;
 using System.Windows.Data;
@@ -7,8 +6,6 @@ using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication.DataValidatio
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Common.Types.DataDictionary;
-using IXVEVO.Mfp.App.Framework.Security;
 
 using IXVEVO.Mfp.App.Framework;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using IXVEVO.Mfp.App.Framework.Security;
 using IXVEVO.Mfp.Device.PermissionSets;
 using PermissionSet = IXVEVO.Mfp.App.Framework.Security.PermissionSet;
 

@@ -3,7 +3,6 @@ using IXVEVO.Common.System.DataModel;
 using IXVEVO.Common.Types.DataDictionary;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Mfp.App.Framework.Security;
 using IXVEVO.Mfp.App.Web.Services.Security.Data;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication

@@ -3,9 +3,7 @@ using System.Windows.Controls;
 
 using IXVEVO.Common.Types.DataDictionary;
 
-using IXVEVO.Common.System.Security;
 using IXVEVO.Mfp.App.Framework.Security;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication.DataValidation
 {

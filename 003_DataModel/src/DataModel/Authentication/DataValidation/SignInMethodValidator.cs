@@ -2,9 +2,6 @@ using System.Globalization;
 using System.Windows.Controls;
 
 
-using IXVEVO.Dss.App.Types;
-using IXVEVO.Common.System.Security;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel;
 using IXVEVO.Mfp.App.Framework.Security;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication.DataValidation

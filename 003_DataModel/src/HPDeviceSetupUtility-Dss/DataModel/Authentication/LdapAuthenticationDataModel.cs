@@ -5,7 +5,6 @@ using IXVEVO.Dss.App.Types;
 
 using IXVEVO.Dss.App.Web.Framework.DataAccess.Client;
 using IXVEVO.Mfp.App.Web.Services.LdapAuthenticationAgent;
-using IXVEVO.Common.System.Security;
 using IXVEVO.Mfp.App.Web.Services.LdapAuthenticationAgent.Data;
 using IXVEVO.Mfp.App.Framework.Security;
 

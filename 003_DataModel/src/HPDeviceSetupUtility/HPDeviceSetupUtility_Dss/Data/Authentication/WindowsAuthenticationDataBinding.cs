@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 
-using System.Windows.Data;
 
 using IXVEVO.Common.System.DataModel;
 
@@ -10,7 +9,6 @@ using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Mfp.App.Framework.Security;
 using IXVEVO.Common.Types.DataDictionary;
 
-using IXVEVO.Mfp.App.Framework;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
 {

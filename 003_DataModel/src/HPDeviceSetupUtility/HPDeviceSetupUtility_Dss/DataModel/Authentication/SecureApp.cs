@@ -1,14 +1,9 @@
 using IXVEVO.Mfp.App.Framework.Security;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Mfp.App.Web.Services.Security.Data;
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
-using IXVEVO.Common.System.Security;
 
 using System.Windows.Data;
-using System.Windows.Media;
 using System.Windows.Controls;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
