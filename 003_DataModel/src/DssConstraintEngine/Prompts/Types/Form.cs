@@ -1,4 +1,5 @@
 using IXVEVO.Dss.App.Types;
+using System.Collections.ObjectModel;
 using System.Linq;
 
 namespace IXVEVO.Dss.App.WorkflowTree
@@ -16,6 +17,16 @@ namespace IXVEVO.Dss.App.WorkflowTree
         /// </summary>
         private static bool mRestoreMode = false;
         public static bool RestoreMode { set { mRestoreMode = value; } }
+
+        /// <summary>
+        /// Known intents of this form (a scan-to-mobile-device intent makes it a Hawk form).
+        /// </summary>
+        public Collection<KnownFormIntent> Intent { get; } = new Collection<KnownFormIntent>();
+
+        /// <summary>
+        /// Whether a metadata file is sent with the scans of this form.
+        /// </summary>
+        public bool IsMetadataEnabled { get; set; }
 
         /// <summary>
         /// This is the correct form xml for this job.

@@ -25,6 +25,17 @@ namespace IXVEVO.Dss.App.WorkflowTree
         }
 
         /// <summary>
+        /// Data contract of this prompt (response type, default response); null when no ticket came with it.
+        /// </summary>
+        [XmlIgnore]
+        public IPromptTicket Ticket { get; set; }
+
+        /// <summary>
+        /// Whether the prompt is shown to the user at the device.
+        /// </summary>
+        public bool Visible { get; set; }
+
+        /// <summary>
         /// Generate the oxpd of this prompt: its type and the tag used to populate target prompts.
         /// </summary>
         /// <returns>Oxpd string</returns>

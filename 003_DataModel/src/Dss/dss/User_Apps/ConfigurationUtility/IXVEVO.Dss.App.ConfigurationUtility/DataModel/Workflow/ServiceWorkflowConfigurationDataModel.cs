@@ -1,36 +1,21 @@
 using System.Collections.Generic;
 
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Xml;
 using System.Windows;
 using System.Windows.Controls;
 using System.ServiceModel;
-using System.ServiceModel.Channels;
-using System.ServiceModel.Description;
 
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.Xml;
-using IXVEVO.Common.System;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Mfp.App.Web.Services.Workflow.Data;
-using WORKFLOW_SERVICE = IXVEVO.Dss.Device.Services.Workflow;
-using INCOMING_FAX_ROUTING = IXVEVO.Dss.Device.Services.IncomingFaxRouting;
-using IXVEVO.Dss.App.StaticResource.StringResources;
+using IXVEVO.Mfp.App.Web.Services.Workflow.Resources;
 using IXVEVO.Dss.App.WorkflowTree;
-using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.Diagnostics.Trace;
+using IXVEVO.Dss.App.Web.Services;
 using IXVEVO.Dss.App.StreamingHelper;
-using IXVEVO.Dss.Device.Services.Workflow;
 using IXVEVO.Dss.App.WorkflowDescription;
-using System.Xml.Serialization;
-using IXVEVO.DeviceSoftware.Tools.Xml;
-using System.Windows.Data;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.WorkflowValidation;
-using IXVEVO.Mfp.App.Web.Services.Workflow.Ticket;
-using System.Security.Cryptography;
-using IXVEVO.Dss.Device.Services;
-using IXVEVO.Dss.App.WorkflowTree.Ticket;
+using GenData = IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data;
 
 
 
@@ -39,7 +24,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
     /// <summary>
     /// Implementation of the configuration data model for Workflow settings
     /// </summary>
-    public partial class ServiceWorkflowConfigurationDataModel : DataModel, IDataModel
+    public partial class ServiceWorkflowConfigurationDataModel : Framework.DataModel, IDataModel
     {
         public const int maxMenus = 30;
         private HPTrace _trace = new HPTrace("ConfigUtility");
@@ -127,8 +112,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
             set { _workflowList = value; }
         }
 
-        private IWorkflowTicket _promptTicket;
-        public IWorkflowTicket PromptTicket
+        private INodeTicket _promptTicket;
+        public INodeTicket PromptTicket
         {
             get { return _promptTicket; }
             set { _promptTicket = value; }
@@ -220,6 +205,180 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
             {
                 return PackageWorkflowConfigurationParameters();
             }
+        }
+
+        /// <summary>
+        /// Prompts of the DSS prompt list as they were fetched, to send back with what was changed in the tree.
+        /// </summary>
+        private GenData.PROMPTLIST mLoadedPromptList;
+
+        #region Constructor
+
+        /// <summary>
+        /// Creates the Workflow tab model of the DSS <paramref name="dssNetworkId"/>, reachable through Instance: its
+        /// workflow service settings are reached at <paramref name="serviceWorkflowEndpointAddress"/>, its prompt list
+        /// and remote printers through the DSS service (DssServiceAddress setting).
+        /// </summary>
+        public ServiceWorkflowConfigurationDataModel(string dssNetworkId, EndpointAddress serviceWorkflowEndpointAddress)
+        {
+            mDssNetworkId = dssNetworkId;
+            mServiceWorkflowEndpointAddress = serviceWorkflowEndpointAddress;
+            mServiceDigitalSendingEndpointAddress = new EndpointAddress(DigitalSendingServiceProxy.ServiceAddress);
+            _workflowList = new ObservableCollection<string>();
+            mPromptList = new PromptList();
+            serviceWorkflowConfigurationDataModel = this;
+        }
+
+        #endregion Constructor
+
+        /// <summary>
+        /// The prompts of the DSS prompt list (the current prompt list a paste checks prompt names against).
+        /// </summary>
+        public PromptList PromptList
+        {
+            get { return mPromptList; }
+        }
+
+        #region IDataModel
+
+        /// <summary>
+        /// Fetches the workflow service settings (kept as current and loaded copies; WorkflowList gets the ids of
+        /// its workflows), the DSS prompt list and the DSS remote printers.
+        /// </summary>
+        public void GetData()
+        {
+            WorkflowServiceData current = null;
+            WorkflowServiceData loaded = null;
+            GenData.PROMPTLIST prompts = null;
+            string[] printers = null;
+            RunGetData(() =>
+            {
+                XmlElement settings = WebServiceHelper.GetResource(mServiceWorkflowEndpointAddress, WorkflowServiceResource.Uri);
+                current = FromXml<WorkflowServiceData>(settings);
+                loaded = FromXml<WorkflowServiceData>(settings);
+                IDigitalSendingService client = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
+                XmlElement promptList = WebServiceHelper.Invoke(() => client.GetPromptList(new GetPromptListRequest())).PromptList;
+                prompts = promptList == null ? new GenData.PROMPTLIST() : FromXml<GenData.PROMPTLIST>(promptList);
+                printers = WebServiceHelper.Invoke(() => client.GetRemotePrinterInformationEx(new GetRemotePrinterInformationRequest())).RemotePrinters;
+            }, () =>
+            {
+                _WorkflowServiceData = current;
+                _currentServiceConfiguration = current;
+                _loadedServiceConfiguration = loaded;
+                _remotePrinterData = printers;
+                _workflowList.Clear();
+                if (current.Workflows != null && current.Workflows.WorkflowsList != null)
+                {
+                    foreach (WorkflowData workflow in current.Workflows.WorkflowsList)
+                    {
+                        _workflowList.Add(workflow.ID);
+                    }
+                }
+                mLoadedPromptList = prompts;
+                mPromptList.Clear();
+                foreach (GenData.Prompt prompt in PromptsOf(prompts))
+                {
+                    WorkflowTree.Prompt node = prompt is GenData.DatePrompt ? (WorkflowTree.Prompt)new WorkflowTree.DatePrompt() : new WorkflowTree.StringPrompt();
+                    node.NodeId = prompt.NodeId;
+                    node.ParentNodeId = prompt.ParentNodeId;
+                    node.Visible = prompt.PromptTicket != null && prompt.PromptTicket.Visible;
+                    mPromptList.Add(new Prompt(node, prompt.Name));
+                }
+                lock (_groupRenameDictionarySync)
+                {
+                    _groupRenameDictionary.Clear();
+                }
+                _deletedGroupList.Clear();
+                WorkflowTreeUpdated = false;
+                WorkflowTreeReordered = false;
+                _trace.WriteTrace(TraceLevel.Info, "Workflow settings of DSS " + mDssNetworkId + " loaded");
+                OnPropertyChanged(string.Empty);
+            });
+        }
+
+        /// <summary>
+        /// Sends the workflow service settings back (the assigned group follows a rename of the group and is cleared
+        /// when the group was deleted), then the prompt list: the fetched prompts still in the tree, with the node
+        /// and visibility the tree gives them, and the pasted ones as string prompts.
+        /// </summary>
+        public void SetData()
+        {
+            RunSetData(() =>
+            {
+                string assignedGroup = _WorkflowServiceData.AssignedGroupName;
+                lock (_groupRenameDictionarySync)
+                {
+                    string newName;
+                    if (assignedGroup != null && _groupRenameDictionary.TryGetValue(assignedGroup, out newName))
+                    {
+                        assignedGroup = newName;
+                    }
+                }
+                _WorkflowServiceData.AssignedGroupName = _deletedGroupList.Contains(assignedGroup) ? null : assignedGroup;
+                WebServiceHelper.PutResource(mServiceWorkflowEndpointAddress, WorkflowServiceResource.Uri, ToXml(_WorkflowServiceData));
+                _loadedServiceConfiguration = FromXml<WorkflowServiceData>(ToXml(_WorkflowServiceData));
+
+                GenData.PROMPTLIST prompts = new GenData.PROMPTLIST();
+                prompts.DatePrompt = new List<GenData.DatePrompt>();
+                prompts.NumericPrompt = new List<GenData.NumericPrompt>();
+                prompts.StringPrompt = new List<GenData.StringPrompt>();
+                prompts.TimePrompt = new List<GenData.TimePrompt>();
+                foreach (Prompt prompt in mPromptList)
+                {
+                    GenData.Prompt sent = PromptsOf(mLoadedPromptList).FirstOrDefault(loadedPrompt => loadedPrompt.Name == prompt.Name) ?? new GenData.StringPrompt();
+                    sent.Name = prompt.Name;
+                    sent.NodeId = prompt.WorkflowPrompt.NodeId;
+                    sent.ParentNodeId = prompt.WorkflowPrompt.ParentNodeId;
+                    if (sent.PromptTicket != null)
+                    {
+                        sent.PromptTicket.Visible = prompt.Visible;
+                    }
+                    if (sent is GenData.DatePrompt) prompts.DatePrompt.Add((GenData.DatePrompt)sent);
+                    else if (sent is GenData.NumericPrompt) prompts.NumericPrompt.Add((GenData.NumericPrompt)sent);
+                    else if (sent is GenData.TimePrompt) prompts.TimePrompt.Add((GenData.TimePrompt)sent);
+                    else prompts.StringPrompt.Add((GenData.StringPrompt)sent);
+                }
+                IDigitalSendingService client = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
+                SetPromptList request = new SetPromptList();
+                request.PromptList = ToXml(prompts);
+                WebServiceHelper.Invoke(() => { client.SetPromptList(request); return true; });
+                mLoadedPromptList = prompts;
+                WorkflowTreeUpdated = false;
+                WorkflowTreeReordered = false;
+            });
+        }
+
+        #endregion IDataModel
+
+        /// <summary>
+        /// All prompts of a DSS prompt list, whatever their type.
+        /// </summary>
+        private static IEnumerable<GenData.Prompt> PromptsOf(GenData.PROMPTLIST prompts)
+        {
+            if (prompts == null)
+            {
+                return Enumerable.Empty<GenData.Prompt>();
+            }
+            return Enumerable.Empty<GenData.Prompt>()
+                .Concat(prompts.StringPrompt ?? Enumerable.Empty<GenData.StringPrompt>())
+                .Concat(prompts.NumericPrompt ?? Enumerable.Empty<GenData.NumericPrompt>())
+                .Concat(prompts.DatePrompt ?? Enumerable.Empty<GenData.DatePrompt>())
+                .Concat(prompts.TimePrompt ?? Enumerable.Empty<GenData.TimePrompt>());
+        }
+
+        /// <summary>
+        /// The workflow service settings shown, as the settings document of a batch configuration of the DSS's
+        /// devices; null before they are loaded.
+        /// </summary>
+        private XmlDocument PackageWorkflowConfigurationParameters()
+        {
+            if (_WorkflowServiceData == null)
+            {
+                return null;
+            }
+            XmlDocument parameters = new XmlDocument();
+            parameters.AppendChild(parameters.ImportNode(ToXml(_WorkflowServiceData), true));
+            return parameters;
         }
 
     }

@@ -1,13 +1,5 @@
-using System;
 using System.Collections.ObjectModel;
-using System.Windows;
 using System.Windows.Controls;
-using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.Resources;
-using IXVEVO.Common.System.Text;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.Properties;
-using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.WorkflowTree;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
@@ -18,6 +10,20 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
         private ObservableCollection<Prompt> mPrompts;
         private FormNode mFormNode { get; set; }
         #endregion Private Members
+
+        #region Constructor
+        /// <summary>
+        /// Creates the item of the workflow form <paramref name="formNode"/>, named <paramref name="name"/>, with no prompts yet.
+        /// </summary>
+        public Form(FormNode formNode, string name)
+        {
+            mWorkflowNode = formNode;
+            mFormNode = formNode;
+            mPrompts = new ObservableCollection<Prompt>();
+            Name = name;
+            Type = WorkflowType.FORM;
+        }
+        #endregion Constructor
 
         #region Properties
         public ObservableCollection<Prompt> Prompts
@@ -67,5 +73,35 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
             }
         }
         #endregion Properties
+
+        #region Public Interface
+        /// <summary>
+        /// Pastes a copy of this form (with copies of its prompts) under the selected group or menu; a form cannot go
+        /// under a form or a prompt. A copied prompt whose name already stands in the current prompt list gives way to
+        /// the listed prompt, and the conflict message names it.
+        /// </summary>
+        public override bool PasteTo(TreeView workflowTree, WorkflowItem selectedItem,
+                                     PromptList currentPromptList, out string conflictMessageIfAny)
+        {
+            return PasteInto(MenusAndFormsOf(selectedItem), workflowTree, selectedItem, currentPromptList, out conflictMessageIfAny);
+        }
+
+        /// <summary>
+        /// Copies this form, its form node and its prompts.
+        /// </summary>
+        public override WorkflowItem DeepCopy()
+        {
+            Form copy = (Form)Clone();
+            copy.mFormNode = (FormNode)copy.mWorkflowNode;
+            copy.mPrompts = new ObservableCollection<Prompt>();
+            foreach (Prompt prompt in mPrompts)
+            {
+                Prompt promptCopy = (Prompt)prompt.DeepCopy();
+                copy.AddChild(copy.mPrompts, promptCopy);
+                promptCopy.ParentList.Add(copy);
+            }
+            return copy;
+        }
+        #endregion Public Interface
     }
 }

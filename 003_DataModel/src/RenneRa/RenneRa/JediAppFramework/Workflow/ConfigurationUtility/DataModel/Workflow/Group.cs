@@ -1,12 +1,8 @@
+using System.Collections;
 using System.Collections.ObjectModel;
-using System.Windows;
+using System.Globalization;
+using System.Linq;
 using System.Windows.Controls;
-using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.Resources;
-using IXVEVO.Common.System.Text;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.Properties;
-using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.WorkflowTree;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
@@ -18,6 +14,20 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
         private WorkflowTree.Group mGroup { get; set; }
         #endregion Private Members
 
+        #region Constructor
+        /// <summary>
+        /// Creates the item of the workflow group <paramref name="group"/>, named <paramref name="name"/>, with no menus or forms yet.
+        /// </summary>
+        public Group(WorkflowTree.Group group, string name)
+        {
+            mWorkflowNode = group;
+            mGroup = group;
+            mMenusOrForms = new ObservableCollection<WorkflowItem>();
+            Name = name;
+            Type = WorkflowType.GROUP;
+        }
+        #endregion Constructor
+
         #region Properties
         public ObservableCollection<WorkflowItem> MenusOrForms
         {
@@ -28,5 +38,47 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
         #endregion Properties
 
         public override bool IsSorted { get { return true; } }
+
+        #region Public Interface
+        /// <summary>
+        /// Pastes a copy of this group (with its menus, forms and prompts) at the top of the workflow tree, the
+        /// tree's item list, whatever is selected. Groups are told apart by name: nothing is pasted when a group of
+        /// this name is already there. Copied prompts join the current prompt list as for a form.
+        /// </summary>
+        public override bool PasteTo(TreeView workflowTree, WorkflowItem selectedItem,
+                                     PromptList currentPromptList, out string conflictMessageIfAny)
+        {
+            conflictMessageIfAny = null;
+            IList groups = workflowTree.ItemsSource as IList;
+            if (groups == null)
+            {
+                return false;
+            }
+            if (groups.OfType<Group>().Any(group => group.Name == Name))
+            {
+                conflictMessageIfAny = string.Format(CultureInfo.CurrentCulture, "A workflow group named {0} already exists.", Name);
+                return false;
+            }
+            WorkflowItem copy = DeepCopy();
+            conflictMessageIfAny = JoinPrompts(copy, currentPromptList);
+            groups.Add(copy);
+            return true;
+        }
+
+        /// <summary>
+        /// Copies this group, its group node and the menus and forms under it.
+        /// </summary>
+        public override WorkflowItem DeepCopy()
+        {
+            Group copy = (Group)Clone();
+            copy.mGroup = (WorkflowTree.Group)copy.mWorkflowNode;
+            copy.mMenusOrForms = new ObservableCollection<WorkflowItem>();
+            foreach (WorkflowItem menuOrForm in mMenusOrForms)
+            {
+                copy.AddChild(copy.mMenusOrForms, menuOrForm.DeepCopy());
+            }
+            return copy;
+        }
+        #endregion Public Interface
     }
 }

@@ -1,13 +1,5 @@
 using System.Collections.ObjectModel;
-using System.Windows;
 using System.Windows.Controls;
-using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.Resources;
-using IXVEVO.Common.System.Text;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.Properties;
-using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.App.WorkflowTree;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
 {
@@ -18,6 +10,20 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
         private WorkflowTree.Menu mMenu { get; set; }
         #endregion Private Members
 
+        #region Constructor
+        /// <summary>
+        /// Creates the item of the workflow menu <paramref name="menu"/>, named <paramref name="name"/>, with no menus or forms yet.
+        /// </summary>
+        public Menu(WorkflowTree.Menu menu, string name)
+        {
+            mWorkflowNode = menu;
+            mMenu = menu;
+            mMenusAndForms = new ObservableCollection<WorkflowItem>();
+            Name = name;
+            Type = WorkflowType.MENU;
+        }
+        #endregion Constructor
+
         #region Properties
         public ObservableCollection<WorkflowItem> MenusAndForms
         {
@@ -26,5 +32,32 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
         #endregion Properties
 
         public override bool IsSorted { get { return true; } }
+
+        #region Public Interface
+        /// <summary>
+        /// Pastes a copy of this menu (with the menus, forms and prompts under it) under the selected group or menu;
+        /// a menu cannot go under a form or a prompt. Copied prompts join the current prompt list as for a form.
+        /// </summary>
+        public override bool PasteTo(TreeView workflowTree, WorkflowItem selectedItem,
+                                     PromptList currentPromptList, out string conflictMessageIfAny)
+        {
+            return PasteInto(MenusAndFormsOf(selectedItem), workflowTree, selectedItem, currentPromptList, out conflictMessageIfAny);
+        }
+
+        /// <summary>
+        /// Copies this menu, its menu node and the menus and forms under it.
+        /// </summary>
+        public override WorkflowItem DeepCopy()
+        {
+            Menu copy = (Menu)Clone();
+            copy.mMenu = (WorkflowTree.Menu)copy.mWorkflowNode;
+            copy.mMenusAndForms = new ObservableCollection<WorkflowItem>();
+            foreach (WorkflowItem menuOrForm in mMenusAndForms)
+            {
+                copy.AddChild(copy.mMenusAndForms, menuOrForm.DeepCopy());
+            }
+            return copy;
+        }
+        #endregion Public Interface
     }
 }

@@ -1,14 +1,11 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Globalization;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.Resources;
-using IXVEVO.Common.System.Text;
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.Properties;
-using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.App.WorkflowTree;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
 {
@@ -19,6 +16,23 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
         private bool mDisplayPromptText;
 
         #endregion Private Members
+
+        #region Constructor
+
+        /// <summary>
+        /// Creates the item of the workflow prompt <paramref name="workflowPrompt"/>, named <paramref name="name"/>,
+        /// held by no form yet.
+        /// </summary>
+        public Prompt(WorkflowTree.Prompt workflowPrompt, string name)
+        {
+            mWorkflowNode = workflowPrompt;
+            WorkflowPrompt = workflowPrompt;
+            ParentList = new Collection<WorkflowItem>();
+            Name = name;
+            Type = WorkflowType.PROMPT;
+        }
+
+        #endregion Constructor
 
         #region Properties
 
@@ -67,6 +81,52 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
         public new string Name { get; set; }
 
         #endregion Properties
+
+        #region Public Interface
+
+        /// <summary>
+        /// Pastes a copy of this prompt into the selected form, when it is a form that can have prompts. Prompt names
+        /// are unique across forms: when a prompt of this name already stands in the current prompt list, nothing is
+        /// pasted and the conflict message says so (a link to the listed prompt is pasted instead).
+        /// </summary>
+        public override bool PasteTo(TreeView workflowTree, WorkflowItem selectedItem,
+                                     PromptList currentPromptList, out string conflictMessageIfAny)
+        {
+            conflictMessageIfAny = null;
+            Form form = selectedItem as Form;
+            if (form == null || !form.CanHavePrompts)
+            {
+                return false;
+            }
+            if (currentPromptList.Any(prompt => prompt.Name == Name))
+            {
+                conflictMessageIfAny = string.Format(CultureInfo.CurrentCulture, "A prompt named {0} already exists.", Name);
+                return false;
+            }
+            Prompt copy = (Prompt)DeepCopy();
+            form.Prompts.Add(copy);
+            copy.Parent = form;
+            copy.ParentList.Add(form);
+            currentPromptList.Add(copy);
+            return true;
+        }
+
+        /// <summary>
+        /// Copies this prompt, its prompt node and its ticket; the copy is held by no form yet.
+        /// </summary>
+        public override WorkflowItem DeepCopy()
+        {
+            Prompt copy = (Prompt)Clone();
+            copy.WorkflowPrompt = (WorkflowTree.Prompt)copy.mWorkflowNode;
+            if (copy.WorkflowPrompt != null && WorkflowPrompt.Ticket != null)
+            {
+                copy.WorkflowPrompt.Ticket = (WorkflowTree.IPromptTicket)WorkflowPrompt.Ticket.Clone();
+            }
+            copy.ParentList = new Collection<WorkflowItem>();
+            return copy;
+        }
+
+        #endregion Public Interface
     }
 
     public class WorkflowPromptBinding : JediBindingBase
@@ -92,5 +152,18 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
             get { return _dataSource; }
         }
         #endregion
+
+        /// <summary>
+        /// Shows the prompt ticket <paramref name="newSource"/> and its default response, and keeps a copy as the
+        /// loaded values the dirty checks compare against.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            _dataSource = newSource as WorkflowTree.IPromptTicket;
+            _loadedDataSource = _dataSource == null ? null : (WorkflowTree.IPromptTicket)_dataSource.Clone();
+            ComparisonInstanceDictionary[WORKFLOW_PROMPT_SETTINGS_KEY] = _loadedDataSource;
+            PromptDefaultValue = _dataSource == null ? null : _dataSource.DefaultResponse;
+            OnPropertyChanged(string.Empty);
+        }
     }
 }
