@@ -217,13 +217,12 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
         /// <summary>
         /// Creates the Workflow tab model of the DSS <paramref name="dssNetworkId"/>, reachable through Instance: its
         /// workflow service settings are reached at <paramref name="serviceWorkflowEndpointAddress"/>, its prompt list
-        /// and remote printers through the DSS service (DssServiceAddress setting).
+        /// and remote printers through the DSS service (CachedChannelFactoriesHelper).
         /// </summary>
         public ServiceWorkflowConfigurationDataModel(string dssNetworkId, EndpointAddress serviceWorkflowEndpointAddress)
         {
             mDssNetworkId = dssNetworkId;
             mServiceWorkflowEndpointAddress = serviceWorkflowEndpointAddress;
-            mServiceDigitalSendingEndpointAddress = new EndpointAddress(DigitalSendingServiceProxy.ServiceAddress);
             _workflowList = new ObservableCollection<string>();
             mPromptList = new PromptList();
             serviceWorkflowConfigurationDataModel = this;

@@ -41,15 +41,15 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
 
         #region Public Interface
         /// <summary>
-        /// Pastes a copy of this group (with its menus, forms and prompts) at the top of the workflow tree, the
-        /// tree's item list, whatever is selected. Groups are told apart by name: nothing is pasted when a group of
+        /// Pastes a copy of this group (with its menus, forms and prompts) at the top of the workflow tree (its item
+        /// list or item source), whatever is selected. Groups are told apart by name: nothing is pasted when a group of
         /// this name is already there. Copied prompts join the current prompt list as for a form.
         /// </summary>
         public override bool PasteTo(TreeView workflowTree, WorkflowItem selectedItem,
                                      PromptList currentPromptList, out string conflictMessageIfAny)
         {
             conflictMessageIfAny = null;
-            IList groups = workflowTree.ItemsSource as IList;
+            IList groups = workflowTree.ItemsSource == null ? workflowTree.Items : workflowTree.ItemsSource as IList;
             if (groups == null)
             {
                 return false;
