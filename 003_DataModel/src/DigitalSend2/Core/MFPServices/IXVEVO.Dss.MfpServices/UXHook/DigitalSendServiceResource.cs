@@ -1,9 +1,7 @@
 using System;
 using IXVEVO.Common.System.Components;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.IO;
 using IXVEVO.Mfp.App.Web.Services.Framework.Resource;
-using IXVEVO.Mfp.App.Web.Services.Framework.ServiceModel;
 
 namespace IXVEVO.Dss.App.Web.Services
 {
