@@ -8,9 +8,9 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
    public static class Form_CustomizedRole_Extension
    {
       /// <summary>
-      /// A customized role holds one permission set per sign-in method that authenticates users
-      /// (every <see cref="DefaultAuthAgentId"/> but None).
+      /// A customized role holds one permission set per sign-in method that authenticates users: every
+      /// <see cref="DefaultAuthAgentId"/> but None (Ldap, Windows, NovellNds).
       /// </summary>
-      public const int PERMISSION_SETS_IN_EVERY_CUSTOMIZED_ROLE = (int)DefaultAuthAgentId.NovellNds;
+      public const int PERMISSION_SETS_IN_EVERY_CUSTOMIZED_ROLE = 3;
    }
 }

@@ -135,7 +135,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
       {
          get
          {
-            bool isDirty = base.Dirty;
+            bool isDirty = base.Dirty || ChangedFromLoaded;
             return isDirty;
          }
          set

@@ -156,6 +156,9 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
          _securityServiceBinding.Device = device;
          _windowsAuthenticationDataModel = new WindowsAuthenticationDataModel(device, this);
          _ldapAuthenticationDataModel = new LdapAuthenticationDataModel(device, this);
+         _securityServiceData = new SecurityServiceData();
+         _rolePolicyAgentServiceData = new RolePolicyAgentServiceData();
+         _policyAgentServiceData = _rolePolicyAgentServiceData;
          _synchronizedGetEvent = new AutoResetEvent(false);
          GetDataComplete += (sender, e) =>
          {

@@ -42,7 +42,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
 
       public override bool Dirty
       {
-         get { return base.Dirty; }
+         get { return base.Dirty || ChangedFromLoaded; }
          set { base.Dirty = value; }
       }
       #endregion
@@ -73,6 +73,21 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
          }
          OnPropertyChanged("DataSource");
          OnPropertyChanged("AutomaticallySignOutSetings");
+      }
+
+      /// <summary>
+      /// Whether the automatic sign-out settings or the security service settings differ from the loaded ones.
+      /// </summary>
+      internal bool ChangedFromLoaded
+      {
+         get
+         {
+            bool signOutChanged = _automaticallySignOutSetings != null && _loadedAutomaticallySignOutSetings != null &&
+               (_automaticallySignOutSetings.AutomaticallySignUsersOutAfterStartingEachJob != _loadedAutomaticallySignOutSetings.AutomaticallySignUsersOutAfterStartingEachJob ||
+                _automaticallySignOutSetings.AutomaticallySignUsersOutMode != _loadedAutomaticallySignOutSetings.AutomaticallySignUsersOutMode);
+            SecureFeaturesData current = _dataSource as SecureFeaturesData;
+            return signOutChanged || (current != null && !current.SameSettings(_loadedDataSource));
+         }
       }
 
       /// <summary>

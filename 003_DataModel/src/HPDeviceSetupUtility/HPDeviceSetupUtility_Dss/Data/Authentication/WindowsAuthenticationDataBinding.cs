@@ -182,7 +182,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
       {
          get
          {
-            return base.Dirty;
+            return base.Dirty || ChangedFromLoaded;
          }
          set
          {
