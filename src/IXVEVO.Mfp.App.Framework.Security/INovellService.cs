@@ -1,5 +1,4 @@
 using IXVEVO.Common.System.DataModel;
-using IXVEVO.Common.Types.DataDictionary;
 
 namespace IXVEVO.Mfp.App.Framework.Security
 {
@@ -8,7 +7,5 @@ namespace IXVEVO.Mfp.App.Framework.Security
     /// </summary>
     public interface INovellService : IDataContract
     {
-        /// <summary>Whether users can sign in with the Novell NDS agent.</summary>
-        EnableDisable Enable { get; set; }
     }
 }

@@ -15,7 +15,7 @@ namespace IXVEVO.Mfp.App.Web.Services.NovellNdsAuthenticationAgent.Data
     {
         private List<string> _ndsTreeNames = new List<string>();
 
-        /// <inheritdoc/>
+        /// <summary>Whether users can sign in with the Novell NDS agent.</summary>
         public EnableDisable Enable { get; set; }
 
         /// <summary>The NDS trees users can sign in to.</summary>
