@@ -66,6 +66,28 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
       private bool m_LoadedAuthenticationRequired = false;
       #endregion member data
 
+      #region Constructors
+      /// <summary>
+      /// Creates a setting not yet bound to a role and a feature.
+      /// </summary>
+      public RoleSpecificAuthSetting()
+      {
+      }
+
+      /// <summary>
+      /// Creates the sign-in setting of <paramref name="role"/> for the feature <paramref name="featureId"/>, whose
+      /// permission is <paramref name="featurePermissionDDId"/>, as loaded: whether the role's users must sign in to use it.
+      /// </summary>
+      public RoleSpecificAuthSetting(DssRole role, string featureId, string featurePermissionDDId, bool authenticationRequired)
+      {
+         m_Role = role;
+         m_FeatureId = featureId;
+         m_FeaturePermissionDDId = featurePermissionDDId;
+         m_AuthenticationRequired = authenticationRequired;
+         m_LoadedAuthenticationRequired = authenticationRequired;
+      }
+      #endregion
+
       #region Public Members
       #region Events
       public event PropertyChangedEventHandler PropertyChanged;

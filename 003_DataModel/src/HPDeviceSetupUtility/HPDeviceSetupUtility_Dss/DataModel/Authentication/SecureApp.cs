@@ -1,4 +1,6 @@
 using IXVEVO.Mfp.App.Framework.Security;
+using IXVEVO.Mfp.App.Web.Services.Security.Data;
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
@@ -157,6 +159,22 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
 
       #region events
       public event PropertyChangedEventHandler PropertyChanged;
+      #endregion
+
+      #region Constructor
+      /// <summary>
+      /// Creates the app of the secure feature <paramref name="dataSource"/>, whose sign-in method is the loaded one,
+      /// with the sign-in settings of each role keyed by role id (the guest role under Globals.s_guestKey).
+      /// </summary>
+      public SecureApp(SecureFeatureData dataSource, Dictionary<string, RoleSpecificAuthSetting> roleBasedAuthMap)
+      {
+         DataSource = dataSource;
+         Id = dataSource.FeatureId;
+         PermissionId = dataSource.PermissionId;
+         m_RoleBasedAuthMap = roleBasedAuthMap;
+         DefaultAuthAgentId signInMethod;
+         m_LoadedSignInMethod = Enum.TryParse(dataSource.AuthenticationAgent, true, out signInMethod) ? signInMethod : DefaultAuthAgentId.None;
+      }
       #endregion
    }
 }
