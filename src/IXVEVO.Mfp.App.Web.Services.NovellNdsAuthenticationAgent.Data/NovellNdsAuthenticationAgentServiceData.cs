@@ -11,6 +11,7 @@ namespace IXVEVO.Mfp.App.Web.Services.NovellNdsAuthenticationAgent.Data
     /// resource hands them over: whether it signs users in and the NDS trees they sign in to.
     /// </summary>
     [Serializable]
+    [XmlRoot("NovellNDSAuthenticationAgentService")]
     public class NovellNdsAuthenticationAgentServiceData : INovellService
     {
         private List<string> _ndsTreeNames = new List<string>();

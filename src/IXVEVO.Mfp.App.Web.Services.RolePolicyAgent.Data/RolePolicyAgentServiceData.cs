@@ -12,6 +12,7 @@ namespace IXVEVO.Mfp.App.Web.Services.RolePolicyAgent.Data
     /// resource: the roles and the permissions each grants.
     /// </summary>
     [Serializable]
+    [XmlRoot("RolePolicyAgentService")]
     public class RolePolicyAgentServiceData : IPolicyAgentService, ICommonPolicyAgentSettings
     {
         private List<Role> _roles = new List<Role>();

@@ -1,4 +1,5 @@
 using System;
+using System.Xml.Serialization;
 using IXVEVO.Mfp.App.Framework.Security;
 
 namespace IXVEVO.Mfp.App.Web.Services.WindowsAuthenticationAgent.Data
@@ -8,6 +9,7 @@ namespace IXVEVO.Mfp.App.Web.Services.WindowsAuthenticationAgent.Data
     /// hands them over.
     /// </summary>
     [Serializable]
+    [XmlRoot("WindowsAuthenticationAgentService")]
     public class WindowsAuthenticationAgentServiceData : WindowsServiceData
     {
     }
