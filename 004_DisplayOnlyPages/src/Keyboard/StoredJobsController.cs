@@ -1,10 +1,7 @@
 using System;
 
-using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System;
 using IXVEVO.Mfp.Pja.Framework;
-using IXVEVO.Mfp.Framework;
-using IXVEVO.Common.Types.DataDictionary;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
 {
@@ -29,6 +26,20 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
         {
             add { this.mStoredJobFolderChangedHelper.EventHandler += value; }
             remove { this.mStoredJobFolderChangedHelper.EventHandler -= value; }
+        }
+
+        /// <summary>
+        /// Releases the stored-job store configuration and the tree built from it.
+        /// </summary>
+        public void Dispose()
+        {
+            IDisposable configuration = this.mStoreJobConfiguration as IDisposable;
+            if (configuration != null)
+            {
+                configuration.Dispose();
+            }
+            this.mStoreJobConfiguration = null;
+            this.mStoredJobTree = null;
         }
     }
 }

@@ -74,6 +74,26 @@ namespace IXVEVO.Dss.App.Tests.ControlPanel
         }
 
         [Fact]
+        public void DataDrivenCommandLaunchesItsSettingsDialogUntilItCloses()
+        {
+            FormsManager formsManager = FormsManager.Instance;
+            DefaultCommand command = (DefaultCommand)UnmanagedComponentManager.Instance.Resolve("DefaultCommand");
+            Assert.False(command.CanExecute(null));
+            command.DialogComponentName = typeof(TestSettingsDialog).Name;
+
+            command.Execute(null);
+
+            TestSettingsDialog dialog = Assert.IsType<TestSettingsDialog>(formsManager.TopmostForm);
+            Assert.Equal(typeof(TestSettingsDialog).Name, dialog.ShownWith.PopupName);
+            Assert.False(command.CanExecute(null));
+            dialog.Result = FormResult.Cancel;
+            dialog.Close();
+            Assert.Equal(FormResult.Cancel, command.Result);
+            Assert.True(formsManager.AtHomeScreen);
+            Assert.True(command.CanExecute(null));
+        }
+
+        [Fact]
         public void UnknownPopupNameFailsTheCommandAndEndsIt()
         {
             PopupLaunchCommand command = new PopupLaunchCommand();

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Threading;
 using IXVEVO.Common.System.Components;
-using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System;
-using IXVEVO.Common.System.DataModel;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 
@@ -29,7 +27,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
         /// <remarks>
         /// Assigning null value to this variable will clear the underlying invocation list.
         /// </remarks>
-        private ThreadSafeEventHelper mCanExecuteChangedHelper;
+        private ThreadSafeEventHelper mCanExecuteChangedHelper = new ThreadSafeEventHelper();
         #endregion
 
         #region Constructor

@@ -10,7 +10,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
         private bool mCanExecute;
         private IHPControlHelper mControlHelper;
         private bool mCloseDialogAfterExecute;
-        private ThreadSafeEventHelper mCanExecuteChangedHelper;
+        private ThreadSafeEventHelper mCanExecuteChangedHelper = new ThreadSafeEventHelper();
 
         protected bool CommandCanExecute
         {

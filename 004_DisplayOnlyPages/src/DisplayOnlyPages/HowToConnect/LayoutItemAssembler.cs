@@ -1,3 +1,5 @@
+using IXVEVO.Mfp.App.ControlPanel.View.Framework;
+
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
 {
     public sealed class LayoutItemAssembler

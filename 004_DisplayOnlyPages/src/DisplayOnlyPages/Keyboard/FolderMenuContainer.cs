@@ -1,4 +1,3 @@
-using IXVEVO.Mfp.Pja.Framework;
 using System.Collections.Generic;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework

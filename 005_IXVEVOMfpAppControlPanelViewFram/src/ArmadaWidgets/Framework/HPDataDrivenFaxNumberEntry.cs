@@ -14,7 +14,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         HPLabel mLabel;
         HPFaxNumberTextBox mTextBox;
 
-        Color sShadedColor = Common.Colors.Brighter(HPApplication.Face, 10);
+        Color sShadedColor = Common::Colors.Brighter(HPApplication.Face, 10);
 
         int mShadeGrout;
 

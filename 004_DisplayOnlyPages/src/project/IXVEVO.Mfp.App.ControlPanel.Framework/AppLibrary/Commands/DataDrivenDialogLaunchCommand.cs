@@ -110,5 +110,34 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
         protected ClosingReason TheClosingReason { get; set; }
 
         #endregion
+
+        #region Command Implementation
+
+        /// <summary>
+        /// the command can launch its dialog once the dialog component is named
+        /// </summary>
+        protected override bool OnCanExecute(object parameter)
+        {
+            return !string.IsNullOrEmpty(this.DialogComponentName);
+        }
+
+        /// <summary>
+        /// launches the settings dialog named by DialogComponentName on top of the forms manager
+        /// </summary>
+        protected override void OnExecute(object parameter)
+        {
+            PopupParameters parameters = new PopupParameters { PopupName = this.DialogComponentName, ControlHelper = this.ControlHelper };
+            this.Result = FormResult.None;
+            this.TheClosingReason = ClosingReason.None;
+            this.Dialog = (ISettingsDialog)this.LaunchForm(parameters, this.OnDialogClosed);
+        }
+
+        private void OnDialogClosed(IPopupDialog dialog)
+        {
+            this.Result = dialog.Result;
+            this.TheClosingReason = dialog.ClosingReason;
+        }
+
+        #endregion
     }
 }

@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Common.System;
 using IXVEVO.Common.System.Diagnostics;
 using Microsoft.CSharp;
 

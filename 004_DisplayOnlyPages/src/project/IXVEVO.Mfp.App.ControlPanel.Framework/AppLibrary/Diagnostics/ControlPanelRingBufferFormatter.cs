@@ -1,5 +1,4 @@
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.DataModel;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
