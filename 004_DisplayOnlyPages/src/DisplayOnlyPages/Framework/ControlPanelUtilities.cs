@@ -5,12 +5,9 @@ using System.Windows.Forms;
 
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.Framework.Security;
-using IXVEVO.Mfp.Pja.Framework;
 using IXVEVO.Common.System;
-using IXVEVO.Common.System.Windows;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 using IXVEVO.Common.Types.DataDictionary;
-using IXVEVO.Common.Types.MetaData;
 
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
 {
@@ -21,7 +18,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
         private static object mProviderLock;
         private static StatusPopupProvider mControlPanelStatusPopupProvider;
         private static IXVEVO.Mfp.App.Framework.KeyboardLayout sKeyboardLayout;
-        private static ThreadSafeEventHelper mKeyboardLayoutChangedHelper;
+        private static ThreadSafeEventHelper mKeyboardLayoutChangedHelper = new ThreadSafeEventHelper();
 
         private static IXVEVO.Common.System.Windows.KeyboardLayout sKeyboardLayoutInstance;
         private static Dictionary<IXVEVO.Mfp.App.Framework.KeyboardLayout, string> mLayoutLocalIdMap = new Dictionary<IXVEVO.Mfp.App.Framework.KeyboardLayout, string>();
@@ -34,7 +31,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
         private static object mImageProviderLock;
         private static ISoundProvider mSoundProvider;
         private static object mSoundProviderLock;
-        private static Dictionary<System.Type, IJobDetailsProvider> mDetailProviders;
+        private static Dictionary<System.Type, IJobDetailsProvider> mDetailProviders = new Dictionary<System.Type, IJobDetailsProvider>();
         private static Dictionary<System.Type, ICopiesAdapter> mCopiesAdapters;
         private static IControlPanelSecurityProvider mSecurityProvider;
         private static object mSecurityLock;
@@ -43,11 +40,11 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
         private static string mDefaultPermissionDeniedId;
         private static IControlPanelDataContract mControlPanelDataContract;
         private static object mControlPanelDataContractLock = new object();
-        private static ThreadSafeEventHelper mDisplayDateAndTimeChangedHelper;
-        private static ThreadSafeEventHelper mDisplayDeviceInformationButtonChangedHelper;
-        private static ThreadSafeEventHelper mDisplayGasGaugesChangedHelper;
-        private static ThreadSafeEventHelper mShowHomescreenQuickLanguageSelectButtonChangedHelper;
-        private static ThreadSafeEventHelper mInactivityTimeoutChangedHelper;
+        private static ThreadSafeEventHelper mDisplayDateAndTimeChangedHelper = new ThreadSafeEventHelper();
+        private static ThreadSafeEventHelper mDisplayDeviceInformationButtonChangedHelper = new ThreadSafeEventHelper();
+        private static ThreadSafeEventHelper mDisplayGasGaugesChangedHelper = new ThreadSafeEventHelper();
+        private static ThreadSafeEventHelper mShowHomescreenQuickLanguageSelectButtonChangedHelper = new ThreadSafeEventHelper();
+        private static ThreadSafeEventHelper mInactivityTimeoutChangedHelper = new ThreadSafeEventHelper();
 
         #region Service Helpers
         public static IConstraintLocalizationHelper ConstraintLocalizationHelper
