@@ -5,10 +5,8 @@ using System.Security;
 using System.Threading;
 using System.Windows.Forms;
 
-using IXVEVO.Common.System;
 using IXVEVO.Common.System.Components;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.Framework.Activity;
 
 
@@ -41,6 +39,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 
 		
 		private static readonly int sThreadSizeInBytes = 3 * 1024 * 1024;
+		private SynchronizationContext mUIContext = null;
 		#endregion
 
 		/// <summary>
@@ -72,6 +71,87 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
             }
         }
 
+
+		#region IManageableComponent
+		/// <summary>
+		/// Gets the run state of the UI
+		/// </summary>
+		public ComponentState ComponentState
+		{
+			get
+			{
+				return mComponentState;
+			}
+		}
+
+		/// <summary>
+		/// Starts the UI: the UI thread (single-threaded apartment, 3 MB stack) creates the UI Presentation
+		/// and runs the forms' message loop. Returns once the UI thread runs.
+		/// </summary>
+		public void Start()
+		{
+			lock (mSynchObject)
+			{
+				mUIThread = new Thread(this.RunUI, sThreadSizeInBytes);
+				mUIThread.Name = "UIStartupService";
+				mUIThread.SetApartmentState(ApartmentState.STA);
+				mUIThread.Start();
+				while (!mUIThreadRunning)
+				{
+					Monitor.Wait(mSynchObject);
+				}
+				mComponentState = ComponentState.Started;
+			}
+			m_Trace.WriteTrace(TraceLevel.Info, "UI thread started");
+		}
+
+		/// <summary>
+		/// Stops the UI: ends the message loop of the UI thread and waits for the thread to end.
+		/// </summary>
+		public void Stop()
+		{
+			Thread uiThread;
+			lock (mSynchObject)
+			{
+				uiThread = mUIThread;
+				if (mUIThreadRunning)
+				{
+					mUIContext.Post(delegate { Application.ExitThread(); }, null);
+				}
+			}
+			if (uiThread != null)
+			{
+				uiThread.Join();
+			}
+			mComponentState = ComponentState.Stopped;
+			m_Trace.WriteTrace(TraceLevel.Info, "UI thread stopped");
+		}
+
+		/// <summary>
+		/// Stops the UI.
+		/// </summary>
+		public void Dispose()
+		{
+			this.Stop();
+		}
+
+		private void RunUI()
+		{
+			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+			this.UIPresentation = new Presentation();
+			lock (mSynchObject)
+			{
+				mUIContext = SynchronizationContext.Current;
+				mUIThreadRunning = true;
+				Monitor.PulseAll(mSynchObject);
+			}
+			Application.Run();
+			lock (mSynchObject)
+			{
+				mUIThreadRunning = false;
+			}
+		}
+		#endregion
 
 		#region Pinvoked code to launch WeKit window
 		/// <summary>
