@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Data;
-using IXVEVO.Common.Types.DataDictionary;
-using IXVEVO.Common.Types.Internal;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {

@@ -1,5 +1,4 @@
 using System.Windows.Data;
-using IXVEVO.Common.Types.DataDictionary;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
