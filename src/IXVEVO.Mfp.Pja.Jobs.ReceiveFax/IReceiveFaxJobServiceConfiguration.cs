@@ -2,6 +2,7 @@ using System;
 using System.Runtime.Serialization;
 
 using IXVEVO.Common.System.DataModel;
+using IXVEVO.Common.Types.DataDictionary;
 
 namespace IXVEVO.Mfp.Pja.Jobs.ReceiveFax
 {
@@ -15,5 +16,17 @@ namespace IXVEVO.Mfp.Pja.Jobs.ReceiveFax
         /// </summary>
         [DataMember]
         Int32 RingsToAnswer { get; set; }
+
+        /// <summary>
+        /// What the device does with received faxes: always print, always store, or follow the printing schedule.
+        /// </summary>
+        [DataMember]
+        FaxPrintMode FaxPrintMode { get; set; }
+
+        /// <summary>
+        /// The schedule of the events at which the device starts printing or storing received faxes.
+        /// </summary>
+        [DataMember]
+        EventBasedSchedule ReceiveFaxPrintingSchedule { get; set; }
     }
 }

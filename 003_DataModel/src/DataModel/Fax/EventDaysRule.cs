@@ -1,6 +1,5 @@
 using System.Windows.Controls;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Mfp.App.Framework;
+using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 {
@@ -17,5 +16,26 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         /// Holds the day combinations for validation
         /// </summary>
         private ReceiveFaxPrintingScheduleContract mSchedule;
+
+        /// <summary>
+        /// Creates the rule for the days of <paramref name="schedule"/>, validated once the source holds the new value.
+        /// </summary>
+        internal EventDaysRule(ReceiveFaxPrintingScheduleContract schedule)
+        {
+            mSchedule = schedule;
+            ValidationStep = ValidationStep.UpdatedValue;
+        }
+
+        /// <summary>
+        /// Valid so long as at least one day of the event is set.
+        /// </summary>
+        public override ValidationResult Validate(object value, System.Globalization.CultureInfo cultureInfo)
+        {
+            if (mSchedule.IsValid)
+            {
+                return ValidationResult.ValidResult;
+            }
+            return new ValidationResult(false, LocalizedStrings.GetString("EventDaysRule"));
+        }
     }
 }

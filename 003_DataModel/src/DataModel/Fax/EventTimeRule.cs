@@ -1,6 +1,6 @@
 using System.Windows.Controls;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Mfp.App.Framework;
+using System.Linq;
+using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 {
@@ -25,5 +25,38 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         /// would handle it.
         /// </summary>
         private JediReceiveFaxPrintingScheduleDataModel mManager;
+
+        /// <summary>
+        /// Creates the rule for the time of <paramref name="schedule"/> among the rows of <paramref name="manager"/>,
+        /// validated once the source holds the new value.
+        /// </summary>
+        internal EventTimeRule(ReceiveFaxPrintingScheduleContract schedule, JediReceiveFaxPrintingScheduleDataModel manager)
+        {
+            mSchedule = schedule;
+            mManager = manager;
+            ValidationStep = ValidationStep.UpdatedValue;
+        }
+
+        /// <summary>
+        /// Invalid when another row of the schedule starts at the same time on one of the same days: two events
+        /// cannot start at one moment.
+        /// </summary>
+        public override ValidationResult Validate(object value, System.Globalization.CultureInfo cultureInfo)
+        {
+            mSchedule.ScheduledDays.Update();
+            foreach (PrintingScheduleDataModel other in mManager.FaxPrintingScheduleCollection)
+            {
+                if (other.DataSource == mSchedule || other.DataSource.SelectedTimeOfDay != mSchedule.SelectedTimeOfDay)
+                {
+                    continue;
+                }
+                other.DataSource.ScheduledDays.Update();
+                if (other.DataSource.ScheduledDays.ScheduleDays.Intersect(mSchedule.ScheduledDays.ScheduleDays).Any())
+                {
+                    return new ValidationResult(false, LocalizedStrings.GetString("EventTimeRule"));
+                }
+            }
+            return ValidationResult.ValidResult;
+        }
     }
 }

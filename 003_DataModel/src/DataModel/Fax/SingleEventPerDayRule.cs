@@ -1,6 +1,6 @@
 using System.Windows.Controls;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Mfp.App.Framework;
+using System.Linq;
+using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 {
@@ -25,5 +25,38 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         /// would handle it.
         /// </summary>
         private JediReceiveFaxPrintingScheduleDataModel mManager;
+
+        /// <summary>
+        /// Creates the rule for the days and event of <paramref name="schedule"/> among the rows of
+        /// <paramref name="manager"/>, validated once the source holds the new value.
+        /// </summary>
+        internal SingleEventPerDayRule(ReceiveFaxPrintingScheduleContract schedule, JediReceiveFaxPrintingScheduleDataModel manager)
+        {
+            mSchedule = schedule;
+            mManager = manager;
+            ValidationStep = ValidationStep.UpdatedValue;
+        }
+
+        /// <summary>
+        /// Valid when the row has a day set and no other row has the same event (print or store) on one of its days:
+        /// a day has a single event of each kind.
+        /// </summary>
+        public override ValidationResult Validate(object value, System.Globalization.CultureInfo cultureInfo)
+        {
+            bool valid = mSchedule.IsValid;
+            foreach (PrintingScheduleDataModel other in mManager.FaxPrintingScheduleCollection)
+            {
+                if (!valid)
+                {
+                    break;
+                }
+                if (other.DataSource != mSchedule && other.DataSource.ScheduledEvent == mSchedule.ScheduledEvent)
+                {
+                    other.DataSource.ScheduledDays.Update();
+                    valid = !other.DataSource.ScheduledDays.ScheduleDays.Intersect(mSchedule.ScheduledDays.ScheduleDays).Any();
+                }
+            }
+            return valid ? ValidationResult.ValidResult : new ValidationResult(false, LocalizedStrings.GetString("SingleEventPerDayRule"));
+        }
     }
 }

@@ -7,17 +7,13 @@ using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.Types.DataDictionary;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using System.Collections.ObjectModel;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Jedi.Device;
 using IXVEVO.Mfp.Pja.Jobs.ReceiveFax;
 using IXVEVO.Common.System.Time;
 using IXVEVO.Mfp.Pja;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Jedi.Fax;
 using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
 using System.Windows.Controls;
 using System.Windows;
-using System.Windows.Markup;
-using System.Windows.Forms.Integration;
-using IXVEVO.Dss.App.Types;
+using System.Windows.Media;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 {
@@ -103,6 +99,51 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         #region Event Delegates
         public event PropertyChangedEventHandler PropertyChanged;
         #endregion     
+
+        #region Constructors
+        /// <summary>
+        /// Creates the days of a schedule event, <paramref name="days"/> set.
+        /// </summary>
+        public ReceiveFaxScheduledDays(IEnumerable<DayOfWeek> days)
+        {
+            mWeekDays = new List<string>();
+            mWeekdayEnableDisableList = new bool[sWeekdaystList.Length];
+            foreach (DayOfWeek day in days)
+            {
+                mWeekdayEnableDisableList[(int)day] = true;
+            }
+            Sunday = mWeekdayEnableDisableList[(int)DayOfWeek.Sunday];
+            Monday = mWeekdayEnableDisableList[(int)DayOfWeek.Monday];
+            Tuesday = mWeekdayEnableDisableList[(int)DayOfWeek.Tuesday];
+            Wednesday = mWeekdayEnableDisableList[(int)DayOfWeek.Wednesday];
+            Thursday = mWeekdayEnableDisableList[(int)DayOfWeek.Thursday];
+            Friday = mWeekdayEnableDisableList[(int)DayOfWeek.Friday];
+            Saturday = mWeekdayEnableDisableList[(int)DayOfWeek.Saturday];
+            Update();
+        }
+        #endregion
+
+        #region Internal Methods
+        /// <summary>
+        /// Takes the days set now (the day check boxes) into EnabledDisabledDays, ScheduleDays and WeekDays.
+        /// </summary>
+        internal void Update()
+        {
+            bool[] days = new bool[] { Sunday, Monday, Tuesday, Wednesday, Thursday, Friday, Saturday };
+            mScheduleDays = new List<DayOfWeek>();
+            mWeekDays.Clear();
+            foreach (DayOfWeek day in sWeekdaystList)
+            {
+                mWeekdayEnableDisableList[(int)day] = days[(int)day];
+                if (days[(int)day])
+                {
+                    mScheduleDays.Add(day);
+                    mWeekDays.Add(day.ToString());
+                }
+            }
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("ScheduleDays"));
+        }
+        #endregion
     }
 
     /// <summary>
@@ -135,7 +176,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         #endregion
 
         #region Public Members
-        public string ScheduledEventDescription { get { return (ScheduledEvent == ReceiveFaxScheduleEvents.StoreFaxes ? LocalizedStrings.Store : LocalizedStrings.Print); } }
+        public string ScheduledEventDescription { get { return (ScheduledEvent == ReceiveFaxScheduleEvents.Store ? LocalizedStrings.Store : LocalizedStrings.Print); } }
         public ReceiveFaxScheduleEvents ScheduledEvent
         {
             get
@@ -199,10 +240,90 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 
         public string EventId { get { return this.mEventId; } }
         public ReceiveFaxScheduledDays ScheduledDays { get { return this.mFaxScheduleDays; } }
+
+        /// <summary>
+        /// True so long as at least one day of the event is set.
+        /// </summary>
+        public bool IsValid
+        {
+            get
+            {
+                mFaxScheduleDays.Update();
+                return mFaxScheduleDays.ScheduleDays.Count > 0;
+            }
+        }
         #endregion
 
         #region Event Delegates
         public event PropertyChangedEventHandler PropertyChanged;
+        #endregion
+
+        #region Constructors
+        /// <summary>
+        /// Creates the schedule row of the event <paramref name="eventId"/>: <paramref name="scheduledEvent"/> at
+        /// <paramref name="time"/> on <paramref name="days"/>.
+        /// </summary>
+        public ReceiveFaxPrintingScheduleContract(string eventId, ReceiveFaxScheduleEvents scheduledEvent, TimeSpan time, IEnumerable<DayOfWeek> days)
+        {
+            mEventId = eventId;
+            mScheduleEventType = scheduledEvent;
+            mTimeOfTheWeek = time;
+            mSelectedTime = StringUtilities.ToString(time, LocalizedStrings.FormatTimeString);
+            mFaxScheduleDays = new ReceiveFaxScheduledDays(days);
+        }
+        #endregion
+
+        #region Internal Methods
+        /// <summary>
+        /// A copy of this row (its loaded values).
+        /// </summary>
+        internal ReceiveFaxPrintingScheduleContract Clone()
+        {
+            mFaxScheduleDays.Update();
+            return new ReceiveFaxPrintingScheduleContract(mEventId, mScheduleEventType, SelectedTimeOfDay, mFaxScheduleDays.ScheduleDays);
+        }
+
+        /// <summary>
+        /// The time of day chosen (SelectedTime), else the time loaded.
+        /// </summary>
+        internal TimeSpan SelectedTimeOfDay
+        {
+            get
+            {
+                TimeSpan time;
+                return StringUtilities.TryParseTimeSpan(mSelectedTime, out time) ? time : mTimeOfTheWeek;
+            }
+        }
+
+        /// <summary>
+        /// True when <paramref name="other"/> has the same event, time and days.
+        /// </summary>
+        internal bool SameAs(ReceiveFaxPrintingScheduleContract other)
+        {
+            mFaxScheduleDays.Update();
+            other.mFaxScheduleDays.Update();
+            return other.mScheduleEventType == mScheduleEventType && other.SelectedTimeOfDay == SelectedTimeOfDay
+                && other.mFaxScheduleDays.ScheduleDays.SequenceEqual(mFaxScheduleDays.ScheduleDays);
+        }
+
+        /// <summary>
+        /// The event this row stands for, to send to the device.
+        /// </summary>
+        internal ScheduleEvent ToScheduleEvent()
+        {
+            mFaxScheduleDays.Update();
+            ScheduleEvent scheduleEvent = new ScheduleEvent();
+            scheduleEvent.EventId = mEventId;
+            scheduleEvent.EventType = mScheduleEventType.ToString();
+            scheduleEvent.Time = SelectedTimeOfDay;
+            scheduleEvent.Days = new List<DayOfWeek>(mFaxScheduleDays.ScheduleDays);
+            return scheduleEvent;
+        }
+
+        private void OnPropertyChanged(string propertyName)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
         #endregion
     }
 
@@ -248,6 +369,87 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         {
             get { return mDataModelManager; }
             set { mDataModelManager = value; }
+        }
+
+        /// <summary>
+        /// True when the row is new or its event, time or days differ from the ones loaded.
+        /// </summary>
+        public override bool Dirty
+        {
+            get { return mLoadedDataSource == null || !mLoadedDataSource.SameAs(mCurrentDataSource); }
+        }
+        #endregion
+
+        #region Constructors
+        /// <summary>
+        /// Creates the model of one schedule row, loaded with <paramref name="schedule"/>, managed by
+        /// <paramref name="manager"/>.
+        /// </summary>
+        public PrintingScheduleDataModel(ReceiveFaxPrintingScheduleContract schedule, JediReceiveFaxPrintingScheduleDataModel manager)
+        {
+            mCurrentDataSource = schedule;
+            mLoadedDataSource = schedule.Clone();
+            mDataModelManager = manager;
+        }
+        #endregion
+
+        #region Internal Methods
+        /// <summary>
+        /// Finds in <paramref name="viewElement"/> the bindings of this row's Sunday check box, event and time and has
+        /// the print schedule rules validate them.
+        /// </summary>
+        internal void SetupDataBinding(DependencyObject viewElement)
+        {
+            ViewElement = viewElement;
+            mSundayCheckBoxBindingEx = FindBinding(viewElement, "Sunday", this, mCurrentDataSource);
+            mSelectedEventBindingEx = FindBinding(viewElement, "ScheduledEvent", this, mCurrentDataSource);
+            mSelectedTimeBindingEx = FindBinding(viewElement, "SelectedTime", this, mCurrentDataSource);
+            AddRule(mSundayCheckBoxBindingEx, new EventDaysRule(mCurrentDataSource));
+            AddRule(mSundayCheckBoxBindingEx, new SingleEventPerDayRule(mCurrentDataSource, mDataModelManager));
+            AddRule(mSelectedEventBindingEx, new SingleEventPerDayRule(mCurrentDataSource, mDataModelManager));
+            AddRule(mSelectedTimeBindingEx, new EventTimeRule(mCurrentDataSource, mDataModelManager));
+        }
+
+        /// <summary>
+        /// The binding, under <paramref name="element"/>, of an element showing one of <paramref name="dataContexts"/>
+        /// whose path ends with <paramref name="pathEnd"/>; null when the view has none.
+        /// </summary>
+        internal static BindingExpression FindBinding(DependencyObject element, string pathEnd, params object[] dataContexts)
+        {
+            FrameworkElement frameworkElement = element as FrameworkElement;
+            if (frameworkElement != null && frameworkElement.DataContext != null && Array.IndexOf(dataContexts, frameworkElement.DataContext) >= 0)
+            {
+                LocalValueEnumerator values = element.GetLocalValueEnumerator();
+                while (values.MoveNext())
+                {
+                    BindingExpression binding = BindingOperations.GetBindingExpression(element, values.Current.Property);
+                    if (binding != null && binding.ParentBinding.Path != null && binding.ParentBinding.Path.Path.EndsWith(pathEnd, StringComparison.Ordinal))
+                    {
+                        return binding;
+                    }
+                }
+            }
+            int count = element is Visual ? VisualTreeHelper.GetChildrenCount(element) : 0;
+            for (int i = 0; i < count; i++)
+            {
+                BindingExpression found = FindBinding(VisualTreeHelper.GetChild(element, i), pathEnd, dataContexts);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Adds <paramref name="rule"/> to the rules of <paramref name="binding"/> (once).
+        /// </summary>
+        internal static void AddRule(BindingExpression binding, ValidationRule rule)
+        {
+            if (binding != null && !binding.ParentBinding.ValidationRules.Any(r => r.GetType() == rule.GetType()))
+            {
+                binding.ParentBinding.ValidationRules.Add(rule);
+            }
         }
         #endregion
     }
@@ -415,6 +617,104 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
             }
         }
         IntToBooleanConverter _intToBoolConverter;
+
+        /// <summary>
+        /// True when the print mode chosen, a schedule row or the set of rows differs from the ones loaded.
+        /// </summary>
+        public override bool Dirty
+        {
+            get
+            {
+                if (mLoadedRecieveFaxJobServiceConfiguration == null)
+                {
+                    return false;
+                }
+                return ChosenPrintMode != mLoadedRecieveFaxJobServiceConfiguration.FaxPrintMode
+                    || FaxPrintingScheduleCollection.Count != mLoadedSchedulesMap.Count
+                    || FaxPrintingScheduleCollection.Any(schedule => schedule.Dirty || schedule.DataSource.EventId == null || !mLoadedSchedulesMap.ContainsKey(schedule.DataSource.EventId));
+            }
+        }
+        #endregion
+
+        #region Public Methods
+        /// <summary>
+        /// Shows the print mode and printing schedule of <paramref name="recieveFaxJobServiceConfiguration"/>; a copy is
+        /// kept as the loaded values.
+        /// </summary>
+        public override void UpdateDataSources(IReceiveFaxJobServiceConfiguration recieveFaxJobServiceConfiguration)
+        {
+            mRecieveFaxJobServiceConfiguration = recieveFaxJobServiceConfiguration;
+            mLoadedRecieveFaxJobServiceConfiguration = (IReceiveFaxJobServiceConfiguration)recieveFaxJobServiceConfiguration.Clone();
+            mEventBasedSchedule = recieveFaxJobServiceConfiguration.ReceiveFaxPrintingSchedule ?? new EventBasedSchedule();
+            PrintMode = recieveFaxJobServiceConfiguration.FaxPrintMode;
+            AlwaysPrintFaxes = PrintMode == FaxPrintMode.alwaysPrintFaxes;
+            AlwaysStoreFaxes = PrintMode == FaxPrintMode.alwaysStoreFaxes;
+            UseFaxPrintSchedule = PrintMode == FaxPrintMode.useFaxPrintSchedule;
+            mLoadedSchedulesMap = new Dictionary<string, PrintingScheduleDataModel>();
+            FaxPrintingScheduleCollection.Clear();
+            foreach (ScheduleEvent scheduleEvent in mEventBasedSchedule.Events)
+            {
+                ReceiveFaxScheduleEvents eventType;
+                if (!Enum.TryParse(scheduleEvent.EventType, out eventType))
+                {
+                    eventType = ReceiveFaxScheduleEvents.Print;
+                }
+                PrintingScheduleDataModel schedule = new PrintingScheduleDataModel(
+                    new ReceiveFaxPrintingScheduleContract(scheduleEvent.EventId, eventType, scheduleEvent.Time, scheduleEvent.Days), this);
+                FaxPrintingScheduleCollection.Add(schedule);
+                if (scheduleEvent.EventId != null)
+                {
+                    mLoadedSchedulesMap[scheduleEvent.EventId] = schedule;
+                }
+            }
+            SelectedSchedule = FaxPrintingScheduleCollection.FirstOrDefault();
+            _trace.WriteTrace(TraceLevel.Info, "Receive fax printing schedule: " + PrintMode + ", " + mEventBasedSchedule.Events.Count + " events");
+            if (ViewElement != null)
+            {
+                SetupDataBinding(ViewElement);
+            }
+        }
+
+        /// <summary>
+        /// Puts the print mode chosen and the schedule rows shown into the receive-fax job service configuration that
+        /// goes to the device.
+        /// </summary>
+        public override void UpdateReceiveFaxPrintingSchedule()
+        {
+            if (mRecieveFaxJobServiceConfiguration == null)
+            {
+                return;
+            }
+            PrintMode = ChosenPrintMode;
+            mEventBasedSchedule.Events = FaxPrintingScheduleCollection.Select(schedule => schedule.DataSource.ToScheduleEvent()).ToList();
+            mRecieveFaxJobServiceConfiguration.FaxPrintMode = PrintMode;
+            mRecieveFaxJobServiceConfiguration.ReceiveFaxPrintingSchedule = mEventBasedSchedule;
+        }
+
+        /// <summary>
+        /// Has the print schedule rules validate each schedule row shown in <paramref name="viewElement"/>.
+        /// </summary>
+        public override void SetupDataBinding(DependencyObject viewElement)
+        {
+            ViewElement = viewElement;
+            foreach (PrintingScheduleDataModel schedule in FaxPrintingScheduleCollection)
+            {
+                schedule.SetupDataBinding(viewElement);
+            }
+        }
+        #endregion
+
+        #region Private Members
+        /// <summary>
+        /// The print mode of the choice shown: always store, the schedule, else always print.
+        /// </summary>
+        private FaxPrintMode ChosenPrintMode
+        {
+            get
+            {
+                return AlwaysStoreFaxes ? FaxPrintMode.alwaysStoreFaxes : UseFaxPrintSchedule ? FaxPrintMode.useFaxPrintSchedule : FaxPrintMode.alwaysPrintFaxes;
+            }
+        }
         #endregion
 
     }
