@@ -1,22 +1,10 @@
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
+using System.Linq;
 using System.Windows.Controls;
-using IXVEVO.Mfp.Support;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Jedi.Fax;
-using IXVEVO.Dss.App.ConfigurationUtility.Shared.Customize;
-using IXVEVO.Dss.App.Types.CustomizeDevice;
-using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.App.ConfigurationUtility.Properties;
-using IXVEVO.Mfp.Types;
 using System.Windows.Data;
-using System.Windows;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Mfp.Pja.Jobs;
-using IXVEVO.Mfp.Pja.Jobs.SendFax;
-using IXVEVO.Dss.App.ConfigurationUtility.Views;
-using IXVEVO.Dss.App.ConfigurationUtility.Common;
 using IXVEVO.Common.System.Security;
-using System.Windows.Markup;
-using IXVEVO.Dss.App.Helpers;
+using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 {
@@ -47,6 +35,20 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 }
                 return _Instance;
             }
+        }
+
+        /// <summary>
+        /// A PIN (personal identification number) is valid when it is entered and made of digits only.
+        /// </summary>
+        public override ValidationResult Validate(object value, System.Globalization.CultureInfo cultureInfo)
+        {
+            string pin = value is PasswordString ? ((PasswordString)value).Value : value as string;
+            if (!string.IsNullOrEmpty(pin) && pin.All(char.IsDigit))
+            {
+                return ValidationResult.ValidResult;
+            }
+            _trace.WriteTrace(TraceLevel.Info, "Fax security PIN refused");
+            return new ValidationResult(false, _localizeDescription ? LocalizedStrings.GetString("SecurityPinRule") : "SecurityPinRule");
         }
     }
 
@@ -103,6 +105,48 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         public bool PinEstablished
         {
             get { return mPinEstablished; }
+        }
+        #endregion
+
+        #region Constructors
+        /// <summary>
+        /// Creates the model of the security window that creates, changes or enters (<paramref name="securityWindowType"/>)
+        /// the fax PIN; <paramref name="existingPin"/> is the PIN in use (null or empty when none is established).
+        /// </summary>
+        public FaxAdvancedSecurityDataModel(SecurityWindowType securityWindowType, string existingPin)
+        {
+            mSecurityWindowType = securityWindowType;
+            mExistingPin = existingPin;
+            mPinEstablished = !string.IsNullOrEmpty(existingPin);
+            _intToBoolConverter = new IntToBooleanConverter();
+        }
+        #endregion
+
+        #region Public Methods
+        /// <summary>
+        /// Accepts the PIN entered in the window: to enter, the PIN must be the existing one; to create or change, the
+        /// new PIN must be a valid PIN, confirmed and not the existing one (and, to change, the old PIN must be the
+        /// existing one); a new PIN accepted becomes the existing, established PIN.
+        /// </summary>
+        public bool AcceptPin()
+        {
+            if (mSecurityWindowType == SecurityWindowType.Enter)
+            {
+                return mPin != null && mPin.Value == mExistingPin;
+            }
+            if (mSecurityWindowType == SecurityWindowType.Change && (mOldPin == null || mOldPin.Value != mExistingPin))
+            {
+                return false;
+            }
+            if (!SecurityPinRule.Instance.Validate(mNewPin, null).IsValid
+                || !new SecurityPinComparerRule(this, true).Validate(mConfirmPin, null).IsValid)
+            {
+                return false;
+            }
+            mExistingPin = mNewPin.Value;
+            mPinEstablished = true;
+            OnPropertyChanged("PinEstablished");
+            return true;
         }
         #endregion
     }
