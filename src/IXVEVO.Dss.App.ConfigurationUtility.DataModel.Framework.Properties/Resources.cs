@@ -20,6 +20,38 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework.Properties
             get { return GetString("SmtpServerMaximumMessageFileSize"); }
         }
 
+        /// <summary>
+        /// Conflict shown when a quick set has no name.
+        /// </summary>
+        public static string ScanQuickSetMissingNameConflict
+        {
+            get { return GetString("ScanQuickSetMissingNameConflict"); }
+        }
+
+        /// <summary>
+        /// How to resolve a quick set without a name.
+        /// </summary>
+        public static string ScanQuickSetMissingNameConflictDetail
+        {
+            get { return GetString("ScanQuickSetMissingNameConflictDetail"); }
+        }
+
+        /// <summary>
+        /// Conflict shown when two quick sets have the same name.
+        /// </summary>
+        public static string ScanQuickSetDuplicateNameConflict
+        {
+            get { return GetString("ScanQuickSetDuplicateNameConflict"); }
+        }
+
+        /// <summary>
+        /// How to resolve two quick sets with the same name.
+        /// </summary>
+        public static string ScanQuickSetDuplicateNameConflictDetail
+        {
+            get { return GetString("ScanQuickSetDuplicateNameConflictDetail"); }
+        }
+
         private static string GetString(string name)
         {
             try

@@ -1,9 +1,6 @@
-using IXVEVO.Mfp.App.Framework;
+using System;
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Mfp.Pja.Jobs.DigitalSend;
-using IXVEVO.Dss.App.Services.Framework.Entities;
-using IXVEVO.Mfp.Pja.Types;
-using IXVEVO.Dss.App.Services.Framework;
-using IXVEVO.Mfp.BusinessLogic.Devices.DataTypes;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
@@ -18,7 +15,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         public IDigitalSendJobIntent DataSource
         {
             get { return _dataSource; }
-            set { _dataSource = value; }
+            set { DataSourceContract = value; }
         }
         private IDigitalSendJobIntent _loadedDataSource;
 
@@ -61,6 +58,46 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 		/// </summary>
         private object _synch;
         
+        /// <summary>
+        /// Creates the binding with one binding for each part of the job intent it shows.
+        /// </summary>
+        public CommonJobSettingsBinding()
+        {
+            _synch = new object();
+            _notificationSettingsBinding = new NotificationSettingsBinding();
+            _scanSettingsBinding = new ScanSettingsBinding();
+            _attachmentSettingsBinding = new AttachmentSettingsBinding();
+            _metadataSettingsBinding = new MetadataSettingsBinding();
+        }
+
+        /// <summary>
+        /// Shows the digital-send job intent <paramref name="newSource"/>: keeps a copy of it as the loaded values and
+        /// hands its notification, scan, attachment and metadata settings to their bindings. The update is made under
+        /// the sync point, flagged as a programmatic change.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            lock (_synch)
+            {
+                _jobBuildChanging = true;
+                try
+                {
+                    _dataSource = newSource as IDigitalSendJobIntent;
+                    _loadedDataSource = _dataSource == null ? null : (IDigitalSendJobIntent)_dataSource.Clone();
+                    ComparisonInstanceDictionary[DIGITAL_SEND_INTENT_KEY] = _loadedDataSource;
+                    _notificationSettingsBinding.DataSource = _dataSource == null ? null : _dataSource.NotificationSettings;
+                    _scanSettingsBinding.DataSource = _dataSource == null ? null : _dataSource.ScanSettings;
+                    _attachmentSettingsBinding.DataSource = _dataSource == null ? null : _dataSource.AttachmentSettings;
+                    _metadataSettingsBinding.DataSource = _dataSource == null ? null : _dataSource.MetadataSettings;
+                }
+                finally
+                {
+                    _jobBuildChanging = false;
+                }
+            }
+            OnPropertyChanged(String.Empty);
+        }
+
         /// <summary>
         /// Virtual dirty property
         /// </summary>

@@ -1,12 +1,12 @@
+using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System.ConstraintEngine;
-using IXVEVO.Mfp.App.Framework.DataModels;
 using IXVEVO.Mfp.Pja.Types;
-using IXVEVO.Dss.App.Services.Framework;
+using IXVEVO.Common.System.DataModel;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
@@ -22,10 +22,31 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         public INotificationSettings DataSource
         {
             get { return _dataSource; }
-            set { _dataSource = value; }
+            set { DataSourceContract = value; }
         }
 
         private INotificationSettings _loadedDataSource;
+
+        /// <summary>
+        /// The e-mail address the notification is sent to (with its constraint engine).
+        /// </summary>
+        public ConstrainedValue<string> EmailAddress
+        {
+            get { return _dataSource == null ? null : _dataSource.EmailAddress; }
+        }
+
+        /// <summary>
+        /// Shows the notification settings <paramref name="newSource"/> and keeps a copy of them, and of their e-mail
+        /// address, as the loaded values the dirty checks compare against.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            _dataSource = newSource as INotificationSettings;
+            _loadedDataSource = _dataSource == null ? null : (INotificationSettings)_dataSource.Clone();
+            ComparisonInstanceDictionary[NOTIFICATION_SETTINGS_KEY] = _loadedDataSource;
+            ComparisonInstanceDictionary[EMAIL_ADDRESS_SETTINGS_KEY] = _loadedDataSource == null ? null : _loadedDataSource.EmailAddress;
+            OnPropertyChanged(String.Empty);
+        }
 
         private bool mNotifyEmailStackPanelEnabled;
         public bool NotifyEmailStackPanelEnabled

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.Windows.Controls;
 using IXVEVO.Common.System.ConstraintEngine;
 
@@ -55,5 +57,42 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         }
 
         #endregion local data
+
+        /// <summary>
+        /// Creates the rule for the names of the quick sets of <paramref name="quickSetCollection"/>.
+        /// </summary>
+        public QuickSetNameValidation(ObservableCollection<QuickSetDataModel> quickSetCollection)
+        {
+            _quickSetCollection = quickSetCollection;
+        }
+
+        /// <summary>
+        /// A quick set name must be given and must not be the name of another quick set of the collection. The name
+        /// last found correct stays correct (the quick set being edited holds it itself).
+        /// </summary>
+        public override ValidationResult Validate(object value, CultureInfo cultureInfo)
+        {
+            string name = value == null ? null : value.ToString().Trim();
+            if (String.IsNullOrEmpty(name))
+            {
+                return new ValidationResult(false, NameRequiredConflict);
+            }
+            if (String.Equals(name, _thisNameOk, StringComparison.CurrentCultureIgnoreCase))
+            {
+                return ValidationResult.ValidResult;
+            }
+            if (_quickSetCollection != null)
+            {
+                foreach (QuickSetDataModel quickSet in _quickSetCollection)
+                {
+                    if (quickSet != null && String.Equals(name, quickSet.Name, StringComparison.CurrentCultureIgnoreCase))
+                    {
+                        return new ValidationResult(false, DuplicateNameConflict);
+                    }
+                }
+            }
+            _thisNameOk = name;
+            return ValidationResult.ValidResult;
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using IXVEVO.Mfp.App.Web.Services.QuickSets;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {

@@ -70,6 +70,21 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
             DataSourceContract = null;
         }
 
+        /// <summary>
+        /// True when one of the child bindings <paramref name="bindings"/> has an error conflict.
+        /// </summary>
+        protected static bool HasErrorConflicts(params DataModel[] bindings)
+        {
+            foreach (DataModel binding in bindings)
+            {
+                if (binding != null && binding.HasErrorConflict)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
         #region Public Properties
 
         public virtual IXVEVO.Common.System.ConstraintEngine.ConstraintEngine ConstraintLockValidate

@@ -26,12 +26,55 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 
         private Dictionary<Expander, List<string>> _expanderConflicts;
 
-        public QuickSetSettingsBinding QuickSetSettings { get; }
-        public CommonJobSettingsBinding CommonJobSettings { get; }
+        private string _name;
+        private string _description;
+
+        /// <summary>
+        /// Creates the quick set with its quick-set (scan profile) binding and its common job settings binding.
+        /// </summary>
+        public QuickSetDataModel()
+        {
+            _trace = new HPTrace(HPTrace.ConfigurationUtility, "QuickSetDataModel");
+            _quickSetSettingsBinding = new QuickSetSettingsBinding();
+            _commonJobSettingsBinding = new CommonJobSettingsBinding();
+            _visibilityConverter = new BooleanToHiddenVisibility();
+            _quickSetSettingsControlsPossiblyInConflict = new List<string>();
+            _fileSettingsControlsPossiblyInConflict = new List<string>();
+            _expanderConflicts = new Dictionary<Expander, List<string>>();
+        }
+
+        public QuickSetSettingsBinding QuickSetSettings { get { return _quickSetSettingsBinding; } }
+        public CommonJobSettingsBinding CommonJobSettings { get { return _commonJobSettingsBinding; } }
+
+        /// <summary>
+        /// Name of the quick set as edited, until it is finalized into the quick set itself.
+        /// </summary>
+        public string Name
+        {
+            get { return _name; }
+            set
+            {
+                _name = value;
+                OnPropertyChanged("Name");
+            }
+        }
+
+        /// <summary>
+        /// Description of the quick set as edited, until it is finalized into the quick set itself.
+        /// </summary>
+        public string Description
+        {
+            get { return _description; }
+            set
+            {
+                _description = value;
+                OnPropertyChanged("Description");
+            }
+        }
 
         public override Boolean Dirty
         {
-            get;
+            get { return _quickSetSettingsBinding.Dirty || _commonJobSettingsBinding.Dirty; }
         }
     }
 }
