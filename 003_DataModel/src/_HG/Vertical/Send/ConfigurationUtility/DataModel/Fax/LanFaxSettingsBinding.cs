@@ -1,9 +1,7 @@
 using System.Windows.Controls;
-using IXVEVO.Common.Types.DataDictionary;
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Mfp.Pja.Jobs.ReceiveFax;
 using IXVEVO.Mfp.Pja.Jobs.SendFax;
-using System.Windows;
 using IXVEVO.Common.System.Diagnostics;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
@@ -77,5 +75,13 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
             }
         }
         #endregion
+
+        /// <summary>
+        /// The LAN fax settings shown changed: the view rereads the data source.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            OnPropertyChanged("DataSource");
+        }
     }
 }
