@@ -1,13 +1,10 @@
-using System.Windows;
+using IXVEVO.Common.System.DataModel;
 using System.Windows.Controls;
-using IXVEVO.Common.Types.DataDictionary;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.Types.Fax;
-using IXVEVO.Mfp.Pja.Document.Transform;
 using IXVEVO.Mfp.Pja.Jobs.SendFax;
 using IXVEVO.Mfp.Pja.Types;
-using System.Windows.Controls.Primitives;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 {
@@ -30,6 +27,20 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         private SendFaxJobTicket _loadedJobConfiguration;
       
         #endregion Backing Fields
+
+        #region Constructor
+
+        /// <summary>
+        /// Creates the binding of the send-fax job intent of <paramref name="device"/>, whose fax resolutions are offered
+        /// in <paramref name="faxResolutionComboBox"/>.
+        /// </summary>
+        public SendFaxJobIntentBinding(BoundDevice device, ComboBox faxResolutionComboBox)
+        {
+            _device = device;
+            _faxResolutionComboBox = faxResolutionComboBox;
+        }
+
+        #endregion Constructor
 
         #region Controls
 
@@ -82,5 +93,19 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
             }
         }
         #endregion // Public Properties        
+
+        /// <summary>
+        /// Shows the send-fax job intent <paramref name="newSource"/> and keeps copies of its fax and attachment settings
+        /// as the loaded values the dirty checks compare against.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            ISendFaxJobIntent intent = newSource as ISendFaxJobIntent;
+            _loadedFaxDataSource = intent == null || intent.SendFaxSettings == null ? null : (SendFaxSettings)intent.SendFaxSettings.Clone();
+            _loadedAttachmentDataSource = intent == null || intent.AttachmentSettings == null ? null : (IAttachmentSettings)intent.AttachmentSettings.Clone();
+            ComparisonInstanceDictionary[FAX_JOBINTENT_SENDFAX_KEY] = _loadedFaxDataSource;
+            ComparisonInstanceDictionary[INTENT_ATTACHMENT_KEY] = _loadedAttachmentDataSource;
+            OnPropertyChanged("DataSource");
+        }
     }
 }

@@ -1,0 +1,32 @@
+using System;
+
+using IXVEVO.Common.Types.DataDictionary;
+
+namespace IXVEVO.Mfp.Pja.Jobs.SendFax
+{
+    /// <summary>
+    /// The fax settings of a send-fax job (see <see cref="ISendFaxSettings"/>); the send-fax job intent binding keeps
+    /// a copy (Clone) as the loaded values.
+    /// </summary>
+    [Serializable]
+    public class SendFaxSettings : ISendFaxSettings, ICloneable
+    {
+        /// <summary>
+        /// Language the device prints its fax reports in.
+        /// </summary>
+        public String FaxReportLanguage { get; set; }
+
+        /// <summary>
+        /// The resolution the fax is sent with.
+        /// </summary>
+        public FaxResolution FaxResolution { get; set; }
+
+        /// <summary>
+        /// A copy of these settings.
+        /// </summary>
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
+    }
+}
