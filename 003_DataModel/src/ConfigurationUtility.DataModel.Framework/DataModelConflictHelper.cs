@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Windows.Controls;
 using System.Windows.Data;
 using IXVEVO.Common.System.ConstraintEngine;
 using IXVEVO.Common.System.Diagnostics;
@@ -87,6 +88,30 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
                     }
                 }
                 return false;
+            }
+        }
+
+        /// <summary>
+        /// True when one of the monitored bindings holds a validation error or a conflict monitor reports a
+        /// conflict for one of the monitored controls.
+        /// </summary>
+        public bool HasErrorConflict
+        {
+            get
+            {
+                if (ContainsErrorConflict)
+                {
+                    return true;
+                }
+                Dictionary<string, ValidationError> errorConflictMap = new Dictionary<string, ValidationError>();
+                foreach (IConflictMonitor conflictMonitor in _conflictMonitors)
+                {
+                    foreach (string controlName in _monitoredBindingExpressions.Keys)
+                    {
+                        conflictMonitor.GetErrorState(controlName, ref errorConflictMap);
+                    }
+                }
+                return errorConflictMap.Count > 0;
             }
         }
     }

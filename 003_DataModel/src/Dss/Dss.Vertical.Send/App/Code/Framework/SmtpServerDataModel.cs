@@ -71,6 +71,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         private IConflictMonitor _smtpServerConflictMonitor;
 
         private String _testAddress;
+        private SMTPServerSettings _serverSettings;
 
         /// <summary>
         /// Event handler indicating the Validation is complete.
@@ -81,6 +82,36 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         /// Event handler indicating the Find is complete.
         /// </summary>
         public event EventHandler<FindSmtpServersCompleteEventArgs> FindComplete;
+
+        /// <summary>
+        /// Creates the model of the SMTP server <paramref name="serverSettings"/> listed by <paramref name="smtpServerConfigurationParent"/>.
+        /// </summary>
+        public SmtpServerDataModel(ISmtpServerConfigurationDataModel smtpServerConfigurationParent, SMTPServerSettings serverSettings)
+        {
+            _trace = new HPTrace(HPTrace.ConfigurationUtility, "SmtpServerDataModel");
+            _smtpServerConfigurationParent = smtpServerConfigurationParent;
+            _serverSettings = serverSettings;
+            _smtpServerBinding = new SmtpServerBinding();
+            _conflictHelper = new DataModelConflictHelper();
+        }
+
+        /// <summary>
+        /// The settings of the server as the System Configuration service holds them.
+        /// </summary>
+        public SMTPServerSettings ServerSettings { get { return _serverSettings; } }
+
+        /// <summary>
+        /// The network address (host name or IP address) of the server; empty for the "none" entry of a list.
+        /// </summary>
+        public String SmtpServerAddress
+        {
+            get { return _serverSettings == null ? String.Empty : _serverSettings.NetworkID; }
+            set
+            {
+                _serverSettings.NetworkID = value;
+                OnPropertyChanged("SmtpServerAddress");
+            }
+        }
 
         public SmtpServerBinding SmtpServerBinding { get { return _smtpServerBinding; } }
         public IConflictMonitor SmtpServerConflictMonitor { get { return _smtpServerConflictMonitor; } }

@@ -1,35 +1,26 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.ServiceModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Xml;
 using IXVEVO.Mfp.Pja.Types;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.ConfigurationManagement;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.PhoneBook;
 using IXVEVO.Mfp.Pja.Framework;
 using System.Collections.ObjectModel;
-using IXVEVO.Common.System.Collections;
 using IXVEVO.Mfp.Pja.Jobs.Email;
-using IXVEVO.Mfp.Pja.Document;
-using IXVEVO.Mfp.App.Web.Services.Framework.DataDomains.Send;
-using Email = IXVEVO.Mfp.App.Web.Services.Framework.DataDomains.Send.DigitalSending;
-using IXVEVO.Mfp.App.Web.Services.Framework.DataDomains.Send.DigitalSending;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax;
 using IXVEVO.Common.Types.DataDictionary;
-using IXVEVO.Mfp.App.Web.Services.Framework.CommandSets.Device.StatusQuery;
-using IXVEVO.Mfp.App.Web.Services.Framework.DataDomains.Device;
-using IXVEVO.Mfp.App.Web.Services.Framework.CommandSets;
 using IXVEVO.Common.System.Security;
-using IXVEVO.Mfp.App.Web.Services.Framework.Addressing;
-using IXVEVO.Common.Services;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System.ConstraintEngine;
-using IXVEVO.Dss.App.ConfigurationUtility.RTE.Framework.FileSystemProxy;
 using IXVEVO.Mfp.App.Web.Services.Framework.DataDomains.Security;
-using IXVEVO.Dss.App.ConfigurationUtility.Common;
+using IXVEVO.Mfp.App.Web.Services.Email;
+using IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data;
+using IXVEVO.Dss.App.Web.Framework.DataAccess.Client;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
 {
@@ -66,7 +57,37 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
 
         #endregion Backing Fields
 
+        #region Constructor
+
+        /// <summary>
+        /// Creates the e-mail tab model of the DSS shown in <paramref name="thisTab"/>: the DSS's e-mail service, its
+        /// configuration operations and its System Configuration service (which holds the SMTP servers) are at the
+        /// addresses given.
+        /// </summary>
+        public ServiceEmailConfigurationDataModel(string emailServiceAddress, string configOperationsAddress, string systemConfigServiceAddress, DependencyObject thisTab)
+        {
+            _trace = new HPTrace(HPTrace.ConfigurationUtility, "ServiceEmailConfigurationDataModel");
+            _emailServiceAddress = emailServiceAddress;
+            _configOperationsAddress = configOperationsAddress;
+            _systemConfigServiceAddress = systemConfigServiceAddress;
+            _thisTab = thisTab;
+            ViewElement = thisTab;
+            _dssNetworkId = Helper.DssNetworkId;
+            _registeredCallbacks = new Dictionary<string, EndpointReferenceType>();
+            _intToBoolConverter = new IntToBooleanConverter();
+            smtpServerLists = new SmtpServerLists();
+            _findSmtpServersList = smtpServerLists._findSmtpServersList;
+            _conflictHelper = new DataModelConflictHelper();
+        }
+
+        #endregion Constructor
+
         #region Public Properties
+
+        /// <summary>
+        /// The model as it was loaded (its SMTP servers with their loaded settings), for the dirty check.
+        /// </summary>
+        private ServiceEmailConfigurationDataModel Load { get; set; }
 
         public override bool Dirty
         {
@@ -76,7 +97,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
                 if (Load != null)
                 {
                     bool smtpServerDirty = false;
-                    for (int i = 0; i < _currentSmtpServerCollection.Count; i++)
+                    for (int i = 0; i < _currentSmtpServerCollection.Count && i < Load._serviceData.SmtpServerCollection.Count; i++)
                     {
                         if (_currentSmtpServerCollection[i].SmtpServerAddress != Load._serviceData.SmtpServerCollection[i].SmtpServerAddress)
                             smtpServerDirty = true;
@@ -159,6 +180,127 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
             get { return null; }
         }
 
+        /// <summary>
+        /// Keeps the "none" entry (a server without an address) at the head of the SMTP server collection and a
+        /// selected server that is still in it.
+        /// </summary>
+        public void SmtpServerCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            EnsureNoneServer(SmtpServerCollection);
+            if (_selectedSmtpServer != null && !_currentSmtpServerCollection.Contains(_selectedSmtpServer))
+            {
+                SelectedSmtpServer = _currentSmtpServerCollection[0];
+            }
+            OnPropertyChanged("SmtpServerCollection");
+        }
+
+        /// <summary>
+        /// Removes the SMTP servers <paramref name="serversToRemove"/> from the collection.
+        /// </summary>
+        public void RemoveSmtpServers(List<SmtpServerDataModel> serversToRemove)
+        {
+            foreach (SmtpServerDataModel server in serversToRemove)
+            {
+                SmtpServerCollection.Remove(server);
+            }
+        }
+
+        /// <summary>
+        /// A new SMTP server of this model on the standard SMTP port, without an address yet.
+        /// </summary>
+        public SmtpServerDataModel CreateNewServer()
+        {
+            SMTPServerSettings settings = new SMTPServerSettings();
+            settings.Port = 25;
+            settings.PortSpecified = true;
+            return new SmtpServerDataModel(this, settings);
+        }
+
+        /// <summary>
+        /// A new SMTP server of this model with a copy of the settings of <paramref name="serverToCopy"/>.
+        /// </summary>
+        public SmtpServerDataModel CopyServer(SmtpServerDataModel serverToCopy)
+        {
+            return new SmtpServerDataModel(this, SmtpServersWithSettings.CopySettings(serverToCopy.ServerSettings));
+        }
+
+        /// <summary>
+        /// A client of the DSS's e-mail service (the client endpoint of the configuration for that contract).
+        /// </summary>
+        public IEmailService CreateEmailServiceClient()
+        {
+            return new ChannelFactory<IEmailService>("*", new EndpointAddress(_emailServiceAddress)).CreateChannel();
+        }
+
+        /// <summary>
+        /// Puts the "none" entry at the head of <paramref name="servers"/> when it is not there.
+        /// </summary>
+        private void EnsureNoneServer(ObservableCollection<SmtpServerDataModel> servers)
+        {
+            if (servers.Count == 0 || !String.IsNullOrEmpty(servers[0].SmtpServerAddress))
+            {
+                servers.Insert(0, new SmtpServerDataModel(this, new SMTPServerSettings()));
+            }
+        }
+
         #endregion SMTP Server Lists
+
+        #region IDataModel
+
+        /// <summary>
+        /// Fetches the SMTP servers with their settings from the System Configuration service: they become the
+        /// current collection (with its "none" entry) and, as a second copy, the loaded values.
+        /// </summary>
+        public void GetData()
+        {
+            SmtpServersWithSettings current = null;
+            SmtpServersWithSettings loaded = null;
+            RunGetData(() =>
+            {
+                XmlElement element = WebServiceHelper.GetResource(new EndpointAddress(_systemConfigServiceAddress), SmtpServersWithSettings.ResourceUri);
+                current = new SmtpServersWithSettings(element == null ? null : FromXml<SMTPServersWithSettings>(element), this);
+                loaded = new SmtpServersWithSettings(element == null ? null : FromXml<SMTPServersWithSettings>(element), this);
+            }, () =>
+            {
+                if (_currentSmtpServerCollection != null)
+                {
+                    _currentSmtpServerCollection.CollectionChanged -= SmtpServerCollectionChanged;
+                }
+                _serviceData = current;
+                EnsureNoneServer(current.SmtpServerCollection);
+                EnsureNoneServer(loaded.SmtpServerCollection);
+                SmtpServerCollection = current.SmtpServerCollection;
+                _currentSmtpServerCollection.CollectionChanged += SmtpServerCollectionChanged;
+                _selectedSmtpServer = _currentSmtpServerCollection[0];
+                _loadedSmtpServerCount = _currentSmtpServerCollection.Count;
+                Load = (ServiceEmailConfigurationDataModel)MemberwiseClone();
+                Load._serviceData = loaded;
+                OnPropertyChanged(String.Empty);
+            });
+        }
+
+        /// <summary>
+        /// Sends the SMTP servers of the current collection to the System Configuration service, then fetches them again.
+        /// </summary>
+        public void SetData()
+        {
+            RunSetData(() => WebServiceHelper.PutResource(new EndpointAddress(_systemConfigServiceAddress), SmtpServersWithSettings.ResourceUri,
+                ToXml(SmtpServersWithSettings.ToResource(SmtpServerCollection))));
+            GetData();
+        }
+
+        #endregion IDataModel
+
+        /// <summary>
+        /// Releases the SMTP server lists with the data model.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && smtpServerLists != null)
+            {
+                smtpServerLists.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     }
 }
