@@ -1,9 +1,11 @@
+using IXVEVO.Common.System.DataModel;
+
 namespace IXVEVO.Mfp.Pja.Jobs.SendFax
 {
     /// <summary>
     /// The configuration of the send-fax job service.
     /// </summary>
-    public interface ISendFaxJobServiceConfiguration
+    public interface ISendFaxJobServiceConfiguration : IDataContract
     {
     }
 }

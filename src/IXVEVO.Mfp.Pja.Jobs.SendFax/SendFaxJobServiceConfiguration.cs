@@ -1,5 +1,7 @@
 using System;
 
+using IXVEVO.Common.Types.DataDictionary;
+
 namespace IXVEVO.Mfp.Pja.Jobs.SendFax
 {
     /// <summary>
@@ -10,11 +12,28 @@ namespace IXVEVO.Mfp.Pja.Jobs.SendFax
     public class SendFaxJobServiceConfiguration : ISendFaxJobServiceConfiguration, ICloneable
     {
         /// <summary>
-        /// A copy of this configuration.
+        /// The method the device sends faxes with.
+        /// </summary>
+        public FaxMethod FaxMethod { get; set; }
+
+        /// <summary>
+        /// Whether the device's fax send service is enabled.
+        /// </summary>
+        public EnableDisable FaxServiceEnabled { get; set; }
+
+        /// <summary>
+        /// The fax billing code settings.
+        /// </summary>
+        public BillingCodeSettings BillingCodeSettings { get; set; }
+
+        /// <summary>
+        /// A copy of this configuration, with a copy of its billing code settings.
         /// </summary>
         public object Clone()
         {
-            return MemberwiseClone();
+            SendFaxJobServiceConfiguration copy = (SendFaxJobServiceConfiguration)MemberwiseClone();
+            copy.BillingCodeSettings = BillingCodeSettings == null ? null : (BillingCodeSettings)BillingCodeSettings.Clone();
+            return copy;
         }
     }
 }

@@ -1,17 +1,11 @@
 using System.Windows;
 using System.Windows.Controls;
 using IXVEVO.Common.Types.DataDictionary;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.ConfigurationManagement;
 using IXVEVO.Mfp.Pja.Jobs.SendFax;
-using IXVEVO.Mfp.App.Web.Services.Fax;
-using IXVEVO.Mfp.App.Web.Services.Framework.CommandSets.Device.StatusQuery;
-using IXVEVO.Common.System.ConstraintEngine;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Mfp.HardwareServices.Fax;
-using IXVEVO.Dss.App.Types.Service;
+using IXVEVO.Common.System.DataModel;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 {
@@ -113,7 +107,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 if (_faxServiceEnabled != value)
                 {
                     _faxServiceEnabled = value;
-                    OnPropertyUpdated("FaxServiceEnabled");
+                    OnPropertyChanged("FaxServiceEnabled");
                 }
             }
         }
@@ -134,6 +128,49 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 
         public MergedFaxSendMethod FaxSendSelectedValue { get; set; }
 
+        /// <summary>
+        /// True when the fax method, the fax service state or a billing code setting differs from the loaded one.
+        /// </summary>
+        public override bool Dirty
+        {
+            get
+            {
+                if (_dataSource == null || _loadeddataSource == null)
+                {
+                    return false;
+                }
+                IBillingCodeSettings billing = _dataSource.BillingCodeSettings;
+                return _mergedFaxMethod != _loadedMergedFaxSendMethod
+                    || !Equals(_faxServiceEnabled, _loadedFaxServiceEnabled)
+                    || (billing == null) != (_loadedFaxBillingDataSource == null)
+                    || (billing != null && (billing.BillingCodeEnabled != _loadedFaxBillingDataSource.BillingCodeEnabled
+                        || billing.BillingCodeEditable != _loadedFaxBillingDataSource.BillingCodeEditable
+                        || billing.DefaultBillingCode != _loadedFaxBillingDataSource.DefaultBillingCode
+                        || billing.MinimumLength != _loadedFaxBillingDataSource.MinimumLength));
+            }
+        }
+
         #endregion Controls
+
+        /// <summary>
+        /// Shows the send-fax job service configuration <paramref name="newSource"/>: its fax method (as the merged fax
+        /// send method), its fax service state and its billing code settings, of which a copy is kept as the loaded values.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            SendFaxJobServiceConfiguration configuration = newSource as SendFaxJobServiceConfiguration;
+            _loadedFaxBillingDataSource = configuration == null || configuration.BillingCodeSettings == null ? null : (IBillingCodeSettings)configuration.BillingCodeSettings.Clone();
+            ComparisonInstanceDictionary[FAX_BILLINGCODE_KEY] = _loadedFaxBillingDataSource;
+            if (configuration != null)
+            {
+                mFaxMethodConfiguredOnService = configuration.FaxMethod;
+                _loadedMergedFaxSendMethod = (MergedFaxSendMethod)System.Enum.Parse(typeof(MergedFaxSendMethod), configuration.FaxMethod.ToString());
+                _mergedFaxMethod = _loadedMergedFaxSendMethod;
+                FaxSendSelectedValue = _loadedMergedFaxSendMethod;
+                _loadedFaxServiceEnabled = configuration.FaxServiceEnabled;
+                _faxServiceEnabled = configuration.FaxServiceEnabled;
+            }
+            OnPropertyChanged("DataSource");
+        }
     }
 }
