@@ -1,30 +1,22 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
+using IXVEVO.Common.System.DataModel;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
-using IXVEVO.Dss.App.ConfigurationUtility.Properties;
-using IXVEVO.Dss.App.Framework.Navigation;
-using IXVEVO.Dss.App.Helpers;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Mfp.Pja.Jobs;
 using IXVEVO.Mfp.Pja.Jobs.SendFax;
 using IXVEVO.Mfp.Pja.Types;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow;
-using WorkflowPromptDesign;
 using IXVEVO.Common.Types.DataDictionary;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Common.System.Resources;
-using IXVEVO.Common.System.Tokenization;
 using IXVEVO.Dss.App.WorkflowTree;
-using IXVEVO.Mfp.Vertical.AnalogFax;
-using System.Windows.Markup;
 using HardwareServices = IXVEVO.Mfp.HardwareServices;
 using IXVEVO.Mfp.Types;
 
@@ -40,6 +32,30 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         ValidationResult m_ErrorResult;
 
         public System.Windows.Data.BindingExpression BindingExpression { get; set; }
+
+        /// <summary>
+        /// Creates the rule for a field of the analog fax setup that the device's send-fax configuration
+        /// <paramref name="sendFaxConfigBinding"/> requires when it sends with the internal modem (analog fax).
+        /// </summary>
+        internal AnalogFaxRequiredFieldValidationRule(SendFaxJobServiceConfigurationBinding sendFaxConfigBinding)
+        {
+            mSendFaxConfigBinding = sendFaxConfigBinding;
+            m_ErrorResult = new ValidationResult(false, LocalizedStrings.GetString("AnalogFaxRequiredFieldValidationRule"));
+        }
+
+        /// <summary>
+        /// A field of the fax setup (country, company name, fax number) must be filled in while the device sends faxes
+        /// with its internal modem.
+        /// </summary>
+        public override ValidationResult Validate(object value, System.Globalization.CultureInfo cultureInfo)
+        {
+            bool analogFax = mSendFaxConfigBinding == null || mSendFaxConfigBinding.MergedFaxMethod == MergedFaxSendMethod.InternalModem;
+            if (analogFax && (value == null || String.IsNullOrWhiteSpace(value.ToString())))
+            {
+                return m_ErrorResult;
+            }
+            return ValidationResult.ValidResult;
+        }
     }
 
 
@@ -70,6 +86,13 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
             }
         }
 
+        /// <summary>
+        /// A copy of the prefixes.
+        /// </summary>
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
     }
 
     /// <summary>
@@ -138,7 +161,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         public Mfp.HardwareServices.Fax.AnalogFaxConfiguration DataSource
         {
             get { return _dataSource; }
-            set { _dataSource = value; }
+            set { DataSourceContract = value; }
         }
 
         public TextBox FaxArchivingEmailTextBox
@@ -266,6 +289,73 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
             set;
         }
         #endregion
+        #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Has the fax setup fields of <paramref name="viewElement"/> (country, company name, fax number) validated as
+        /// required while <paramref name="sendFaxJobServiceConfig"/> sends with the internal modem.
+        /// </summary>
+        public void SetupValidation(DependencyObject viewElement, SendFaxJobServiceConfigurationBinding sendFaxJobServiceConfig)
+        {
+            ViewElement = viewElement;
+            _SendFaxJobServiceConfig = sendFaxJobServiceConfig;
+            _CountryComboBoxBinding = ViewBindingHelper.FindBinding(viewElement, "Country", this, _dataSource);
+            _CompanyNameBinding = ViewBindingHelper.FindBinding(viewElement, "CompanyName", this, _dataSource);
+            _FaxNumberBinding = ViewBindingHelper.FindBinding(viewElement, "FaxNumber", this, _dataSource);
+            _validationRules = new List<AnalogFaxRequiredFieldValidationRule>();
+            foreach (BindingExpression binding in new[] { _CountryComboBoxBinding, _CompanyNameBinding, _FaxNumberBinding })
+            {
+                AnalogFaxRequiredFieldValidationRule rule = new AnalogFaxRequiredFieldValidationRule(sendFaxJobServiceConfig);
+                rule.BindingExpression = binding;
+                _validationRules.Add(rule);
+                ViewBindingHelper.AddRule(binding, rule);
+            }
+        }
+
+        /// <summary>
+        /// Shows the analog fax configuration <paramref name="newSource"/> and keeps copies of its setup, operation,
+        /// archive, folder and forwarding settings and of its archive file name prefixes as the loaded values.
+        /// </summary>
+        protected override void UpdateCurrentValues(IDataContract newSource)
+        {
+            _dataSource = newSource as HardwareServices.Fax.AnalogFaxConfiguration;
+            _loadedOperationDataSource = _dataSource == null || _dataSource.OperationSettings == null ? null : (HardwareServices.Fax.IFaxOperationSettings)_dataSource.OperationSettings.Clone();
+            _loadedFaxSetupDataSource = _dataSource == null || _dataSource.FaxSetup == null ? null : (HardwareServices.Fax.IFaxSetup)_dataSource.FaxSetup.Clone();
+            _loadedFaxArchiveDataSource = _dataSource == null || _dataSource.ArchiveSettings == null ? null : (HardwareServices.Fax.IFaxArchiveSettings)_dataSource.ArchiveSettings.Clone();
+            _loadedFaxFolderDataSource = _dataSource == null || _dataSource.FolderSettings == null ? null : (HardwareServices.Fax.IFolderSettings)_dataSource.FolderSettings.Clone();
+            _loadedFaxForwardDataSource = _dataSource == null || _dataSource.ForwardSettings == null ? null : (HardwareServices.Fax.IFaxForwardSettings)_dataSource.ForwardSettings.Clone();
+            _dataSourceAnalogFaxArchiveFileNamePrefixBinding = new AnalogFaxArchiveFileNamePrefixBinding();
+            _dataSourceAnalogFaxArchiveFileNamePrefixBinding.FTPArchiveFileNamePrefix = _loadedFaxArchiveDataSource == null ? null : _loadedFaxArchiveDataSource.FtpFileNamePrefix;
+            _dataSourceAnalogFaxArchiveFileNamePrefixBinding.FolderArchiveFileNamePrefix = _loadedFaxFolderDataSource == null ? null : _loadedFaxFolderDataSource.FileNamePrefix;
+            _loadedAnalogFaxArchiveFileNamePrefixBindingDataSource = (AnalogFaxArchiveFileNamePrefixBinding)_dataSourceAnalogFaxArchiveFileNamePrefixBinding.Clone();
+            FTPArchiveFileNamePrefix = _dataSourceAnalogFaxArchiveFileNamePrefixBinding.FTPArchiveFileNamePrefix;
+            FolderArchiveFileNamePrefix = _dataSourceAnalogFaxArchiveFileNamePrefixBinding.FolderArchiveFileNamePrefix;
+            ComparisonInstanceDictionary[ANALOGFAX_OPERATION_SETTINGS_KEY] = _loadedOperationDataSource;
+            ComparisonInstanceDictionary[ANALOGFAX_SETUP_SETTINGS_KEY] = _loadedFaxSetupDataSource;
+            ComparisonInstanceDictionary[ANALOGFAX_ARCHIVE_KEY] = _loadedFaxArchiveDataSource;
+            ComparisonInstanceDictionary[ANALOGFAX_ARCHIVE_LOCAL_KEY] = _loadedAnalogFaxArchiveFileNamePrefixBindingDataSource;
+            ComparisonInstanceDictionary[ANALOGFAX_ARCHIVE_FOLDER_KEY] = _loadedFaxFolderDataSource;
+            ComparisonInstanceDictionary[ANALOGFAX_FORWARD_KEY] = _loadedFaxForwardDataSource;
+            OnPropertyChanged("DataSource");
+        }
+
+        /// <summary>
+        /// Puts the archive file name prefixes entered into the archive and folder settings of the data source.
+        /// </summary>
+        public void UpdateDataSource()
+        {
+            if (_dataSource != null && _dataSource.ArchiveSettings != null)
+            {
+                _dataSource.ArchiveSettings.FtpFileNamePrefix = FTPArchiveFileNamePrefix;
+            }
+            if (_dataSource != null && _dataSource.FolderSettings != null)
+            {
+                _dataSource.FolderSettings.FileNamePrefix = FolderArchiveFileNamePrefix;
+            }
+        }
+
         #endregion
     }
 }

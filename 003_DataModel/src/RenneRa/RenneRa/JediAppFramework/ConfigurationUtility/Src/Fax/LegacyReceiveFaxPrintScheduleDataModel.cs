@@ -92,15 +92,15 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         public override void SetupDataBinding(DependencyObject viewElement)
         {
             ViewElement = viewElement;
-            mSundayCheckBoxBindingEx = PrintingScheduleDataModel.FindBinding(viewElement, "Sunday", this, mCurrentPrintSchedule);
-            mStoreTimeBindingEx = PrintingScheduleDataModel.FindBinding(viewElement, "StoreTimeStartString", this, mCurrentPrintSchedule);
-            mPrintTimeBindingEx = PrintingScheduleDataModel.FindBinding(viewElement, "PrintTimeStartString", this, mCurrentPrintSchedule);
+            mSundayCheckBoxBindingEx = ViewBindingHelper.FindBinding(viewElement, "Sunday", this, mCurrentPrintSchedule);
+            mStoreTimeBindingEx = ViewBindingHelper.FindBinding(viewElement, "StoreTimeStartString", this, mCurrentPrintSchedule);
+            mPrintTimeBindingEx = ViewBindingHelper.FindBinding(viewElement, "PrintTimeStartString", this, mCurrentPrintSchedule);
             mStoreTimePickerHost = FindHost(mStoreTimeBindingEx);
             mPrintTimePickerHost = FindHost(mPrintTimeBindingEx);
             if (mCurrentPrintSchedule != null)
             {
                 mCurrentPrintSchedule.DummyWinFormHostEnabled = mStoreTimePickerHost == null || mPrintTimePickerHost == null;
-                PrintingScheduleDataModel.AddRule(mSundayCheckBoxBindingEx, new LegacyEventDaysRule(mCurrentPrintSchedule));
+                ViewBindingHelper.AddRule(mSundayCheckBoxBindingEx, new LegacyEventDaysRule(mCurrentPrintSchedule));
             }
         }
         #endregion

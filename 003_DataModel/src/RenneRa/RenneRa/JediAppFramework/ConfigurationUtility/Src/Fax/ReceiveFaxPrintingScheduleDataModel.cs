@@ -13,7 +13,6 @@ using IXVEVO.Mfp.Pja;
 using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
 using System.Windows.Controls;
 using System.Windows;
-using System.Windows.Media;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 {
@@ -401,56 +400,15 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         internal void SetupDataBinding(DependencyObject viewElement)
         {
             ViewElement = viewElement;
-            mSundayCheckBoxBindingEx = FindBinding(viewElement, "Sunday", this, mCurrentDataSource);
-            mSelectedEventBindingEx = FindBinding(viewElement, "ScheduledEvent", this, mCurrentDataSource);
-            mSelectedTimeBindingEx = FindBinding(viewElement, "SelectedTime", this, mCurrentDataSource);
-            AddRule(mSundayCheckBoxBindingEx, new EventDaysRule(mCurrentDataSource));
-            AddRule(mSundayCheckBoxBindingEx, new SingleEventPerDayRule(mCurrentDataSource, mDataModelManager));
-            AddRule(mSelectedEventBindingEx, new SingleEventPerDayRule(mCurrentDataSource, mDataModelManager));
-            AddRule(mSelectedTimeBindingEx, new EventTimeRule(mCurrentDataSource, mDataModelManager));
+            mSundayCheckBoxBindingEx = ViewBindingHelper.FindBinding(viewElement, "Sunday", this, mCurrentDataSource);
+            mSelectedEventBindingEx = ViewBindingHelper.FindBinding(viewElement, "ScheduledEvent", this, mCurrentDataSource);
+            mSelectedTimeBindingEx = ViewBindingHelper.FindBinding(viewElement, "SelectedTime", this, mCurrentDataSource);
+            ViewBindingHelper.AddRule(mSundayCheckBoxBindingEx, new EventDaysRule(mCurrentDataSource));
+            ViewBindingHelper.AddRule(mSundayCheckBoxBindingEx, new SingleEventPerDayRule(mCurrentDataSource, mDataModelManager));
+            ViewBindingHelper.AddRule(mSelectedEventBindingEx, new SingleEventPerDayRule(mCurrentDataSource, mDataModelManager));
+            ViewBindingHelper.AddRule(mSelectedTimeBindingEx, new EventTimeRule(mCurrentDataSource, mDataModelManager));
         }
 
-        /// <summary>
-        /// The binding, under <paramref name="element"/>, of an element showing one of <paramref name="dataContexts"/>
-        /// whose path ends with <paramref name="pathEnd"/>; null when the view has none.
-        /// </summary>
-        internal static BindingExpression FindBinding(DependencyObject element, string pathEnd, params object[] dataContexts)
-        {
-            FrameworkElement frameworkElement = element as FrameworkElement;
-            if (frameworkElement != null && frameworkElement.DataContext != null && Array.IndexOf(dataContexts, frameworkElement.DataContext) >= 0)
-            {
-                LocalValueEnumerator values = element.GetLocalValueEnumerator();
-                while (values.MoveNext())
-                {
-                    BindingExpression binding = BindingOperations.GetBindingExpression(element, values.Current.Property);
-                    if (binding != null && binding.ParentBinding.Path != null && binding.ParentBinding.Path.Path.EndsWith(pathEnd, StringComparison.Ordinal))
-                    {
-                        return binding;
-                    }
-                }
-            }
-            int count = element is Visual ? VisualTreeHelper.GetChildrenCount(element) : 0;
-            for (int i = 0; i < count; i++)
-            {
-                BindingExpression found = FindBinding(VisualTreeHelper.GetChild(element, i), pathEnd, dataContexts);
-                if (found != null)
-                {
-                    return found;
-                }
-            }
-            return null;
-        }
-
-        /// <summary>
-        /// Adds <paramref name="rule"/> to the rules of <paramref name="binding"/> (once).
-        /// </summary>
-        internal static void AddRule(BindingExpression binding, ValidationRule rule)
-        {
-            if (binding != null && !binding.ParentBinding.ValidationRules.Any(r => r.GetType() == rule.GetType()))
-            {
-                binding.ParentBinding.ValidationRules.Add(rule);
-            }
-        }
         #endregion
     }
 
