@@ -27,12 +27,24 @@ namespace IXVEVO.Mfp.Pja.Jobs.SendFax
         public BillingCodeSettings BillingCodeSettings { get; set; }
 
         /// <summary>
-        /// A copy of this configuration, with a copy of its billing code settings.
+        /// The internet fax settings.
+        /// </summary>
+        public InternetFaxSettings InternetFaxSettings { get; set; }
+
+        /// <summary>
+        /// The LAN fax settings.
+        /// </summary>
+        public LanFaxSettings LanFaxSettings { get; set; }
+
+        /// <summary>
+        /// A copy of this configuration, with copies of its billing code, internet fax and LAN fax settings.
         /// </summary>
         public object Clone()
         {
             SendFaxJobServiceConfiguration copy = (SendFaxJobServiceConfiguration)MemberwiseClone();
             copy.BillingCodeSettings = BillingCodeSettings == null ? null : (BillingCodeSettings)BillingCodeSettings.Clone();
+            copy.InternetFaxSettings = InternetFaxSettings == null ? null : (InternetFaxSettings)InternetFaxSettings.Clone();
+            copy.LanFaxSettings = LanFaxSettings == null ? null : (LanFaxSettings)LanFaxSettings.Clone();
             return copy;
         }
     }

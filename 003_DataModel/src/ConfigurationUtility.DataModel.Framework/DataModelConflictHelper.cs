@@ -15,6 +15,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
     public class DataModelConflictHelper
     {
         private HPTrace _trace;
+        private DataModel _dataModel;
 
 
         private static LocalizationProvider _localizationProvider;
@@ -71,6 +72,35 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
             _trace = new HPTrace(HPTrace.ConfigurationUtility, "DataModelConflictHelper");
             _monitoredBindingExpressions = new Dictionary<string, BindingExpressionBase>();
             _conflictMonitors = new List<IConflictMonitor>();
+        }
+
+        /// <summary>
+        /// Creates a helper for the conflicts of <paramref name="dataModel"/>; Initialize takes its conflict monitors.
+        /// </summary>
+        public DataModelConflictHelper(DataModel dataModel)
+            : this()
+        {
+            _dataModel = dataModel;
+        }
+
+        /// <summary>
+        /// Takes the conflict monitors the data model exposes (its IConflictMonitor properties) as the monitors whose
+        /// conflicts this helper reports.
+        /// </summary>
+        public void Initialize()
+        {
+            _conflictMonitors.Clear();
+            foreach (global::System.Reflection.PropertyInfo property in _dataModel.GetType().GetProperties())
+            {
+                if (typeof(IConflictMonitor).IsAssignableFrom(property.PropertyType) && property.GetIndexParameters().Length == 0)
+                {
+                    IConflictMonitor conflictMonitor = property.GetValue(_dataModel, null) as IConflictMonitor;
+                    if (conflictMonitor != null)
+                    {
+                        _conflictMonitors.Add(conflictMonitor);
+                    }
+                }
+            }
         }
 
         /// <summary>

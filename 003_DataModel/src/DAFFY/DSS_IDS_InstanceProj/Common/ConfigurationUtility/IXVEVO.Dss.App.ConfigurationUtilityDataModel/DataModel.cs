@@ -322,6 +322,30 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         }
 
         /// <summary>
+        /// Has this data model raise PropertyChanged for <paramref name="notificationName"/> each time
+        /// <paramref name="dataModel"/> completes getting its data (a refresh), so that its view rereads it.
+        /// </summary>
+        protected void RegisterForUpdateNotification(DataModel dataModel, string notificationName)
+        {
+            dataModel.GetDataComplete += (sender, e) => OnPropertyChanged(notificationName);
+        }
+
+        /// <summary>
+        /// Has this data model raise PropertyChanged for <paramref name="propertyName"/> each time
+        /// <paramref name="source"/> does (e.g. a child model's Dirty), so that its view rereads it.
+        /// </summary>
+        protected void RegisterForPropertyUpdateNotification(INotifyPropertyChanged source, string propertyName)
+        {
+            source.PropertyChanged += (sender, e) =>
+            {
+                if (e.PropertyName == propertyName)
+                {
+                    OnPropertyChanged(propertyName);
+                }
+            };
+        }
+
+        /// <summary>
         /// Raises DataUpdateStart.
         /// </summary>
         protected void OnDataUpdateStart()

@@ -1,22 +1,19 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Collections.Specialized;
+using System.ServiceModel;
 using System.Xml;
-using System.Windows;
 using System.Windows.Controls;
-using IXVEVO.Common.System.Collections;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.PhoneBook;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.App.Types.Fax;
 using IXVEVO.Mfp.App.Framework;
+using IXVEVO.Mfp.App.Web.Services.Email;
 using IXVEVO.Mfp.App.Web.Services.Fax;
-using IXVEVO.Mfp.App.Web.Services.Framework.CommandSets.Device.StatusQuery;
-using IXVEVO.Mfp.App.Web.Services.Framework.DataDomains.Send.DigitalSending;
+using IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data;
+using IXVEVO.Mfp.App.Web.Services.Framework.Resource;
 using IXVEVO.Mfp.Pja.Jobs.SendFax;
-using IXVEVO.Common.Services;
-using IXVEVO.Common.System.ConstraintEngine;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 {
@@ -66,6 +63,13 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 
         public ServiceFaxConfigurationDataModel()
         {
+            _trace = new HPTrace(HPTrace.ConfigurationUtility, "ServiceFaxConfigurationDataModel");
+            _dssNetworkdId = Helper.DssNetworkId;
+            _supportedCredentialTypes = new List<IXVEVO.Common.System.Security.CredentialTypes> { IXVEVO.Common.System.Security.CredentialTypes.Domain, IXVEVO.Common.System.Security.CredentialTypes.Novell };
+            _credentialsBinding = new CredentialsBinding(_supportedCredentialTypes);
+            _sendFaxJobServiceBinding = new SendFaxJobServiceConfigurationBinding();
+            _internetFaxSettings = new InternetFaxSettingsBinding();
+            _lanFaxSettings = new LanFaxSettingsBinding();
             RegisterForUpdateNotification(this, "refreshCompleted");
 
             _faxMethodToVisibilityConverter = new FaxMethodToVisibility();
@@ -215,8 +219,152 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
             get { return null; }
         }
 
+        /// <summary>
+        /// Keeps the "none" entry (a server without an address) at the head of the SMTP server collection and a
+        /// selected server that is still in it.
+        /// </summary>
+        public void SmtpServerCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            EnsureNoneServer(SmtpServerCollection);
+            if (_selectedSmtpServer != null && !_currentSmtpServerCollection.Contains(_selectedSmtpServer))
+            {
+                SelectedSmtpServer = _currentSmtpServerCollection[0];
+            }
+            OnPropertyChanged("SmtpServerCollection");
+        }
+
+        /// <summary>
+        /// Removes the SMTP servers <paramref name="serversToRemove"/> from the collection.
+        /// </summary>
+        public void RemoveSmtpServers(List<SmtpServerDataModel> serversToRemove)
+        {
+            foreach (SmtpServerDataModel server in serversToRemove)
+            {
+                SmtpServerCollection.Remove(server);
+            }
+        }
+
+        /// <summary>
+        /// A new internet fax SMTP server of this model on the standard SMTP port, without an address yet.
+        /// </summary>
+        public SmtpServerDataModel CreateNewServer()
+        {
+            SMTPServerSettings settings = new SMTPServerSettings();
+            settings.Port = 25;
+            settings.PortSpecified = true;
+            return new SmtpServerDataModel(this, settings);
+        }
+
+        /// <summary>
+        /// A new internet fax SMTP server of this model with a copy of the settings of <paramref name="serverToCopy"/>.
+        /// </summary>
+        public SmtpServerDataModel CopyServer(SmtpServerDataModel serverToCopy)
+        {
+            return new SmtpServerDataModel(this, SmtpServersWithSettings.CopySettings(serverToCopy.ServerSettings));
+        }
+
+        /// <summary>
+        /// A client of the DSS's e-mail service (the client endpoint of the configuration for that contract), which
+        /// tests the SMTP servers.
+        /// </summary>
+        public IEmailService CreateEmailServiceClient()
+        {
+            return new ChannelFactory<IEmailService>("*", new EndpointAddress(_emailServiceAddress ?? DigitalSendingServiceProxy.ServiceAddress)).CreateChannel();
+        }
+
+        /// <summary>
+        /// Puts the "none" entry at the head of <paramref name="servers"/> when it is not there.
+        /// </summary>
+        private void EnsureNoneServer(ObservableCollection<SmtpServerDataModel> servers)
+        {
+            if (servers.Count == 0 || !String.IsNullOrEmpty(servers[0].SmtpServerAddress))
+            {
+                servers.Insert(0, new SmtpServerDataModel(this, new SMTPServerSettings()));
+            }
+        }
+
         #endregion SMTP Server Lists
 
         #endregion Public Properties
+
+        #region IDataModel
+
+        /// <summary>
+        /// The model as it was loaded (its SMTP servers with their loaded settings), for the dirty check.
+        /// </summary>
+        private ServiceFaxConfigurationDataModel Load { get; set; }
+
+        /// <summary>
+        /// Fetches the DSS's fax send defaults (send-fax job service configuration with its internet fax, LAN fax and
+        /// billing code settings) and the internet fax SMTP servers from the DSS's fax service resources: they fill the
+        /// bindings and the SMTP server collection, a second copy is kept as the loaded values.
+        /// </summary>
+        public void GetData()
+        {
+            SendFaxJobServiceConfiguration current = null;
+            SendFaxJobServiceConfiguration loaded = null;
+            SmtpServersWithSettings currentServers = null;
+            SmtpServersWithSettings loadedServers = null;
+            RunGetData(() =>
+            {
+                _dssServiceAddress = DigitalSendingServiceProxy.ServiceAddress;
+                _faxServiceAddress = _dssServiceAddress;
+                _emailServiceAddress = _dssServiceAddress;
+                _systemConfigServiceAddress = _dssServiceAddress;
+                EndpointAddress faxService = new EndpointAddress(_faxServiceAddress);
+                XmlElement sendDefaults = WebServiceHelper.GetResource(faxService, ResourceUriConstants.FaxServiceSendDefaults);
+                current = FromXml<SendFaxJobServiceConfiguration>(sendDefaults);
+                loaded = FromXml<SendFaxJobServiceConfiguration>(sendDefaults);
+                _serviceDefaults = FromXml<ServiceSendDefaults>(sendDefaults);
+                XmlElement servers = WebServiceHelper.GetResource(faxService, ResourceUriConstants.FaxServiceSendDefaultsInternetFaxSettingsSmtpServersWithSettings);
+                currentServers = new SmtpServersWithSettings(servers == null ? null : FromXml<SMTPServersWithSettings>(servers), this);
+                loadedServers = new SmtpServersWithSettings(servers == null ? null : FromXml<SMTPServersWithSettings>(servers), this);
+            }, () =>
+            {
+                _currentServiceConfiguration = current;
+                _loadedServiceConfiguration = loaded;
+                _sendFaxJobServiceBinding.DataSource = current;
+                _internetFaxSettings.DataSource = current.InternetFaxSettings;
+                _lanFaxSettings.DataSource = current.LanFaxSettings;
+                if (_currentSmtpServerCollection != null)
+                {
+                    _currentSmtpServerCollection.CollectionChanged -= SmtpServerCollectionChanged;
+                }
+                EnsureNoneServer(currentServers.SmtpServerCollection);
+                EnsureNoneServer(loadedServers.SmtpServerCollection);
+                SmtpServerCollection = currentServers.SmtpServerCollection;
+                _currentSmtpServerCollection.CollectionChanged += SmtpServerCollectionChanged;
+                _loadedSmtpServerCollection = loadedServers.SmtpServerCollection;
+                _selectedSmtpServer = _currentSmtpServerCollection[0];
+                _loadedSmtpServerCount = _currentSmtpServerCollection.Count;
+                Load = (ServiceFaxConfigurationDataModel)MemberwiseClone();
+                Load._currentSmtpServerCollection = _loadedSmtpServerCollection;
+                _trace.WriteTrace(TraceLevel.Info, "Fax send defaults of the DSS fetched: " + current.FaxMethod);
+                OnPropertyChanged(String.Empty);
+            });
+        }
+
+        /// <summary>
+        /// Sends the changed fax send defaults and internet fax SMTP servers to the DSS's fax service, then fetches them
+        /// again.
+        /// </summary>
+        public void SetData()
+        {
+            RunSetData(() =>
+            {
+                EndpointAddress faxService = new EndpointAddress(_faxServiceAddress);
+                if (_sendFaxJobServiceBinding.Dirty || _internetFaxSettings.Dirty || _lanFaxSettings.Dirty)
+                {
+                    _currentServiceConfiguration.FaxMethod = (IXVEVO.Common.Types.DataDictionary.FaxMethod)Enum.Parse(typeof(IXVEVO.Common.Types.DataDictionary.FaxMethod), _sendFaxJobServiceBinding.MergedFaxMethod.ToString());
+                    _currentServiceConfiguration.FaxServiceEnabled = _sendFaxJobServiceBinding.FaxServiceEnabled;
+                    WebServiceHelper.PutResource(faxService, ResourceUriConstants.FaxServiceSendDefaults, ToXml(_currentServiceConfiguration));
+                }
+                WebServiceHelper.PutResource(faxService, ResourceUriConstants.FaxServiceSendDefaultsInternetFaxSettingsSmtpServersWithSettings,
+                    ToXml(SmtpServersWithSettings.ToResource(SmtpServerCollection)));
+            });
+            GetData();
+        }
+
+        #endregion IDataModel
     }
 }
