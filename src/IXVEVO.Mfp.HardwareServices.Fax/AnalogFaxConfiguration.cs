@@ -8,31 +8,32 @@ namespace IXVEVO.Mfp.HardwareServices.Fax
     /// The configuration of the device's analog fax hardware: its fax setup, operation, archive (with its folder) and
     /// forwarding settings, each kept by the analog fax settings binding as loaded values.
     /// </summary>
+    [Serializable]
     public class AnalogFaxConfiguration : IAnalogFaxConfiguration, IDataContract
     {
         /// <summary>
         /// The fax setup (country, company name, fax number).
         /// </summary>
-        public IFaxSetup FaxSetup { get; set; }
+        public FaxSetup FaxSetup { get; set; }
 
         /// <summary>
         /// The fax operation settings.
         /// </summary>
-        public IFaxOperationSettings OperationSettings { get; set; }
+        public FaxOperationSettings OperationSettings { get; set; }
 
         /// <summary>
         /// The fax archive settings.
         /// </summary>
-        public IFaxArchiveSettings ArchiveSettings { get; set; }
+        public FaxArchiveSettings ArchiveSettings { get; set; }
 
         /// <summary>
         /// The network folder faxes are archived to.
         /// </summary>
-        public IFolderSettings FolderSettings { get; set; }
+        public FolderSettings FolderSettings { get; set; }
 
         /// <summary>
         /// The fax forwarding settings.
         /// </summary>
-        public IFaxForwardSettings ForwardSettings { get; set; }
+        public FaxForwardSettings ForwardSettings { get; set; }
     }
 }

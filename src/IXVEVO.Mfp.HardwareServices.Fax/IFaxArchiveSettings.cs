@@ -1,6 +1,7 @@
 using System;
 
 using IXVEVO.Common.System.DataModel;
+using IXVEVO.Common.Types.DataDictionary;
 
 namespace IXVEVO.Mfp.HardwareServices.Fax
 {
@@ -11,6 +12,11 @@ namespace IXVEVO.Mfp.HardwareServices.Fax
     /// </summary>
     public interface IFaxArchiveSettings : IDataContract, ICloneable
     {
+        /// <summary>
+        /// Whether the device archives its faxes.
+        /// </summary>
+        EnableDisable FaxArchivingEnabled { get; set; }
+
         /// <summary>
         /// The prefix of the names of the files archived to an FTP server.
         /// </summary>

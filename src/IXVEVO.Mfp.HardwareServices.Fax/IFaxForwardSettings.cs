@@ -1,6 +1,7 @@
 using System;
 
 using IXVEVO.Common.System.DataModel;
+using IXVEVO.Common.Types.DataDictionary;
 
 namespace IXVEVO.Mfp.HardwareServices.Fax
 {
@@ -10,5 +11,9 @@ namespace IXVEVO.Mfp.HardwareServices.Fax
     /// </summary>
     public interface IFaxForwardSettings : IDataContract, ICloneable
     {
+        /// <summary>
+        /// Whether the device forwards the faxes it receives.
+        /// </summary>
+        EnableDisable FaxForwardingEnabled { get; set; }
     }
 }

@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.Serialization;
 
 using IXVEVO.Common.System.DataModel;
 using IXVEVO.Common.Types.DataDictionary;
+using IXVEVO.Mfp.Pja.Types;
 
 namespace IXVEVO.Mfp.Pja.Jobs.ReceiveFax
 {
@@ -28,5 +30,17 @@ namespace IXVEVO.Mfp.Pja.Jobs.ReceiveFax
         /// </summary>
         [DataMember]
         EventBasedSchedule ReceiveFaxPrintingSchedule { get; set; }
+
+        /// <summary>
+        /// Whether the device receives faxes.
+        /// </summary>
+        [DataMember]
+        EnableDisable FaxReceiveEnabled { get; set; }
+
+        /// <summary>
+        /// The fax numbers whose faxes the device refuses.
+        /// </summary>
+        [DataMember]
+        List<FaxDestination> BlockedFaxNumbers { get; set; }
     }
 }

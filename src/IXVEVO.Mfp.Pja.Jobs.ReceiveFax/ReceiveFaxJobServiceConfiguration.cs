@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 
 using IXVEVO.Common.Types.DataDictionary;
+using IXVEVO.Mfp.Pja.Types;
 
 namespace IXVEVO.Mfp.Pja.Jobs.ReceiveFax
 {
@@ -26,12 +28,23 @@ namespace IXVEVO.Mfp.Pja.Jobs.ReceiveFax
         public EventBasedSchedule ReceiveFaxPrintingSchedule { get; set; }
 
         /// <summary>
-        /// A copy of this configuration, with a copy of its printing schedule.
+        /// Whether the device receives faxes.
+        /// </summary>
+        public EnableDisable FaxReceiveEnabled { get; set; }
+
+        /// <summary>
+        /// The fax numbers whose faxes the device refuses.
+        /// </summary>
+        public List<FaxDestination> BlockedFaxNumbers { get; set; }
+
+        /// <summary>
+        /// A copy of this configuration, with a copy of its printing schedule and of its list of blocked numbers.
         /// </summary>
         public object Clone()
         {
             ReceiveFaxJobServiceConfiguration copy = (ReceiveFaxJobServiceConfiguration)MemberwiseClone();
             copy.ReceiveFaxPrintingSchedule = ReceiveFaxPrintingSchedule == null ? null : (EventBasedSchedule)ReceiveFaxPrintingSchedule.Clone();
+            copy.BlockedFaxNumbers = BlockedFaxNumbers == null ? null : new List<FaxDestination>(BlockedFaxNumbers);
             return copy;
         }
     }

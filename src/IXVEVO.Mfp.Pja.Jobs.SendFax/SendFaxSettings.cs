@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 
 using IXVEVO.Common.Types.DataDictionary;
+using IXVEVO.Mfp.Pja.Types;
 
 namespace IXVEVO.Mfp.Pja.Jobs.SendFax
 {
@@ -22,11 +24,18 @@ namespace IXVEVO.Mfp.Pja.Jobs.SendFax
         public FaxResolution FaxResolution { get; set; }
 
         /// <summary>
-        /// A copy of these settings.
+        /// The recipients of the fax.
+        /// </summary>
+        public List<FaxDestination> FaxDestinations { get; set; }
+
+        /// <summary>
+        /// A copy of these settings with a copy of the list of recipients.
         /// </summary>
         public object Clone()
         {
-            return MemberwiseClone();
+            SendFaxSettings copy = (SendFaxSettings)MemberwiseClone();
+            copy.FaxDestinations = FaxDestinations == null ? null : new List<FaxDestination>(FaxDestinations);
+            return copy;
         }
     }
 }

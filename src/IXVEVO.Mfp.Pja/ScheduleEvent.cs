@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Xml;
+using System.Xml.Serialization;
 
 namespace IXVEVO.Mfp.Pja
 {
@@ -25,7 +27,18 @@ namespace IXVEVO.Mfp.Pja
         /// <summary>
         /// Time of day of the event.
         /// </summary>
+        [XmlIgnore]
         public TimeSpan Time { get; set; }
+
+        /// <summary>
+        /// Time of day of the event as written in the settings XML (an xs:duration).
+        /// </summary>
+        [XmlElement("Time")]
+        public string TimeText
+        {
+            get { return XmlConvert.ToString(Time); }
+            set { Time = XmlConvert.ToTimeSpan(value); }
+        }
 
         /// <summary>
         /// Days of the week the event happens on.

@@ -8,7 +8,7 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/digitalsending/2009/02/11")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.hp.com/schemas/imaging/con/digitalsending/2009/02/11", IsNullable=false)]
-    public class AttachmentSettings {
+    public class AttachmentSettings : IXVEVO.Mfp.Pja.Types.IAttachmentSettings {
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public DSAttachmentSize DSAttachmentSize
@@ -416,5 +416,13 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
         }
 
         private string fileNameCounterResetValueField;
+
+        /// <summary>
+        /// A copy of these settings (the binding's loaded values).
+        /// </summary>
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
     }
 }

@@ -7,7 +7,7 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/digitalsending/2009/02/11")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.hp.com/schemas/imaging/con/digitalsending/2009/02/11", IsNullable=false)]
-    public class MetadataSettings {
+    public class MetadataSettings : IXVEVO.Mfp.Pja.Types.IMetadataSettings {
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public MetadataFormatType MetadataFormatType
@@ -55,5 +55,13 @@ namespace IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data {
         }
 
         private bool generateMetadataSpecifiedField;
+
+        /// <summary>
+        /// A copy of these settings (the binding's loaded values).
+        /// </summary>
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
     }
 }

@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Mfp.Pja.Jobs.ReceiveFax;
@@ -58,7 +60,83 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 
         TextBox _faxBlockedListNumberTextBox;
         Button _faxNumberAddButton;
+
+        /// <summary>
+        /// True when the blocked numbers differ from the loaded ones.
+        /// </summary>
+        public override bool Dirty
+        {
+            get
+            {
+                return mLoadedSettings != null && (BlockedFaxNumbers.Count != mLoadedSettings.Count
+                    || BlockedFaxNumbers.Where((number, i) => number.FaxNumber != mLoadedSettings[i].FaxNumber).Any());
+            }
+        }
         #endregion Properties
+
+        #region Methods
+
+        /// <summary>
+        /// Shows the blocked fax numbers of the receive-fax job service configuration
+        /// <paramref name="serviceConfiguration"/> of the device whose fax configuration is <paramref name="faxDataModel"/>;
+        /// a copy is kept as the loaded values.
+        /// </summary>
+        internal void UpdateDataSource(IReceiveFaxJobServiceConfiguration serviceConfiguration, MfpFaxConfigurationDataModel faxDataModel)
+        {
+            if (_trace == null)
+            {
+                _trace = new HPTrace(HPTrace.ConfigurationUtility, "BlockedFaxNumbersDataModel");
+            }
+            mServiceConfiguration = serviceConfiguration;
+            mFaxDataModel = faxDataModel;
+            BlockedFaxNumbers = new ObservableCollection<FaxDestination>(serviceConfiguration.BlockedFaxNumbers ?? new List<FaxDestination>());
+            mLoadedSettings = new ObservableCollection<FaxDestination>(mCurrentSettings);
+            mCurrentSettings.CollectionChanged += (sender, e) => OnPropertyChanged("Dirty");
+            _trace.WriteTrace(TraceLevel.Verbose, mCurrentSettings.Count + " blocked fax numbers");
+        }
+
+        /// <summary>
+        /// Blocks the fax number entered when it is a valid fax number (<see cref="FaxNumberRule"/>) not blocked yet; the
+        /// entry is then cleared.
+        /// </summary>
+        public bool AddEnteredFaxNumber()
+        {
+            if (!FaxNumberRule.Instance.Validate(mEnteredFaxNumber, null).IsValid || BlockedFaxNumbers.Any(number => number.FaxNumber == mEnteredFaxNumber))
+            {
+                return false;
+            }
+            FaxDestination destination = new FaxDestination();
+            destination.FaxNumber = mEnteredFaxNumber;
+            BlockedFaxNumbers.Add(destination);
+            SelectedNumber = destination;
+            EnteredFaxNumber = string.Empty;
+            return true;
+        }
+
+        /// <summary>
+        /// Unblocks the selected number.
+        /// </summary>
+        public void RemoveSelectedNumber()
+        {
+            if (mSelectedNumber != null)
+            {
+                BlockedFaxNumbers.Remove(mSelectedNumber);
+                SelectedNumber = null;
+            }
+        }
+
+        /// <summary>
+        /// Puts the blocked numbers shown into the receive-fax job service configuration that goes to the device.
+        /// </summary>
+        internal void UpdateServiceConfiguration()
+        {
+            if (mServiceConfiguration != null)
+            {
+                mServiceConfiguration.BlockedFaxNumbers = new List<FaxDestination>(BlockedFaxNumbers);
+            }
+        }
+
+        #endregion Methods
 
        
     }

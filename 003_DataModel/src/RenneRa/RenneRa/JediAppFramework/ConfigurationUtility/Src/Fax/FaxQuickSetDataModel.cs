@@ -1,30 +1,13 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Windows.Forms.Integration;
+using System.Linq;
 using System.Windows.Controls;
 using System.Windows.Data;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Jedi.Fax;
-using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
-using IXVEVO.Dss.App.ConfigurationUtility.Properties;
-using IXVEVO.Dss.App.ConfigurationUtility.Views.Fax;
-using IXVEVO.Dss.App.Helpers;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Mfp.Pja.Jobs.SendFax;
 using IXVEVO.Mfp.Pja.Types;
-using System.Diagnostics.CodeAnalysis;
-using System.Windows;
-using IXVEVO.Dss.App.ConfigurationUtility.Views;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.Types.DataDictionary;
-using IXVEVO.Mfp.Support;
-using IXVEVO.Dss.App.Types.CustomizeDevice;
-using IXVEVO.Dss.App.ConfigurationUtility.Shared.Customize;
-using WorkflowPromptDesign;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow;
-using IXVEVO.Mfp.Types;
-using IXVEVO.Dss.App.ConfigurationUtility.Shared.Validation.Fax;
-using System.Windows.Markup;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 {
@@ -109,6 +92,98 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 OnPropertyChanged("SelectedFaxNumber");
             }
         }
+
+        /// <summary>
+        /// The fax settings pages of the quick set (its recipients).
+        /// </summary>
+        public FaxSettings FaxSettings { get; private set; }
+
+        /// <summary>
+        /// True when the recipients differ from the loaded ones.
+        /// </summary>
+        internal bool RecipientsChanged
+        {
+            get
+            {
+                return _currentSettings.Count != _loadedSettings.Count
+                    || _currentSettings.Where((recipient, i) => recipient.FaxNumber != _loadedSettings[i].FaxNumber).Any();
+            }
+        }
+        #endregion
+
+        #region Constructor
+
+        /// <summary>
+        /// Creates the fax quick set of <paramref name="device"/> from the predefined send-fax job
+        /// <paramref name="jobTicket"/>: its name, description, job intent (shown by the common job settings) and
+        /// recipients, of which a copy is kept as the loaded values.
+        /// </summary>
+        public FaxQuickSetDataModel(BoundDevice device, SendFaxJobTicket jobTicket)
+        {
+            _device = device;
+            _faxJobIntent = jobTicket.JobIntent;
+            Name = jobTicket.Name;
+            Description = jobTicket.Description;
+            List<FaxDestination> recipients = jobTicket.JobIntent == null || jobTicket.JobIntent.SendFaxSettings == null
+                ? null : jobTicket.JobIntent.SendFaxSettings.FaxDestinations;
+            _currentSettings = new ObservableCollection<FaxDestination>(recipients ?? new List<FaxDestination>());
+            _loadedSettings = new ObservableCollection<FaxDestination>(_currentSettings);
+            CommonJobSettings.DataSource = _faxJobIntent;
+            FaxSettings = new FaxSettings(this);
+        }
+
+        #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Adds the fax number entered to the recipients when it is a valid fax number (<see cref="FaxNumberRule"/>) not
+        /// in the list yet; the entry is then cleared.
+        /// </summary>
+        public bool AddFaxNumber()
+        {
+            if (!FaxNumberRule.Instance.Validate(_faxNumber, null).IsValid || _currentSettings.Any(recipient => recipient.FaxNumber == _faxNumber))
+            {
+                return false;
+            }
+            FaxDestination destination = new FaxDestination();
+            destination.FaxNumber = _faxNumber;
+            _currentSettings.Add(destination);
+            SelectedFaxNumber = destination;
+            FaxNumber = string.Empty;
+            _trace.WriteTrace(TraceLevel.Verbose, "Fax recipient added to quick set " + Name);
+            return true;
+        }
+
+        /// <summary>
+        /// Removes the selected recipient.
+        /// </summary>
+        public void RemoveSelectedFaxNumber()
+        {
+            if (_selectedFaxNumber != null)
+            {
+                _currentSettings.Remove(_selectedFaxNumber);
+                SelectedFaxNumber = null;
+            }
+        }
+
+        /// <summary>
+        /// The predefined send-fax job of the quick set as edited (its name, description, job intent and recipients),
+        /// to send to the device.
+        /// </summary>
+        public SendFaxJobTicket ToJobTicket()
+        {
+            SendFaxJobTicket jobTicket = new SendFaxJobTicket();
+            jobTicket.Name = Name;
+            jobTicket.Description = Description;
+            jobTicket.JobIntent = _faxJobIntent as SendFaxJobIntent;
+            if (jobTicket.JobIntent != null && jobTicket.JobIntent.SendFaxSettings != null)
+            {
+                jobTicket.JobIntent.SendFaxSettings.FaxDestinations = new List<FaxDestination>(_currentSettings);
+            }
+            return jobTicket;
+        }
+
         #endregion
 
         /// <summary>

@@ -1,14 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Linq;
 using System.Xml;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.PhoneBook;
 using IXVEVO.Dss.App.Types.Fax;
-using IXVEVO.Common.System.Collections;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.Web.Services.Fax;
 using IXVEVO.Mfp.HardwareServices.Fax;
@@ -16,15 +16,13 @@ using IXVEVO.Mfp.Pja.Framework;
 using IXVEVO.Mfp.Pja.Jobs.ReceiveFax;
 using IXVEVO.Mfp.Pja.Jobs.SendFax;
 using IXVEVO.Mfp.Pja.Types;
-using IXVEVO.Common.Services;
 using IXVEVO.Common.System.ConstraintEngine;
 using System.Collections.ObjectModel;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Mfp.App.Web.Services;
+using IXVEVO.Mfp.App.Web.Services.Email;
+using IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data;
+using IXVEVO.Mfp.App.Web.Services.Framework.Resource;
 using System.ServiceModel;
-using IXVEVO.Mfp.App.Web.Services.Framework.DataDomains.Send.DigitalSending;
-using Email = IXVEVO.Mfp.App.Web.Services.Framework.DataDomains.Send.DigitalSending;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework.ProxyWcf;
 using System.ServiceModel.Channels;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.Types.DataDictionary;
@@ -115,6 +113,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         private DataModelConflictHelper _conflictHelper;
         private IConflictMonitor _mfpFaxConfigurationConflictMonitor;
         private string quickSetName;
+        private Guid mSelectedTemplate;
 
         // FAX-EMAIL GATEWAY methods
         private delegate void DSSFaxServiceUpdateHandler();
@@ -165,6 +164,33 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
             _conflictHelper.Initialize();
             _trace = new HPTrace();
             
+        }
+
+        /// <summary>
+        /// Creates the fax tab model of <paramref name="device"/> shown in <paramref name="thisTab"/>, whose fax service and
+        /// System Configuration service (the SMTP servers of analog fax archiving) are reached at the addresses given; a
+        /// device template is known by its id.
+        /// </summary>
+        public MfpFaxConfigurationDataModel(BoundDevice device, EndpointAddress faxServiceEndpointAddress, EndpointAddress systemConfigServiceEndpointAddress, DependencyObject thisTab)
+            : this()
+        {
+            mDevice = device;
+            mProxyFaxServiceEndpointAddress = faxServiceEndpointAddress;
+            mProxySystemConfigServiceEndpointAddress = systemConfigServiceEndpointAddress;
+            _thisTab = thisTab;
+            ViewElement = thisTab;
+            if (!device.IsTemplate || !Guid.TryParse(device.NetworkID, out mSelectedTemplate))
+            {
+                mSelectedTemplate = Guid.Empty;
+            }
+            _sendFaxJobServiceBinding = new SendFaxJobServiceConfigurationBinding();
+            _internetFaxSettings = new InternetFaxSettingsBinding();
+            _lanFaxSettings = new LanFaxSettingsBinding();
+            _credentialsBinding = _serviceFaxDM.LanFaxCredentialsBinding;
+            _sendFaxJobIntent = new SendFaxJobIntentBinding(device, new ComboBox());
+            _analogFaxBinding = new AnalogFaxSettingsBinding();
+            _receiveFaxBinding = new ReceiveFaxJobServiceConfigurationBinding();
+            _commonJobSettingsBinding = new CommonJobSettingsBinding();
         }
 
         #endregion Constructor
@@ -341,7 +367,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 if (_faxReceiveEnabled != value)
                 {
                     _faxReceiveEnabled = value;
-                    OnPropertyUpdated("FaxReceiveEnabled");
+                    OnPropertyChanged("FaxReceiveEnabled");
                 }
             }
         }
@@ -360,7 +386,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 if (_faxArchivingEnabled != value)
                 {
                     _faxArchivingEnabled = value;
-                    OnPropertyUpdated("FaxArchivingEnabled");
+                    OnPropertyChanged("FaxArchivingEnabled");
                 }
             }
         }
@@ -374,7 +400,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 if (_faxForwardingEnabled != value)
                 {
                     _faxForwardingEnabled = value;
-                    OnPropertyUpdated("FaxForwardingEnabled");
+                    OnPropertyChanged("FaxForwardingEnabled");
                 }
             }
         }
@@ -414,7 +440,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 if (_selectedQuickSet != value)
                 {
                     _selectedQuickSet = value;
-                    OnPropertyUpdated("SelectedQuickSet");
+                    OnPropertyChanged("SelectedQuickSet");
                 }
 
             }
@@ -447,7 +473,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 if (mApplySecurityPINToDevice != value)
                 {
                     mApplySecurityPINToDevice = value;
-                    OnPropertyUpdated("ApplySecurityPINToDevice");
+                    OnPropertyChanged("ApplySecurityPINToDevice");
                 }
             }
         }
@@ -461,7 +487,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 if (mApplyBillingCodeToDevice != value)
                 {
                     mApplyBillingCodeToDevice = value;
-                    OnPropertyUpdated("ApplyBillingCodeToDevice");
+                    OnPropertyChanged("ApplyBillingCodeToDevice");
                 }
             }
         }
@@ -475,7 +501,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 if (mApplyInternetFaxSettingsToDevice != value)
                 {
                     mApplyInternetFaxSettingsToDevice = value;
-                    OnPropertyUpdated("ApplyInternetFaxSettingsToDevice");
+                    OnPropertyChanged("ApplyInternetFaxSettingsToDevice");
                 }
             }
         }
@@ -489,7 +515,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 if (mApplyCompanyInfoToDevice != value)
                 {
                     mApplyCompanyInfoToDevice = value;
-                    OnPropertyUpdated("ApplyCompanyInfoToDevice");
+                    OnPropertyChanged("ApplyCompanyInfoToDevice");
                 }
             }
         }
@@ -507,7 +533,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 if (value != _consolidatedFaxCardVisibility)
                 {
                     _consolidatedFaxCardVisibility = value;
-                    OnPropertyUpdated("ConsolidatedFaxCardVisibility");
+                    OnPropertyChanged("ConsolidatedFaxCardVisibility");
                 }
             }
         }
@@ -584,6 +610,317 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
             }
         }
         #endregion Communication
+
+        #region SMTP Server Lists
+
+        /// <summary>
+        /// Keeps a selected server that is still in the collection and tells the view the collection changed.
+        /// </summary>
+        public void SmtpServerCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (_selectedSmtpServer != null && !SmtpServerCollection.Contains(_selectedSmtpServer))
+            {
+                SelectedSmtpServer = SmtpServerCollection.FirstOrDefault();
+            }
+            OnPropertyChanged("SmtpServerCollection");
+        }
+
+        /// <summary>
+        /// Removes the SMTP servers <paramref name="serversToRemove"/> from the collection.
+        /// </summary>
+        public void RemoveSmtpServers(List<SmtpServerDataModel> serversToRemove)
+        {
+            foreach (SmtpServerDataModel server in serversToRemove)
+            {
+                SmtpServerCollection.Remove(server);
+            }
+        }
+
+        /// <summary>
+        /// A new SMTP server: the servers shown are the DSS's internet fax servers, so the DSS fax model makes it.
+        /// </summary>
+        public SmtpServerDataModel CreateNewServer()
+        {
+            return _serviceFaxDM.CreateNewServer();
+        }
+
+        /// <summary>
+        /// A copy of <paramref name="serverToCopy"/>, made by the DSS fax model.
+        /// </summary>
+        public SmtpServerDataModel CopyServer(SmtpServerDataModel serverToCopy)
+        {
+            return _serviceFaxDM.CopyServer(serverToCopy);
+        }
+
+        /// <summary>
+        /// A client of the DSS's e-mail service, which tests the SMTP servers.
+        /// </summary>
+        public IEmailService CreateEmailServiceClient()
+        {
+            return _serviceFaxDM.CreateEmailServiceClient();
+        }
+
+        #endregion SMTP Server Lists
+
+        #region QuickSets
+
+        /// <summary>
+        /// A new fax quick set with a copy of the device's default send-fax job intent.
+        /// </summary>
+        public QuickSetDataModel CreateNewQuickSet()
+        {
+            SendFaxJobTicket jobTicket = new SendFaxJobTicket();
+            jobTicket.JobIntent = _currentJobConfiguration == null || _currentJobConfiguration.JobIntent == null ? null : (SendFaxJobIntent)_currentJobConfiguration.JobIntent.Clone();
+            return new FaxQuickSetDataModel(mDevice, jobTicket);
+        }
+
+        /// <summary>
+        /// A copy of the fax quick set <paramref name="quickSetToCopy"/>; with <paramref name="generateUniqueName"/> its
+        /// name is made unique among the quick sets by a number.
+        /// </summary>
+        public QuickSetDataModel CopyQuickSet(QuickSetDataModel quickSetToCopy, bool generateUniqueName)
+        {
+            SendFaxJobTicket jobTicket = (SendFaxJobTicket)((FaxQuickSetDataModel)quickSetToCopy).ToJobTicket().Clone();
+            if (generateUniqueName)
+            {
+                int number = 2;
+                string name = quickSetToCopy.Name;
+                while (QuickSetCollection.Any(quickSet => quickSet.Name == name))
+                {
+                    name = quickSetToCopy.Name + " (" + number++ + ")";
+                }
+                jobTicket.Name = name;
+            }
+            return new FaxQuickSetDataModel(mDevice, jobTicket);
+        }
+
+        /// <summary>
+        /// Removes the quick sets <paramref name="quickSetsToRemove"/>: a loaded one is removed from the device on SetData,
+        /// one added since is forgotten.
+        /// </summary>
+        public void RemoveQuickSets(List<QuickSetDataModel> quickSetsToRemove)
+        {
+            foreach (QuickSetDataModel quickSet in quickSetsToRemove)
+            {
+                QuickSetCollection.Remove(quickSet);
+                if (!_addedQuicksets.Remove(quickSet.Name))
+                {
+                    _modifiedQuicksets.Remove(quickSet.Name);
+                    _removedQuicksets[quickSet.Name] = quickSet;
+                }
+            }
+            SelectedQuickSet = QuickSetCollection.FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Takes the quick set <paramref name="quickSetToFinalize"/> as edited: a new one is added to the quick sets, a
+        /// loaded one is marked modified; it becomes the selected quick set.
+        /// </summary>
+        public void FinalizeQuickSet(QuickSetDataModel quickSetToFinalize)
+        {
+            quickSetName = quickSetToFinalize.Name;
+            if (!QuickSetCollection.Contains(quickSetToFinalize))
+            {
+                QuickSetCollection.Add(quickSetToFinalize);
+                _addedQuicksets[quickSetName] = quickSetToFinalize;
+            }
+            else if (_loadedQuicksets.ContainsKey(quickSetName))
+            {
+                _modifiedQuicksets[quickSetName] = quickSetToFinalize;
+            }
+            SelectedQuickSet = quickSetToFinalize;
+        }
+
+        #endregion QuickSets
+
+        #region IDataModel
+
+        /// <summary>
+        /// The model as it was loaded, for the dirty check.
+        /// </summary>
+        private MfpFaxConfigurationDataModel Load { get; set; }
+
+        /// <summary>
+        /// Fetches the device's fax settings from its fax service resources (send defaults with the internet fax, LAN fax
+        /// and billing code settings, receive defaults with the printing schedule and blocked numbers, analog fax
+        /// settings, default send job, predefined send jobs: the quick sets, internet fax SMTP servers) and the SMTP
+        /// servers of its System Configuration service; the DSS fax model gets its data too. Bindings, schedule,
+        /// blocked numbers and quick sets show them, second copies are kept as the loaded values.
+        /// </summary>
+        public void GetData()
+        {
+            SendFaxJobServiceConfiguration sendDefaults = null;
+            SendFaxJobServiceConfiguration loadedSendDefaults = null;
+            ReceiveFaxJobServiceConfiguration receiveDefaults = null;
+            AnalogFaxConfiguration analogFax = null;
+            SendFaxJobTicket defaultSendJob = null;
+            PredefinedJobs predefinedJobs = null;
+            SmtpServersWithSettings internetFaxServers = null;
+            SmtpServersWithSettings analogFaxServers = null;
+            _serviceFaxDM.GetData();
+            RunGetData(() =>
+            {
+                sendDefaults = FromXml<SendFaxJobServiceConfiguration>(WebServiceHelper.GetResource(mProxyFaxServiceEndpointAddress, ResourceUriConstants.FaxServiceSendDefaults));
+                loadedSendDefaults = (SendFaxJobServiceConfiguration)sendDefaults.Clone();
+                receiveDefaults = FromXml<ReceiveFaxJobServiceConfiguration>(WebServiceHelper.GetResource(mProxyFaxServiceEndpointAddress, ResourceUriConstants.FaxServiceReceiveDefaults));
+                analogFax = FromXml<AnalogFaxConfiguration>(WebServiceHelper.GetResource(mProxyFaxServiceEndpointAddress, ResourceUriConstants.FaxServiceAnalogFaxSettings));
+                defaultSendJob = FromXml<SendFaxJobTicket>(WebServiceHelper.GetResource(mProxyFaxServiceEndpointAddress, ResourceUriConstants.FaxServiceDefaultSendJob));
+                predefinedJobs = FromXml<PredefinedJobs>(WebServiceHelper.GetResource(mProxyFaxServiceEndpointAddress, ResourceUriConstants.FaxServicePredefinedJobs));
+                XmlElement servers = WebServiceHelper.GetResource(mProxyFaxServiceEndpointAddress, ResourceUriConstants.FaxServiceSendDefaultsInternetFaxSettingsSmtpServersWithSettings);
+                internetFaxServers = new SmtpServersWithSettings(servers == null ? null : FromXml<SMTPServersWithSettings>(servers), this);
+                servers = WebServiceHelper.GetResource(mProxySystemConfigServiceEndpointAddress, SmtpServersWithSettings.ResourceUri);
+                analogFaxServers = new SmtpServersWithSettings(servers == null ? null : FromXml<SMTPServersWithSettings>(servers), this);
+            }, () =>
+            {
+                _currentServiceConfiguration = sendDefaults;
+                _loadedServiceConfiguration = loadedSendDefaults;
+                _sendFaxJobServiceBinding.DataSource = sendDefaults;
+                _internetFaxSettings.DataSource = sendDefaults.InternetFaxSettings;
+                _lanFaxSettings.DataSource = sendDefaults.LanFaxSettings;
+                _SavedDeviceLanFaxSettings = loadedSendDefaults.LanFaxSettings;
+                _IsLanFaxSettingsUpdatedInBackground = false;
+
+                _receiveFaxServiceConfiguration = receiveDefaults;
+                _receiveFaxBinding.DataSource = receiveDefaults;
+                _faxReceiveEnabled = receiveDefaults.FaxReceiveEnabled ?? EnableDisable.DISABLE;
+                _receiveFaxPrintStoreScheduleManager.UpdateDataSources(receiveDefaults, mDevice.IsJediProductProtocol);
+                _blockedFaxNumbersDataModel.UpdateDataSource(receiveDefaults, this);
+
+                _analogFaxConfiguration = analogFax;
+                _analogFaxBinding.DataSource = analogFax;
+                _faxArchivingEnabled = analogFax.ArchiveSettings == null ? EnableDisable.DISABLE : analogFax.ArchiveSettings.FaxArchivingEnabled ?? EnableDisable.DISABLE;
+                _faxForwardingEnabled = analogFax.ForwardSettings == null ? EnableDisable.DISABLE : analogFax.ForwardSettings.FaxForwardingEnabled ?? EnableDisable.DISABLE;
+                _analogFaxSmtpServerSettings = analogFaxServers;
+                _analogfaxcurrentSmtpServerCollection = analogFaxServers.SmtpServerCollection;
+                _internetFaxSmtpServerSettings = internetFaxServers;
+
+                _currentJobConfiguration = defaultSendJob;
+                _loadedJobConfiguration = (SendFaxJobTicket)defaultSendJob.Clone();
+                _sendFaxJobIntent.LoadedJobConfiguration = _loadedJobConfiguration;
+                _sendFaxJobIntent.DataSource = defaultSendJob.JobIntent;
+                _commonJobSettingsBinding.DataSource = defaultSendJob.JobIntent;
+                _faxReportLanguageDataBinding.DataSource = defaultSendJob.JobIntent == null ? null : defaultSendJob.JobIntent.SendFaxSettings;
+                _SavedResolution = defaultSendJob.JobIntent == null || defaultSendJob.JobIntent.SendFaxSettings == null ? FaxResolution.Standard : defaultSendJob.JobIntent.SendFaxSettings.FaxResolution;
+
+                QuickSetCollection.Clear();
+                _loadedQuicksets.Clear();
+                _addedQuicksets.Clear();
+                _removedQuicksets.Clear();
+                _modifiedQuicksets.Clear();
+                foreach (SendFaxJobTicket jobTicket in predefinedJobs.PredefinedSendJobs ?? new List<SendFaxJobTicket>())
+                {
+                    FaxQuickSetDataModel quickSet = new FaxQuickSetDataModel(mDevice, jobTicket);
+                    QuickSetCollection.Add(quickSet);
+                    _loadedQuicksets[quickSet.Name ?? string.Empty] = quickSet;
+                }
+                _loadedQuickSetCount = QuickSetCollection.Count;
+                _selectedQuickSet = QuickSetCollection.FirstOrDefault();
+
+                if (_currentSmtpServerCollection != null)
+                {
+                    _currentSmtpServerCollection.CollectionChanged -= SmtpServerCollectionChanged;
+                }
+                _currentSmtpServerCollection = new ObservableCollection<SmtpServerDataModel>(internetFaxServers.SmtpServerCollection);
+                _currentSmtpServerCollection.CollectionChanged += SmtpServerCollectionChanged;
+                _loadedSmtpServerCount = _currentSmtpServerCollection.Count;
+                _selectedSmtpServer = _currentSmtpServerCollection.FirstOrDefault();
+
+                Load = (MfpFaxConfigurationDataModel)MemberwiseClone();
+                _trace.WriteTrace(TraceLevel.Info, "Fax settings of " + mDevice.NetworkID + " fetched: " + sendDefaults.FaxMethod);
+                OnPropertyChanged(String.Empty);
+            });
+        }
+
+        /// <summary>
+        /// Sends what changed back to the device's fax service: the send defaults, the receive defaults (receiving, the
+        /// printing schedule, the blocked numbers), the analog fax settings (archiving, forwarding, file name prefixes),
+        /// the default send job, the predefined send jobs (quick sets) and the internet fax SMTP servers; then fetches them
+        /// again.
+        /// </summary>
+        public void SetData()
+        {
+            RunSetData(() =>
+            {
+                if (_sendFaxJobServiceBinding.Dirty || _internetFaxSettings.Dirty || _lanFaxSettings.Dirty)
+                {
+                    _currentServiceConfiguration.FaxMethod = (FaxMethod)Enum.Parse(typeof(FaxMethod), _sendFaxJobServiceBinding.MergedFaxMethod.ToString());
+                    _currentServiceConfiguration.FaxServiceEnabled = _sendFaxJobServiceBinding.FaxServiceEnabled;
+                    WebServiceHelper.PutResource(mProxyFaxServiceEndpointAddress, ResourceUriConstants.FaxServiceSendDefaults, ToXml(_currentServiceConfiguration));
+                }
+                if (_faxReceiveEnabled != Load._faxReceiveEnabled || _receiveFaxPrintStoreScheduleManager.Dirty || _blockedFaxNumbersDataModel.Dirty || _receiveFaxBinding.Dirty)
+                {
+                    _receiveFaxServiceConfiguration.FaxReceiveEnabled = _faxReceiveEnabled;
+                    _receiveFaxPrintStoreScheduleManager.UpdateReceiveFaxPrintingSchedule();
+                    _blockedFaxNumbersDataModel.UpdateServiceConfiguration();
+                    WebServiceHelper.PutResource(mProxyFaxServiceEndpointAddress, ResourceUriConstants.FaxServiceReceiveDefaults, ToXml(_receiveFaxServiceConfiguration));
+                }
+                if (_analogFaxConfiguration != null)
+                {
+                    _analogFaxBinding.UpdateDataSource();
+                    if (_analogFaxConfiguration.ArchiveSettings != null)
+                    {
+                        _analogFaxConfiguration.ArchiveSettings.FaxArchivingEnabled = _faxArchivingEnabled;
+                    }
+                    if (_analogFaxConfiguration.ForwardSettings != null)
+                    {
+                        _analogFaxConfiguration.ForwardSettings.FaxForwardingEnabled = _faxForwardingEnabled;
+                    }
+                    WebServiceHelper.PutResource(mProxyFaxServiceEndpointAddress, ResourceUriConstants.FaxServiceAnalogFaxSettings, ToXml(_analogFaxConfiguration));
+                }
+                if (_sendFaxJobIntent.Dirty || _commonJobSettingsBinding.Dirty || _faxReportLanguageDataBinding.Dirty)
+                {
+                    WebServiceHelper.PutResource(mProxyFaxServiceEndpointAddress, ResourceUriConstants.FaxServiceDefaultSendJob, ToXml(_currentJobConfiguration));
+                }
+                if (_addedQuicksets.Count > 0 || _removedQuicksets.Count > 0 || _modifiedQuicksets.Count > 0 || QuickSetCollection.Any(quickSet => quickSet.Dirty))
+                {
+                    PredefinedJobs predefinedJobs = new PredefinedJobs();
+                    predefinedJobs.PredefinedSendJobs = QuickSetCollection.OfType<FaxQuickSetDataModel>().Select(quickSet => quickSet.ToJobTicket()).ToList();
+                    WebServiceHelper.PutResource(mProxyFaxServiceEndpointAddress, ResourceUriConstants.FaxServicePredefinedJobs, ToXml(predefinedJobs));
+                }
+                if (_loadedSmtpServerCount != _currentSmtpServerCollection.Count || Dirty)
+                {
+                    WebServiceHelper.PutResource(mProxyFaxServiceEndpointAddress, ResourceUriConstants.FaxServiceSendDefaultsInternetFaxSettingsSmtpServersWithSettings,
+                        ToXml(SmtpServersWithSettings.ToResource(_currentSmtpServerCollection)));
+                }
+            });
+            GetData();
+        }
+
+        #endregion IDataModel
+
+        #region FAX-EMAIL GATEWAY
+
+        /// <summary>
+        /// The DSS's fax service configuration was updated: a device that sends faxes through the DSS gets its fax
+        /// settings again.
+        /// </summary>
+        private void DSSFaxServiceUpdateNotification()
+        {
+            if (mDevice != null && _sendFaxJobServiceBinding.MergedFaxMethod == MergedFaxSendMethod.DigitalSendService)
+            {
+                Dispatcher.BeginInvoke(new DSSFaxServiceUpdateHandler(GetData));
+            }
+        }
+
+        /// <summary>
+        /// The DSS's fax resolution was set: a device that sends faxes through the DSS takes it as the resolution of its
+        /// default send job (the resolution loaded is kept for a discard).
+        /// </summary>
+        private void DssSetResolutionNotification(FaxResolution resolution)
+        {
+            if (_currentJobConfiguration == null || _currentJobConfiguration.JobIntent == null || _currentJobConfiguration.JobIntent.SendFaxSettings == null
+                || _sendFaxJobServiceBinding.MergedFaxMethod != MergedFaxSendMethod.DigitalSendService)
+            {
+                return;
+            }
+            Dispatcher.BeginInvoke(new DSSUpdateResolution(() =>
+            {
+                _currentJobConfiguration.JobIntent.SendFaxSettings.FaxResolution = resolution;
+                OnPropertyChanged("CurrentJobConfiguration");
+            }));
+        }
+
+        #endregion FAX-EMAIL GATEWAY
     }
 
 }

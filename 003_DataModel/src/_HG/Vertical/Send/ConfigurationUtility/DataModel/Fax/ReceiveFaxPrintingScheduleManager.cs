@@ -42,5 +42,37 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
             }
         }
         #endregion Public Properties
+
+        #region Public Methods
+
+        /// <summary>
+        /// Shows the receive-fax printing schedule of <paramref name="receiveFaxServiceConfiguration"/>: a Jedi device
+        /// (<paramref name="isJediDevice"/>) has an event based schedule of print and store events, an older device a
+        /// store time and a print time.
+        /// </summary>
+        public void UpdateDataSources(IReceiveFaxJobServiceConfiguration receiveFaxServiceConfiguration, Boolean isJediDevice)
+        {
+            mReceiveFaxServiceConfiguration = receiveFaxServiceConfiguration;
+            mIsJediDevice = isJediDevice;
+            if (mRecieveFaxPrintSchedule == null || (mRecieveFaxPrintSchedule is JediReceiveFaxPrintingScheduleDataModel) != isJediDevice)
+            {
+                mRecieveFaxPrintSchedule = isJediDevice ? (ReceiveFaxPrintingScheduleDataModel)new JediReceiveFaxPrintingScheduleDataModel() : new LegacyFaxPrintScheduleDataModel();
+            }
+            mRecieveFaxPrintSchedule.UpdateDataSources(receiveFaxServiceConfiguration);
+            OnPropertyChanged("DataModel");
+        }
+
+        /// <summary>
+        /// Puts the schedule shown into the receive-fax job service configuration that goes to the device.
+        /// </summary>
+        public void UpdateReceiveFaxPrintingSchedule()
+        {
+            if (mRecieveFaxPrintSchedule != null)
+            {
+                mRecieveFaxPrintSchedule.UpdateReceiveFaxPrintingSchedule();
+            }
+        }
+
+        #endregion Public Methods
     }
 }

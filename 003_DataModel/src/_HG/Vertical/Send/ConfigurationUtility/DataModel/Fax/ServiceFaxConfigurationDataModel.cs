@@ -345,8 +345,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         }
 
         /// <summary>
-        /// Sends the changed fax send defaults and internet fax SMTP servers to the DSS's fax service, then fetches them
-        /// again.
+        /// Sends the changed fax send defaults and internet fax SMTP servers to the DSS's fax service and tells the device
+        /// fax configurations (fax-e-mail gateway) about it, then fetches them again.
         /// </summary>
         public void SetData()
         {
@@ -361,6 +361,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 }
                 WebServiceHelper.PutResource(faxService, ResourceUriConstants.FaxServiceSendDefaultsInternetFaxSettingsSmtpServersWithSettings,
                     ToXml(SmtpServersWithSettings.ToResource(SmtpServerCollection)));
+                ServiceFaxConfigurationManager.Instance.FaxServiceConfigUpdated();
             });
             GetData();
         }
