@@ -4,21 +4,9 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using IXVEVO.Common.System.DataModel;
-using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
-using IXVEVO.Dss.App.Types;
-using IXVEVO.Mfp.Pja.Jobs;
-using IXVEVO.Mfp.Pja.Jobs.SendFax;
-using IXVEVO.Mfp.Pja.Types;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow;
-using IXVEVO.Common.Types.DataDictionary;
-using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Dss.App.WorkflowTree;
 using HardwareServices = IXVEVO.Mfp.HardwareServices;
-using IXVEVO.Mfp.Types;
 
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Mfp.Pja.Jobs.ReceiveFax;
 using IXVEVO.Mfp.Pja.Types;

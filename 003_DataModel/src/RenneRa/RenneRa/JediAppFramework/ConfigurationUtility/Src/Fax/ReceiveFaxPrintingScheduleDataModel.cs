@@ -11,7 +11,6 @@ using IXVEVO.Mfp.Pja.Jobs.ReceiveFax;
 using IXVEVO.Common.System.Time;
 using IXVEVO.Mfp.Pja;
 using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
-using System.Windows.Controls;
 using System.Windows;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
