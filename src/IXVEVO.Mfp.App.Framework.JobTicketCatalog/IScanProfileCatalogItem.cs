@@ -9,5 +9,14 @@ namespace IXVEVO.Mfp.App.Framework.JobTicketCatalog
     /// </summary>
     public interface IScanProfileCatalogItem : IDataContract, ICloneable
     {
+        /// <summary>
+        /// Name of the quick set, shown on the device.
+        /// </summary>
+        string Name { get; set; }
+
+        /// <summary>
+        /// Description of the quick set.
+        /// </summary>
+        string Description { get; set; }
     }
 }

@@ -1,9 +1,11 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Controls;
 using System.Windows.Data;
 using IXVEVO.Common.System.ConstraintEngine;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Mfp.App.Framework;
+using IXVEVO.Mfp.Pja.Types;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
@@ -57,6 +59,11 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
             }
         }
 
+        /// <summary>
+        /// Every helper created (weakly held), for the controls of the quick sets of a kind.
+        /// </summary>
+        private static readonly List<WeakReference> s_helpers = new List<WeakReference>();
+
         private Dictionary<string, BindingExpressionBase> _monitoredBindingExpressions;
         public Dictionary<string, BindingExpressionBase> MonitoredBindingExpressions { get { return _monitoredBindingExpressions; } }
 
@@ -71,6 +78,67 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
             _trace = new HPTrace(HPTrace.ConfigurationUtility, "DataModelConflictHelper");
             _monitoredBindingExpressions = new Dictionary<string, BindingExpressionBase>();
             _conflictMonitors = new List<IConflictMonitor>();
+            lock (s_helpers)
+            {
+                s_helpers.RemoveAll(helper => !helper.IsAlive);
+                s_helpers.Add(new WeakReference(this));
+            }
+        }
+
+        /// <summary>
+        /// Names of the monitored controls bound to the property <paramref name="bindingPropertyName"/> (or to one of its
+        /// members) of a data model of the type named <paramref name="dataModelTypeName"/>.
+        /// </summary>
+        public List<string> GetBindingControls(string dataModelTypeName, string bindingPropertyName)
+        {
+            return GetBindingControls(type => type.ToString() == dataModelTypeName, bindingPropertyName);
+        }
+
+        /// <summary>
+        /// Names of the controls, monitored by any helper, bound to the property <paramref name="bindingPropertyName"/>
+        /// (or to one of its members) of a quick set of the kind <paramref name="quickSetType"/> (a data model named
+        /// after the kind, e.g. FolderQuickSetDataModel).
+        /// </summary>
+        public static List<string> GetControlsFromQuickSetDm(QuickSetType quickSetType, string bindingPropertyName)
+        {
+            string quickSetDataModelName = quickSetType + "QuickSetDataModel";
+            List<string> controls = new List<string>();
+            lock (s_helpers)
+            {
+                foreach (WeakReference reference in s_helpers)
+                {
+                    DataModelConflictHelper helper = reference.Target as DataModelConflictHelper;
+                    if (helper != null)
+                    {
+                        controls.AddRange(helper.GetBindingControls(type => type.Name == quickSetDataModelName, bindingPropertyName));
+                    }
+                }
+            }
+            return controls;
+        }
+
+        /// <summary>
+        /// Names of the monitored controls bound to <paramref name="bindingPropertyName"/> (or to one of its members) of
+        /// a data item whose type matches <paramref name="isDataModelType"/>.
+        /// </summary>
+        private List<string> GetBindingControls(Func<Type, bool> isDataModelType, string bindingPropertyName)
+        {
+            List<string> controls = new List<string>();
+            foreach (KeyValuePair<string, BindingExpressionBase> monitored in _monitoredBindingExpressions)
+            {
+                BindingExpression expression = monitored.Value as BindingExpression;
+                if (expression == null || expression.DataItem == null || expression.ParentBinding.Path == null
+                    || !isDataModelType(expression.DataItem.GetType()))
+                {
+                    continue;
+                }
+                string path = expression.ParentBinding.Path.Path;
+                if (path == bindingPropertyName || path.StartsWith(bindingPropertyName + ".", StringComparison.Ordinal))
+                {
+                    controls.Add(monitored.Key);
+                }
+            }
+            return controls;
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using IXVEVO.Common.System.ConstraintEngine;
 using IXVEVO.Common.System.Security;
 using System.Windows.Controls;
@@ -32,5 +33,32 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Folder
         private ConstraintConflict _credentialsRequiredConflict;
 
         #endregion
+
+        /// <summary>
+        /// Creates the rule for the credentials of <paramref name="serviceFolderConfigurationDataModel"/>: they must be of
+        /// one of the <paramref name="validCredentialTypes"/> and name a user, else <paramref name="credentialsRequiredConflict"/>
+        /// is the error.
+        /// </summary>
+        public CredentialsBindingGroupValidationRule(ServiceFolderConfigurationDataModel serviceFolderConfigurationDataModel,
+            List<CredentialTypes> validCredentialTypes, ConstraintConflict credentialsRequiredConflict)
+        {
+            _serviceFolderConfigurationDataModel = serviceFolderConfigurationDataModel;
+            _validCredentialTypes = validCredentialTypes;
+            _credentialsRequiredConflict = credentialsRequiredConflict;
+        }
+
+        /// <summary>
+        /// Validates the binding group by the credentials the data model holds now (the value of the group is not
+        /// read): a credential of a valid type with a user name is required.
+        /// </summary>
+        public override ValidationResult Validate(object value, CultureInfo cultureInfo)
+        {
+            IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework.CredentialsBinding credentials = _serviceFolderConfigurationDataModel.CredentialsBinding;
+            if (credentials == null || !_validCredentialTypes.Contains(credentials.CredentialType) || string.IsNullOrEmpty(credentials.UserName))
+            {
+                return new ValidationResult(false, _credentialsRequiredConflict);
+            }
+            return ValidationResult.ValidResult;
+        }
     }
 }

@@ -10,20 +10,14 @@ using IXVEVO.Common.System.Security;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.Web.Services;
 using IXVEVO.Dss.App.Web.Services.Data;
-using IXVEVO.Dss.App.Web.Services.Framework;
-using IXVEVO.Dss.App.Web.Services.KeyService.Data;
 
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.Web.Services.Folder;
 using IXVEVO.Mfp.App.Web.Services.Framework;
-using IXVEVO.Mfp.App.Web.Services.UIConfiguration.Data;
-using IXVEVO.Mfp.App.Web.Services.UIConfiguration.Data.Constants;
 using IXVEVO.Mfp.Pja.Jobs.Folder;
 
-using IXVEVO.Mfp.Vertical.Admin;
 
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Constants;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Folder
 {
@@ -67,6 +61,29 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Folder
 
 
         #endregion Private Data
+
+        #region Constructor
+
+        /// <summary>
+        /// Creates the folder tab model of the DSS shown in <paramref name="thisTab"/>, for the folder service at
+        /// <paramref name="folderServiceAddress"/>: no quick set yet, the service's credentials (of the types it
+        /// supports) and its job service configuration.
+        /// </summary>
+        public ServiceFolderConfigurationDataModel(string folderServiceAddress, DependencyObject thisTab)
+        {
+            _folderServiceAddress = folderServiceAddress;
+            _thisTab = thisTab;
+            ViewElement = thisTab;
+            _loadedQuicksets = new Dictionary<string, QuickSetDataModel>();
+            _addedQuicksets = new Dictionary<string, QuickSetDataModel>();
+            _removedQuicksets = new Dictionary<string, QuickSetDataModel>();
+            _modifiedQuicksets = new Dictionary<string, QuickSetDataModel>();
+            _currentQuickSetCollection = new ObservableCollection<QuickSetDataModel>();
+            _credentialsBinding = new CredentialsBinding(_supportedCredentialTypes);
+            _serviceConfigurationBinding = new FolderJobServiceConfigurationBinding();
+        }
+
+        #endregion Constructor
 
         #region Public Properties
 
@@ -205,5 +222,124 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Folder
         public override System.Xml.XmlDocument BatchConfigurationParameters { get { return null; } }
 
         #endregion Public Properties
+
+        #region IQuickSetConfigurationDataModel
+
+        /// <summary>
+        /// Creates a send-to-folder quick set of this model with default settings (no name yet).
+        /// </summary>
+        public QuickSetDataModel CreateNewQuickSet()
+        {
+            FolderQuickSetDataModel quickSet = new FolderQuickSetDataModel();
+            quickSet.Parent = this;
+            return quickSet;
+        }
+
+        /// <summary>
+        /// Creates a quick set holding copies of the settings of <paramref name="quickSetToCopy"/>, under its name or,
+        /// with <paramref name="generateUniqueName"/>, under its name followed by the first number no quick set has.
+        /// </summary>
+        public QuickSetDataModel CopyQuickSet(QuickSetDataModel quickSetToCopy, bool generateUniqueName)
+        {
+            QuickSetDataModel copy = CreateNewQuickSet();
+            if (quickSetToCopy.QuickSetSettings.DataSource != null)
+            {
+                copy.QuickSetSettings.DataSource = (IXVEVO.Mfp.App.Framework.JobTicketCatalog.IScanProfileCatalogItem)quickSetToCopy.QuickSetSettings.DataSource.Clone();
+            }
+            if (quickSetToCopy.CommonJobSettings.DataSource != null)
+            {
+                copy.CommonJobSettings.DataSource = (IXVEVO.Mfp.Pja.Jobs.DigitalSend.IDigitalSendJobIntent)quickSetToCopy.CommonJobSettings.DataSource.Clone();
+            }
+            copy.Name = quickSetToCopy.Name;
+            copy.Description = quickSetToCopy.Description;
+            for (int number = 1; generateUniqueName && QuickSetNameInUse(copy.Name); number++)
+            {
+                copy.Name = quickSetToCopy.Name + " (" + number + ")";
+            }
+            return copy;
+        }
+
+        /// <summary>
+        /// Removes <paramref name="quickSetsToRemove"/>: a quick set added since the load is forgotten, a loaded one is
+        /// removed from the service when the settings are saved.
+        /// </summary>
+        public void RemoveQuickSets(List<QuickSetDataModel> quickSetsToRemove)
+        {
+            foreach (QuickSetDataModel quickSet in quickSetsToRemove)
+            {
+                string key = QuickSetKey(quickSet);
+                _currentQuickSetCollection.Remove(quickSet);
+                _modifiedQuicksets.Remove(key);
+                if (!_addedQuicksets.Remove(key))
+                {
+                    _removedQuicksets[key] = quickSet;
+                }
+                _trace.WriteTrace(TraceLevel.Info, "Quick set removed: " + key);
+            }
+            if (_selectedQuickSet != null && !_currentQuickSetCollection.Contains(_selectedQuickSet))
+            {
+                SelectedQuickSet = null;
+            }
+        }
+
+        /// <summary>
+        /// Puts the edited name and description into the quick set itself and records it as added (a new quick set,
+        /// put into the collection) or modified (a loaded one).
+        /// </summary>
+        public void FinalizeQuickSet(QuickSetDataModel quickSetToFinalize)
+        {
+            if (quickSetToFinalize.QuickSetSettings.DataSource != null)
+            {
+                quickSetToFinalize.QuickSetSettings.DataSource.Name = quickSetToFinalize.Name;
+                quickSetToFinalize.QuickSetSettings.DataSource.Description = quickSetToFinalize.Description;
+            }
+            string key = QuickSetKey(quickSetToFinalize);
+            if (_loadedQuicksets.ContainsKey(key))
+            {
+                _modifiedQuicksets[key] = quickSetToFinalize;
+            }
+            else
+            {
+                _addedQuicksets[key] = quickSetToFinalize;
+            }
+            if (!_currentQuickSetCollection.Contains(quickSetToFinalize))
+            {
+                _currentQuickSetCollection.Add(quickSetToFinalize);
+            }
+        }
+
+        /// <summary>
+        /// Selects <paramref name="quickSet"/> and tells the view.
+        /// </summary>
+        private void medSetSelectedQuickSet(QuickSetDataModel quickSet)
+        {
+            _selectedQuickSet = quickSet;
+            OnPropertyChanged("SelectedQuickSet");
+        }
+
+        /// <summary>
+        /// A quick set is recorded under its name.
+        /// </summary>
+        private static string QuickSetKey(QuickSetDataModel quickSet)
+        {
+            return quickSet.Name ?? String.Empty;
+        }
+
+        /// <summary>
+        /// True when a quick set of the collection has the name <paramref name="name"/>.
+        /// </summary>
+        private bool QuickSetNameInUse(string name)
+        {
+            foreach (QuickSetDataModel quickSet in _currentQuickSetCollection)
+            {
+                if (String.Equals(quickSet.Name, name, StringComparison.CurrentCultureIgnoreCase))
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        #endregion IQuickSetConfigurationDataModel
     }
 }

@@ -1,14 +1,8 @@
-using System.ComponentModel;
 using System.Collections.Generic;
 using IXVEVO.Mfp.App.Framework;
-using IXVEVO.Mfp.Pja.Framework;
 using IXVEVO.Mfp.Pja.Folder;
-using IXVEVO.Mfp.Pja.Types;
-using IXVEVO.Mfp.Pja.Jobs.Folder;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Dss.App.ConfigurationUtility.UI;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Mfp.Pja.Fax;
 using IXVEVO.Common.System.Security;
 using System.Windows;
 using System.Windows.Controls;
@@ -83,6 +77,21 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Folder
 
         #endregion Private Data
 
+        #region Constructor
+
+        /// <summary>
+        /// Creates the binding; the credentials it shows are those of its current settings.
+        /// </summary>
+        public MixedFolderDestinationBinding()
+        {
+            _credentialsBinding = _currentSettings.CredentialsBinding;
+            _mixedFolderDestinationControlsPossiblyInConflict = new List<string>();
+            _expanderConflicts = new Dictionary<Expander, List<string>>();
+            _monitoredBindingExpressions = new Dictionary<string, BindingExpressionBase>();
+        }
+
+        #endregion Constructor
+
         #region Public Properties
 
         public IConflictMonitor MixedFolderDestinationConflictMonitor { get { return _mixedFolderDestinationConflictMonitor; } }
@@ -104,9 +113,9 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Folder
         public bool AllowDirectoryCreation { get; set; }
 
 
-        public int FtpPort { get; set; }
-        public string FtpServer { get; set; }
-        public string FtpPath { get; set; }
+        public int FtpPort { get { return _currentSettings.FtpPort; } set { _currentSettings.FtpPort = value; } }
+        public string FtpServer { get { return _currentSettings.FtpServer; } set { _currentSettings.FtpServer = value; } }
+        public string FtpPath { get { return _currentSettings.FtpPath; } set { _currentSettings.FtpPath = value; } }
         public string FtpPathSuffix { get; set; }
 
         public bool UseSignInCredentials { get; set; }
@@ -140,8 +149,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Folder
                     _dirtyMap.Add("AllowDirectoryCreation");
 
                 /* Standard Share Destination &  Novell File System Destination */
-                if (DestinationType == MixedFolderDestinationType.Standard
-                  || DestinationType == MixedFolderDestinationType.FileSystem)
+                if (DestinationType == MixedFolderDestinationType.WindowsDestination
+                  || DestinationType == MixedFolderDestinationType.NovellDestination)
                 {
                     if (_currentSettings.CredentialsBinding.CredentialType != _loadedSettings.CredentialsBinding.CredentialType)
                         _dirtyMap.Add("CredentialsBinding.CredentialType");
@@ -192,7 +201,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Folder
                 }
 
                 /* FTP Destination */
-                if (DestinationType == MixedFolderDestinationType.Ftp)
+                if (DestinationType == MixedFolderDestinationType.FtpDestination)
                 {
                     if (_currentSettings.FtpPort != _loadedSettings.FtpPort)
                         _dirtyMap.Add("FtpPort");

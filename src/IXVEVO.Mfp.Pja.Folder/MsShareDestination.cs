@@ -1,0 +1,12 @@
+using System;
+
+namespace IXVEVO.Mfp.Pja.Folder
+{
+    /// <summary>
+    /// A Windows (Microsoft) network share a send-to-folder job saves to by UNC path. No line of the code base reads a member of it.
+    /// </summary>
+    [Serializable]
+    public class MsShareDestination
+    {
+    }
+}
