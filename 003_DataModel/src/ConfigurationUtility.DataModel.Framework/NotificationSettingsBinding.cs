@@ -1,9 +1,7 @@
 using System;
-using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 
-using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Common.System.ConstraintEngine;
 using IXVEVO.Mfp.Pja.Types;
 using IXVEVO.Common.System.DataModel;

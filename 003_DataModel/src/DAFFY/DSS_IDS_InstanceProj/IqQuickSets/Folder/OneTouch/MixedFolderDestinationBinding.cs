@@ -4,7 +4,6 @@ using IXVEVO.Mfp.Pja.Folder;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System.Security;
-using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 
-using System.Windows;
 using System.Windows.Controls;
 
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.Types.DataDictionary;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 {
