@@ -66,6 +66,53 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         }
 
         /// <summary>
+        /// A new SMTP server of <paramref name="parent"/> on the standard SMTP port, without an address yet.
+        /// </summary>
+        public static SmtpServerDataModel NewServer(ISmtpServerConfigurationDataModel parent)
+        {
+            SMTPServerSettings settings = new SMTPServerSettings();
+            settings.Port = 25;
+            settings.PortSpecified = true;
+            return new SmtpServerDataModel(parent, settings);
+        }
+
+        /// <summary>
+        /// Puts the "none" entry (a server of <paramref name="parent"/> without an address) at the head of
+        /// <paramref name="servers"/> when it is not there.
+        /// </summary>
+        public static void EnsureNoneServer(ObservableCollection<SmtpServerDataModel> servers, ISmtpServerConfigurationDataModel parent)
+        {
+            if (servers.Count == 0 || !String.IsNullOrEmpty(servers[0].SmtpServerAddress))
+            {
+                servers.Insert(0, new SmtpServerDataModel(parent, new SMTPServerSettings()));
+            }
+        }
+
+        /// <summary>
+        /// After a change of the SMTP server list of <paramref name="parent"/>: keeps its "none" entry at the head and a
+        /// selected server that is still in the list (else the first one is selected).
+        /// </summary>
+        public static void ServersChanged(ISmtpServerConfigurationDataModel parent)
+        {
+            EnsureNoneServer(parent.SmtpServerCollection, parent);
+            if (parent.SelectedSmtpServer != null && !parent.SmtpServerCollection.Contains(parent.SelectedSmtpServer))
+            {
+                parent.SelectedSmtpServer = parent.SmtpServerCollection[0];
+            }
+        }
+
+        /// <summary>
+        /// Removes <paramref name="serversToRemove"/> from the SMTP server list of <paramref name="parent"/>.
+        /// </summary>
+        public static void RemoveServers(ISmtpServerConfigurationDataModel parent, IEnumerable<SmtpServerDataModel> serversToRemove)
+        {
+            foreach (SmtpServerDataModel server in serversToRemove)
+            {
+                parent.SmtpServerCollection.Remove(server);
+            }
+        }
+
+        /// <summary>
         /// An independent copy of <paramref name="settings"/> (through their XML form).
         /// </summary>
         public static SMTPServerSettings CopySettings(SMTPServerSettings settings)

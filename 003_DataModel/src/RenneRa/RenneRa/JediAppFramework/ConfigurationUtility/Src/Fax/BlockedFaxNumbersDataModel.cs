@@ -100,16 +100,13 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         /// </summary>
         public bool AddEnteredFaxNumber()
         {
-            if (!FaxNumberRule.Instance.Validate(mEnteredFaxNumber, null).IsValid || BlockedFaxNumbers.Any(number => number.FaxNumber == mEnteredFaxNumber))
+            FaxDestination destination = FaxNumberRule.AddValidNumber(BlockedFaxNumbers, mEnteredFaxNumber);
+            if (destination != null)
             {
-                return false;
+                SelectedNumber = destination;
+                EnteredFaxNumber = string.Empty;
             }
-            FaxDestination destination = new FaxDestination();
-            destination.FaxNumber = mEnteredFaxNumber;
-            BlockedFaxNumbers.Add(destination);
-            SelectedNumber = destination;
-            EnteredFaxNumber = string.Empty;
-            return true;
+            return destination != null;
         }
 
         /// <summary>

@@ -1,7 +1,10 @@
 using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
+using System.Collections.ObjectModel;
 using System.Globalization;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Controls;
+using IXVEVO.Mfp.Pja.Types;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 {
@@ -44,6 +47,22 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 return ValidationResult.ValidResult;
             }
             return new ValidationResult(false, _localizeDescription ? LocalizedStrings.GetString("InvalidFaxNumber") : "InvalidFaxNumber");
+        }
+
+        /// <summary>
+        /// Adds <paramref name="faxNumber"/> to <paramref name="faxNumbers"/> when it is a valid fax number not in the list
+        /// yet; returns the destination added, else null.
+        /// </summary>
+        internal static FaxDestination AddValidNumber(ObservableCollection<FaxDestination> faxNumbers, string faxNumber)
+        {
+            if (!Instance.Validate(faxNumber, null).IsValid || faxNumbers.Any(destination => destination.FaxNumber == faxNumber))
+            {
+                return null;
+            }
+            FaxDestination added = new FaxDestination();
+            added.FaxNumber = faxNumber;
+            faxNumbers.Add(added);
+            return added;
         }
 
     }

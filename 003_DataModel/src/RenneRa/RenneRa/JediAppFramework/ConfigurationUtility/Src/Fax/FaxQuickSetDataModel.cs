@@ -142,17 +142,14 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         /// </summary>
         public bool AddFaxNumber()
         {
-            if (!FaxNumberRule.Instance.Validate(_faxNumber, null).IsValid || _currentSettings.Any(recipient => recipient.FaxNumber == _faxNumber))
+            FaxDestination destination = FaxNumberRule.AddValidNumber(_currentSettings, _faxNumber);
+            if (destination != null)
             {
-                return false;
+                SelectedFaxNumber = destination;
+                FaxNumber = string.Empty;
+                _trace.WriteTrace(TraceLevel.Verbose, "Fax recipient added to quick set " + Name);
             }
-            FaxDestination destination = new FaxDestination();
-            destination.FaxNumber = _faxNumber;
-            _currentSettings.Add(destination);
-            SelectedFaxNumber = destination;
-            FaxNumber = string.Empty;
-            _trace.WriteTrace(TraceLevel.Verbose, "Fax recipient added to quick set " + Name);
-            return true;
+            return destination != null;
         }
 
         /// <summary>

@@ -177,11 +177,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
         /// </summary>
         public void SmtpServerCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            EnsureNoneServer(SmtpServerCollection);
-            if (_selectedSmtpServer != null && !_currentSmtpServerCollection.Contains(_selectedSmtpServer))
-            {
-                SelectedSmtpServer = _currentSmtpServerCollection[0];
-            }
+            SmtpServersWithSettings.ServersChanged(this);
             OnPropertyChanged("SmtpServerCollection");
         }
 
@@ -190,10 +186,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
         /// </summary>
         public void RemoveSmtpServers(List<SmtpServerDataModel> serversToRemove)
         {
-            foreach (SmtpServerDataModel server in serversToRemove)
-            {
-                SmtpServerCollection.Remove(server);
-            }
+            SmtpServersWithSettings.RemoveServers(this, serversToRemove);
         }
 
         /// <summary>
@@ -201,10 +194,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
         /// </summary>
         public SmtpServerDataModel CreateNewServer()
         {
-            SMTPServerSettings settings = new SMTPServerSettings();
-            settings.Port = 25;
-            settings.PortSpecified = true;
-            return new SmtpServerDataModel(this, settings);
+            return SmtpServersWithSettings.NewServer(this);
         }
 
         /// <summary>
@@ -228,10 +218,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
         /// </summary>
         private void EnsureNoneServer(ObservableCollection<SmtpServerDataModel> servers)
         {
-            if (servers.Count == 0 || !String.IsNullOrEmpty(servers[0].SmtpServerAddress))
-            {
-                servers.Insert(0, new SmtpServerDataModel(this, new SMTPServerSettings()));
-            }
+            SmtpServersWithSettings.EnsureNoneServer(servers, this);
         }
 
         #endregion SMTP Server Lists

@@ -838,8 +838,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
             {
                 if (_sendFaxJobServiceBinding.Dirty || _internetFaxSettings.Dirty || _lanFaxSettings.Dirty)
                 {
-                    _currentServiceConfiguration.FaxMethod = (FaxMethod)Enum.Parse(typeof(FaxMethod), _sendFaxJobServiceBinding.MergedFaxMethod.ToString());
-                    _currentServiceConfiguration.FaxServiceEnabled = _sendFaxJobServiceBinding.FaxServiceEnabled;
+                    _sendFaxJobServiceBinding.UpdateDataSource();
                     WebServiceHelper.PutResource(mProxyFaxServiceEndpointAddress, ResourceUriConstants.FaxServiceSendDefaults, ToXml(_currentServiceConfiguration));
                 }
                 if (_faxReceiveEnabled != Load._faxReceiveEnabled || _receiveFaxPrintStoreScheduleManager.Dirty || _blockedFaxNumbersDataModel.Dirty || _receiveFaxBinding.Dirty)

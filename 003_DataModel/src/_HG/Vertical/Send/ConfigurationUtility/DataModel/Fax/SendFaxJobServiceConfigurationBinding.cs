@@ -153,6 +153,15 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         #endregion Controls
 
         /// <summary>
+        /// Puts the fax send method chosen and the fax service state into the data source, to send to the device.
+        /// </summary>
+        public void UpdateDataSource()
+        {
+            _dataSource.FaxMethod = (FaxMethod)System.Enum.Parse(typeof(FaxMethod), _mergedFaxMethod.ToString());
+            _dataSource.FaxServiceEnabled = _faxServiceEnabled;
+        }
+
+        /// <summary>
         /// Shows the send-fax job service configuration <paramref name="newSource"/>: its fax method (as the merged fax
         /// send method), its fax service state and its billing code settings, of which a copy is kept as the loaded values.
         /// </summary>

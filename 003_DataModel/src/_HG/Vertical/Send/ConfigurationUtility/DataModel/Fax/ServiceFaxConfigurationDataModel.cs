@@ -225,11 +225,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         /// </summary>
         public void SmtpServerCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            EnsureNoneServer(SmtpServerCollection);
-            if (_selectedSmtpServer != null && !_currentSmtpServerCollection.Contains(_selectedSmtpServer))
-            {
-                SelectedSmtpServer = _currentSmtpServerCollection[0];
-            }
+            SmtpServersWithSettings.ServersChanged(this);
             OnPropertyChanged("SmtpServerCollection");
         }
 
@@ -238,10 +234,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         /// </summary>
         public void RemoveSmtpServers(List<SmtpServerDataModel> serversToRemove)
         {
-            foreach (SmtpServerDataModel server in serversToRemove)
-            {
-                SmtpServerCollection.Remove(server);
-            }
+            SmtpServersWithSettings.RemoveServers(this, serversToRemove);
         }
 
         /// <summary>
@@ -249,10 +242,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         /// </summary>
         public SmtpServerDataModel CreateNewServer()
         {
-            SMTPServerSettings settings = new SMTPServerSettings();
-            settings.Port = 25;
-            settings.PortSpecified = true;
-            return new SmtpServerDataModel(this, settings);
+            return SmtpServersWithSettings.NewServer(this);
         }
 
         /// <summary>
@@ -277,10 +267,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         /// </summary>
         private void EnsureNoneServer(ObservableCollection<SmtpServerDataModel> servers)
         {
-            if (servers.Count == 0 || !String.IsNullOrEmpty(servers[0].SmtpServerAddress))
-            {
-                servers.Insert(0, new SmtpServerDataModel(this, new SMTPServerSettings()));
-            }
+            SmtpServersWithSettings.EnsureNoneServer(servers, this);
         }
 
         #endregion SMTP Server Lists
@@ -355,8 +342,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 EndpointAddress faxService = new EndpointAddress(_faxServiceAddress);
                 if (_sendFaxJobServiceBinding.Dirty || _internetFaxSettings.Dirty || _lanFaxSettings.Dirty)
                 {
-                    _currentServiceConfiguration.FaxMethod = (IXVEVO.Common.Types.DataDictionary.FaxMethod)Enum.Parse(typeof(IXVEVO.Common.Types.DataDictionary.FaxMethod), _sendFaxJobServiceBinding.MergedFaxMethod.ToString());
-                    _currentServiceConfiguration.FaxServiceEnabled = _sendFaxJobServiceBinding.FaxServiceEnabled;
+                    _sendFaxJobServiceBinding.UpdateDataSource();
                     WebServiceHelper.PutResource(faxService, ResourceUriConstants.FaxServiceSendDefaults, ToXml(_currentServiceConfiguration));
                 }
                 WebServiceHelper.PutResource(faxService, ResourceUriConstants.FaxServiceSendDefaultsInternetFaxSettingsSmtpServersWithSettings,
