@@ -173,16 +173,20 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
 
         /// <summary>
         /// Keeps the "none" entry (a server without an address) at the head of the SMTP server collection and a
-        /// selected server that is still in it.
+        /// selected server that is still in it; the collection is mended once the change is over (it can't change
+        /// while it reports a change).
         /// </summary>
         public void SmtpServerCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            EnsureNoneServer(SmtpServerCollection);
-            if (_selectedSmtpServer != null && !_currentSmtpServerCollection.Contains(_selectedSmtpServer))
+            Dispatcher.BeginInvoke(new Action(() =>
             {
-                SelectedSmtpServer = _currentSmtpServerCollection[0];
-            }
-            OnPropertyChanged("SmtpServerCollection");
+                EnsureNoneServer(SmtpServerCollection);
+                if (_selectedSmtpServer != null && !_currentSmtpServerCollection.Contains(_selectedSmtpServer))
+                {
+                    SelectedSmtpServer = _currentSmtpServerCollection[0];
+                }
+                OnPropertyChanged("SmtpServerCollection");
+            }));
         }
 
         /// <summary>
