@@ -173,12 +173,16 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
 
         /// <summary>
         /// Keeps the "none" entry (a server without an address) at the head of the SMTP server collection and a
-        /// selected server that is still in it.
+        /// selected server that is still in it; the collection is mended once the change is over (it can't change
+        /// while it reports a change).
         /// </summary>
         public void SmtpServerCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            SmtpServersWithSettings.ServersChanged(this);
-            OnPropertyChanged("SmtpServerCollection");
+            Dispatcher.BeginInvoke(new Action(() =>
+            {
+                SmtpServersWithSettings.ServersChanged(this);
+                OnPropertyChanged("SmtpServerCollection");
+            }));
         }
 
         /// <summary>
