@@ -325,11 +325,11 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 EnsureNoneServer(loadedServers.SmtpServerCollection);
                 SmtpServerCollection = currentServers.SmtpServerCollection;
                 _currentSmtpServerCollection.CollectionChanged += SmtpServerCollectionChanged;
-                _loadedSmtpServerCollection = loadedServers.SmtpServerCollection;
+                _loadedSmtpServerCollection = _currentSmtpServerCollection;
                 _selectedSmtpServer = _currentSmtpServerCollection[0];
                 _loadedSmtpServerCount = _currentSmtpServerCollection.Count;
                 Load = (ServiceFaxConfigurationDataModel)MemberwiseClone();
-                Load._currentSmtpServerCollection = _loadedSmtpServerCollection;
+                Load._currentSmtpServerCollection = loadedServers.SmtpServerCollection;
                 _trace.WriteTrace(TraceLevel.Info, "Fax send defaults of the DSS fetched: " + current.FaxMethod);
                 OnPropertyChanged(String.Empty);
             });
