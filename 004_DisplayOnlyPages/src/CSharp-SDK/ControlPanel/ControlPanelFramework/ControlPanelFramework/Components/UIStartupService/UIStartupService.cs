@@ -39,7 +39,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 
 		
 		private static readonly int sThreadSizeInBytes = 3 * 1024 * 1024;
-		private SynchronizationContext mUIContext = null;
+		private Control mUIInvoker = null;
 		#endregion
 
 		/// <summary>
@@ -116,7 +116,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 				uiThread = mUIThread;
 				if (mUIThreadRunning)
 				{
-					mUIContext.Post(delegate { Application.ExitThread(); }, null);
+					mUIInvoker.BeginInvoke(new MethodInvoker(Application.ExitThread));
 				}
 			}
 			if (uiThread != null)
@@ -137,11 +137,12 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 
 		private void RunUI()
 		{
-			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+			Control uiInvoker = new Control();
+			uiInvoker.CreateControl();
 			this.UIPresentation = new Presentation();
 			lock (mSynchObject)
 			{
-				mUIContext = SynchronizationContext.Current;
+				mUIInvoker = uiInvoker;
 				mUIThreadRunning = true;
 				Monitor.PulseAll(mSynchObject);
 			}
@@ -150,6 +151,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 			{
 				mUIThreadRunning = false;
 			}
+			uiInvoker.Dispose();
 		}
 		#endregion
 
