@@ -1,21 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.ComponentModel;
 using System.Windows;
 
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.Security;
-
-using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.App.Web.Services;
-using IXVEVO.Dss.App.Web.Services.Data;
 
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.Web.Services.Folder;
-using IXVEVO.Mfp.App.Web.Services.Framework;
 using IXVEVO.Mfp.Pja.Jobs.Folder;
-
 
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 
