@@ -6,7 +6,7 @@ namespace IXVEVO.Mfp.Pja.Jobs.DigitalSend
     /// Resource tickets of a digital-send job; each kind of send job adds the tickets of its devices.
     /// </summary>
     [Serializable]
-    public class DigitalSendJobResourceTickets
+    public class DigitalSendJobResourceTickets : IDigitalSendJobResourceTickets
     {
     }
 }

@@ -1,20 +1,5 @@
-using IXVEVO.Common.Services.DssUtility;
-using IXVEVO.Common.Types;
 using IXVEVO.Common.Types.DataDictionary;
-using IXVEVO.Dss.App.Fax;
-using IXVEVO.Dss.App.Logging;
-using IXVEVO.Dss.App.Messages.Job;
-using IXVEVO.Dss.App.Messages.Service.Exceptions;
-using IXVEVO.Dss.App.Services;
-using IXVEVO.Dss.App.Services.Workflow;
-using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.App.WorkflowTree;
-using IXVEVO.Mfc.OXPd.Fax;
-using IXVEVO.Mfp.Pja.Framework;
-using IXVEVO.Mfp.Pja.Resources;
-using IXVEVO.Mfp.Pja.Jobs.DigitalSend;
 using IXVEVO.Dss.App.DeviceDiscovery.Communication.Protocol.Snmp;
-using IXVEVO.Dss.App.DeviceDiscovery.DataStructures.Types;
 
 
 namespace IXVEVO.Dss.App.Jobs

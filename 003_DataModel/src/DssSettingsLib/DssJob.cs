@@ -1,27 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlServerCe;
 using System.IO;
-using IXVEVO.Common.Services;
-using IXVEVO.Common.Services.Notification;
-using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.Types.DataDictionary;
-using IXVEVO.Common.Types.Exceptions;
-using IXVEVO.Dss.App.Messages.Catalog;
-using IXVEVO.Dss.App.Messages.Job;
-using IXVEVO.Dss.App.Messages.Service.Exceptions;
-using IXVEVO.Dss.App.Services;
-using IXVEVO.Dss.App.Services.Workflow;
-using IXVEVO.Dss.App.Services.Workflow.Exceptions;
-using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.App.WorkflowTree;
-using IXVEVO.Dss.OXPd;
 using IXVEVO.Mfp.Pja.Framework;
 using IXVEVO.Mfp.Pja.Jobs.DigitalSend;
-using IXVEVO.Mfp.Pja.Resources;
-using IXVEVO.Mfp.Pja.Services;
-using IXVEVO.Dss.App.DeviceDiscovery.DataStructures.Types;
-using System.Collections;
 
 
 namespace IXVEVO.Dss.App.Jobs

@@ -1,27 +1,6 @@
 using System.Collections.Generic;
-using System.Data.SqlServerCe;
-using System.Xml.Serialization;
-using IXVEVO.Common.Services;
-using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.System.Security;
-using IXVEVO.Common.System.Services;
-using IXVEVO.Common.Types;
-using IXVEVO.Common.Types.DataDictionary;
-using IXVEVO.Common.Types.Exceptions;
-using IXVEVO.Dss.App.Logging;
-using IXVEVO.Dss.App.Messages.Job;
-using IXVEVO.Dss.App.Messages.Service.Exceptions;
-using IXVEVO.Dss.App.Services;
-using IXVEVO.Dss.App.Services.Workflow;
-using IXVEVO.Dss.App.Services.Workflow.Exceptions;
-using IXVEVO.Dss.App.Types;
 using IXVEVO.Dss.App.WorkflowTree;
-using IXVEVO.Dss.OXPd;
-using IXVEVO.Mfp.Pja.Framework;
-using IXVEVO.Mfp.Pja.Jobs.DigitalSend;
-using IXVEVO.Mfp.Pja.Resources;
-using IXVEVO.Mfp.Pja.Services;
-using IXVEVO.Dss.App.DeviceDiscovery.DataStructures.Types;
 
 namespace IXVEVO.Dss.App.Jobs
 {
