@@ -11,6 +11,8 @@ using OXPd.Service.Scan;
 using OXPd.Service.Statistics;
 using OXPd.Service.Test;
 using OXPd.Service.UIConfiguration;
+using IXVEVO.Dss.App.Web.Framework.DataAccess.Client;
+using IXVEVO.Mfp.App.Web.Services.Framework.Transfer;
 using AuthorizationConfiguration = OXPd.Service.Authorization.ProxyConfiguration;
 using QuotaConfiguration = OXPd.Service.Quota.ProxyConfiguration;
 
@@ -25,7 +27,7 @@ namespace MfpDevice
     /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, AddressFilterMode = AddressFilterMode.Any)]
     public class DeviceServices : IDeviceInfoService, IQuotaService, IAuthorizationService, IScanService, IStatisticsService,
-        ICertificateManagementService, IUIConfigurationService, ITestService, IAccessoriesService, IAuthenticationService
+        ICertificateManagementService, IUIConfigurationService, ITestService, IAccessoriesService, IAuthenticationService, Resource
     {
         private readonly DeviceInfoService deviceInfo;
         private readonly QuotaService quota = new QuotaService();
@@ -37,6 +39,7 @@ namespace MfpDevice
         private readonly TestService test;
         private readonly AccessoriesService accessories;
         private readonly AuthenticationService authentication = new AuthenticationService();
+        private readonly TransferResourceService resources = new TransferResourceService();
 
         /// <summary>
         /// Creates the services; those that share state get the same objects.
@@ -158,6 +161,11 @@ namespace MfpDevice
         AuthenticationAgentRecord IAuthenticationService.GetAuthenticationAgentRecord(string agentId) => authentication.GetAuthenticationAgentRecord(agentId);
         string IAuthenticationService.ReserveAuthenticationContext(string agentId) => authentication.ReserveAuthenticationContext(agentId);
         void IAuthenticationService.ReleaseAuthenticationContext(string authenticationContextId) => authentication.ReleaseAuthenticationContext(authenticationContextId);
+        #endregion
+
+        #region Resource (WS-Transfer)
+        GetResponse Resource.Get(GetRequest request) => resources.Get(request);
+        PutResponse Resource.Put(PutRequest request) => resources.Put(request);
         #endregion
     }
 }

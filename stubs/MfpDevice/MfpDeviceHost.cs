@@ -14,18 +14,23 @@ using OXPd.Service.Scan;
 using OXPd.Service.Statistics;
 using OXPd.Service.Test;
 using OXPd.Service.UIConfiguration;
+using IXVEVO.Mfp.App.Web.Services.Framework.Transfer;
 
 namespace MfpDevice
 {
     /// <summary>
     /// Hosts the device-side OXPd services at http://127.0.0.1:port/hp/device/webservices/OXPd/(service),
     /// where the OXPd messengers look for them, with the binding they use: SOAP 1.2 with
-    /// WS-Addressing (August 2004) over HTTP with Basic credentials (admin or guest).
+    /// WS-Addressing (August 2004) over HTTP with Basic credentials (admin or guest); and its
+    /// WS-Transfer settings resources at http://127.0.0.1:port/hp/device/webservices/transfer, with the
+    /// binding of the project's resource client (SOAP 1.2, WS-Addressing 1.0, as wsHttpBinding) and no
+    /// credentials (WebServiceHelper sends none).
     /// </summary>
     public class MfpDeviceHost : IDisposable
     {
         public const string Address = "127.0.0.1";
         public const string ServicePath = "/hp/device/webservices/OXPd/";
+        public const string ResourcePath = "/hp/device/webservices/transfer";
 
         private readonly DeviceSettings settings;
         private ServiceHost host;
@@ -44,7 +49,18 @@ namespace MfpDevice
         }
 
         /// <summary>
-        /// Opens every service, all on one listener at the base address.
+        /// Where the device's WS-Transfer resources are served (its endpoint reference).
+        /// </summary>
+        public string ResourceAddress
+        {
+            get
+            {
+                return "http://" + Address + ":" + settings.Port + ResourcePath;
+            }
+        }
+
+        /// <summary>
+        /// Opens every service, the OXPd ones all on one listener at the base address, the resources on their own.
         /// </summary>
         public void Start()
         {
@@ -52,7 +68,7 @@ namespace MfpDevice
             host.Credentials.UserNameAuthentication.UserNamePasswordValidationMode = UserNamePasswordValidationMode.Custom;
             host.Credentials.UserNameAuthentication.CustomUserNamePasswordValidator = new DeviceUserValidator(settings.AdminPassword);
             host.Description.Behaviors.Add(new DeviceServiceBehavior());
-            Binding binding = CreateBinding();
+            Binding binding = CreateBinding(MessageVersion.Soap12WSAddressingAugust2004, AuthenticationSchemes.Basic);
             Uri listenUri = new Uri(BaseAddress);
             host.AddServiceEndpoint(typeof(IDeviceInfoService), binding, BaseAddress + "DeviceInfoService", listenUri);
             host.AddServiceEndpoint(typeof(IQuotaService), binding, BaseAddress + "QuotaService", listenUri);
@@ -64,6 +80,7 @@ namespace MfpDevice
             host.AddServiceEndpoint(typeof(ITestService), binding, BaseAddress + "TestService", listenUri);
             host.AddServiceEndpoint(typeof(IAccessoriesService), binding, BaseAddress + "AccessoriesService", listenUri);
             host.AddServiceEndpoint(typeof(IAuthenticationService), binding, BaseAddress + "AuthenticationService", listenUri);
+            host.AddServiceEndpoint(typeof(Resource), CreateBinding(MessageVersion.Soap12WSAddressing10, AuthenticationSchemes.Anonymous), ResourceAddress);
             host.Open();
         }
 
@@ -84,12 +101,12 @@ namespace MfpDevice
             host = null;
         }
 
-        private static Binding CreateBinding()
+        private static Binding CreateBinding(MessageVersion messageVersion, AuthenticationSchemes authenticationScheme)
         {
             TextMessageEncodingBindingElement encoding = new TextMessageEncodingBindingElement();
-            encoding.MessageVersion = MessageVersion.Soap12WSAddressingAugust2004;
+            encoding.MessageVersion = messageVersion;
             HttpTransportBindingElement transport = new HttpTransportBindingElement();
-            transport.AuthenticationScheme = AuthenticationSchemes.Basic;
+            transport.AuthenticationScheme = authenticationScheme;
             // Exact: listen on 127.0.0.1 only, not on every address of the machine.
             transport.HostNameComparisonMode = HostNameComparisonMode.Exact;
             transport.MaxReceivedMessageSize = 1024 * 1024;

@@ -187,12 +187,13 @@ namespace IXVEVO.Dss.App.DeviceManagement
         #region ISingleton
 
         /// <summary>
-        /// Sets up the bind commander over the supported bind activities, the caches, the
+        /// Sets up the bind commander over the supported bind activities (this DSS becomes the configuration
+        /// provider of each device it binds), the caches, the
         /// in-process execution context and the seat provider.
         /// </summary>
         public void Start()
         {
-            mDeviceFactories = new ArrayList();
+            mDeviceFactories = new ArrayList { new ConfigurationProviderBindCommand() };
             mBindCommander = new DeviceBindCommander(mDeviceFactories);
             mDeviceRestoreData = new ConcurrentDictionary<string, Dictionary<ProductFeatures, XmlElement>>(StringComparer.OrdinalIgnoreCase);
             mTempBoundDeviceCache = new Dictionary<string, BoundDevice>(StringComparer.OrdinalIgnoreCase);
