@@ -39,10 +39,15 @@ namespace IXVEVO.Dss.App.DeviceManagement
         }
 
         /// <summary>
-        /// Puts the configuration provider settings resource of the device (at its first endpoint reference).
+        /// Puts the configuration provider settings resource of the device (at its first endpoint reference);
+        /// a device without web-service endpoints (DSMP) has no system configuration service to tell.
         /// </summary>
         private static void PutConfigurationProvider(BoundDevice device, string configurationProviderNetworkId)
         {
+            if (device.EndpointReferences == null || device.EndpointReferences.Length == 0)
+            {
+                return;
+            }
             Data.ConfigurationProviderSettingsData settings = new Data.ConfigurationProviderSettingsData();
             settings.ConfigurationProviderNetworkId = configurationProviderNetworkId;
             XmlDocument document = new XmlDocument();
