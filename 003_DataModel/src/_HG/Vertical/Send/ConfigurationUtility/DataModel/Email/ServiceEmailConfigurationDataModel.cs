@@ -3,21 +3,12 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.ServiceModel;
 using System.Windows;
-using System.Windows.Controls;
 using System.Xml;
-using IXVEVO.Mfp.Pja.Types;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
-using IXVEVO.Mfp.Pja.Framework;
 using System.Collections.ObjectModel;
-using IXVEVO.Mfp.Pja.Jobs.Email;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Dss.App.Types;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax;
-using IXVEVO.Common.Types.DataDictionary;
-using IXVEVO.Common.System.Security;
 using IXVEVO.Common.System.Diagnostics;
-using IXVEVO.Common.System.ConstraintEngine;
-using IXVEVO.Mfp.App.Web.Services.Framework.DataDomains.Security;
 using IXVEVO.Mfp.App.Web.Services.Email;
 using IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data;
 using IXVEVO.Dss.App.Web.Framework.DataAccess.Client;
@@ -182,16 +173,16 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
 
         /// <summary>
         /// Keeps the "none" entry (a server without an address) at the head of the SMTP server collection and a
-        /// selected server that is still in it.
+        /// selected server that is still in it; the collection is mended once the change is over (it can't change
+        /// while it reports a change).
         /// </summary>
         public void SmtpServerCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            EnsureNoneServer(SmtpServerCollection);
-            if (_selectedSmtpServer != null && !_currentSmtpServerCollection.Contains(_selectedSmtpServer))
+            Dispatcher.BeginInvoke(new Action(() =>
             {
-                SelectedSmtpServer = _currentSmtpServerCollection[0];
-            }
-            OnPropertyChanged("SmtpServerCollection");
+                SmtpServersWithSettings.ServersChanged(this);
+                OnPropertyChanged("SmtpServerCollection");
+            }));
         }
 
         /// <summary>
@@ -199,10 +190,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
         /// </summary>
         public void RemoveSmtpServers(List<SmtpServerDataModel> serversToRemove)
         {
-            foreach (SmtpServerDataModel server in serversToRemove)
-            {
-                SmtpServerCollection.Remove(server);
-            }
+            SmtpServersWithSettings.RemoveServers(this, serversToRemove);
         }
 
         /// <summary>
@@ -210,10 +198,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
         /// </summary>
         public SmtpServerDataModel CreateNewServer()
         {
-            SMTPServerSettings settings = new SMTPServerSettings();
-            settings.Port = 25;
-            settings.PortSpecified = true;
-            return new SmtpServerDataModel(this, settings);
+            return SmtpServersWithSettings.NewServer(this);
         }
 
         /// <summary>
@@ -237,10 +222,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
         /// </summary>
         private void EnsureNoneServer(ObservableCollection<SmtpServerDataModel> servers)
         {
-            if (servers.Count == 0 || !String.IsNullOrEmpty(servers[0].SmtpServerAddress))
-            {
-                servers.Insert(0, new SmtpServerDataModel(this, new SMTPServerSettings()));
-            }
+            SmtpServersWithSettings.EnsureNoneServer(servers, this);
         }
 
         #endregion SMTP Server Lists

@@ -6,24 +6,19 @@ using System.Xml;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.Types.Fax;
 using IXVEVO.Mfp.App.Framework;
 using IXVEVO.Mfp.App.Web.Services.Fax;
 using IXVEVO.Mfp.HardwareServices.Fax;
-using IXVEVO.Mfp.Pja.Framework;
 using IXVEVO.Mfp.Pja.Jobs.ReceiveFax;
 using IXVEVO.Mfp.Pja.Jobs.SendFax;
-using IXVEVO.Mfp.Pja.Types;
-using IXVEVO.Common.System.ConstraintEngine;
 using System.Collections.ObjectModel;
 using IXVEVO.Dss.App.Types;
 using IXVEVO.Mfp.App.Web.Services.Email;
 using IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data;
 using IXVEVO.Mfp.App.Web.Services.Framework.Resource;
 using System.ServiceModel;
-using System.ServiceModel.Channels;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Common.Types.DataDictionary;
 
@@ -843,8 +838,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
             {
                 if (_sendFaxJobServiceBinding.Dirty || _internetFaxSettings.Dirty || _lanFaxSettings.Dirty)
                 {
-                    _currentServiceConfiguration.FaxMethod = (FaxMethod)Enum.Parse(typeof(FaxMethod), _sendFaxJobServiceBinding.MergedFaxMethod.ToString());
-                    _currentServiceConfiguration.FaxServiceEnabled = _sendFaxJobServiceBinding.FaxServiceEnabled;
+                    _sendFaxJobServiceBinding.UpdateDataSource();
                     WebServiceHelper.PutResource(mProxyFaxServiceEndpointAddress, ResourceUriConstants.FaxServiceSendDefaults, ToXml(_currentServiceConfiguration));
                 }
                 if (_faxReceiveEnabled != Load._faxReceiveEnabled || _receiveFaxPrintStoreScheduleManager.Dirty || _blockedFaxNumbersDataModel.Dirty || _receiveFaxBinding.Dirty)

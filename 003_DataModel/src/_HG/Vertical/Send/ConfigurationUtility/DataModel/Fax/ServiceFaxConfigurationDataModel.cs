@@ -221,16 +221,16 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 
         /// <summary>
         /// Keeps the "none" entry (a server without an address) at the head of the SMTP server collection and a
-        /// selected server that is still in it.
+        /// selected server that is still in it; the collection is mended once the change is over (it can't change
+        /// while it reports a change).
         /// </summary>
         public void SmtpServerCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            EnsureNoneServer(SmtpServerCollection);
-            if (_selectedSmtpServer != null && !_currentSmtpServerCollection.Contains(_selectedSmtpServer))
+            Dispatcher.BeginInvoke(new Action(() =>
             {
-                SelectedSmtpServer = _currentSmtpServerCollection[0];
-            }
-            OnPropertyChanged("SmtpServerCollection");
+                SmtpServersWithSettings.ServersChanged(this);
+                OnPropertyChanged("SmtpServerCollection");
+            }));
         }
 
         /// <summary>
@@ -238,10 +238,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         /// </summary>
         public void RemoveSmtpServers(List<SmtpServerDataModel> serversToRemove)
         {
-            foreach (SmtpServerDataModel server in serversToRemove)
-            {
-                SmtpServerCollection.Remove(server);
-            }
+            SmtpServersWithSettings.RemoveServers(this, serversToRemove);
         }
 
         /// <summary>
@@ -249,10 +246,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         /// </summary>
         public SmtpServerDataModel CreateNewServer()
         {
-            SMTPServerSettings settings = new SMTPServerSettings();
-            settings.Port = 25;
-            settings.PortSpecified = true;
-            return new SmtpServerDataModel(this, settings);
+            return SmtpServersWithSettings.NewServer(this);
         }
 
         /// <summary>
@@ -277,10 +271,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         /// </summary>
         private void EnsureNoneServer(ObservableCollection<SmtpServerDataModel> servers)
         {
-            if (servers.Count == 0 || !String.IsNullOrEmpty(servers[0].SmtpServerAddress))
-            {
-                servers.Insert(0, new SmtpServerDataModel(this, new SMTPServerSettings()));
-            }
+            SmtpServersWithSettings.EnsureNoneServer(servers, this);
         }
 
         #endregion SMTP Server Lists
@@ -334,11 +325,11 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 EnsureNoneServer(loadedServers.SmtpServerCollection);
                 SmtpServerCollection = currentServers.SmtpServerCollection;
                 _currentSmtpServerCollection.CollectionChanged += SmtpServerCollectionChanged;
-                _loadedSmtpServerCollection = loadedServers.SmtpServerCollection;
+                _loadedSmtpServerCollection = _currentSmtpServerCollection;
                 _selectedSmtpServer = _currentSmtpServerCollection[0];
                 _loadedSmtpServerCount = _currentSmtpServerCollection.Count;
                 Load = (ServiceFaxConfigurationDataModel)MemberwiseClone();
-                Load._currentSmtpServerCollection = _loadedSmtpServerCollection;
+                Load._currentSmtpServerCollection = loadedServers.SmtpServerCollection;
                 _trace.WriteTrace(TraceLevel.Info, "Fax send defaults of the DSS fetched: " + current.FaxMethod);
                 OnPropertyChanged(String.Empty);
             });
@@ -355,8 +346,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 EndpointAddress faxService = new EndpointAddress(_faxServiceAddress);
                 if (_sendFaxJobServiceBinding.Dirty || _internetFaxSettings.Dirty || _lanFaxSettings.Dirty)
                 {
-                    _currentServiceConfiguration.FaxMethod = (IXVEVO.Common.Types.DataDictionary.FaxMethod)Enum.Parse(typeof(IXVEVO.Common.Types.DataDictionary.FaxMethod), _sendFaxJobServiceBinding.MergedFaxMethod.ToString());
-                    _currentServiceConfiguration.FaxServiceEnabled = _sendFaxJobServiceBinding.FaxServiceEnabled;
+                    _sendFaxJobServiceBinding.UpdateDataSource();
                     WebServiceHelper.PutResource(faxService, ResourceUriConstants.FaxServiceSendDefaults, ToXml(_currentServiceConfiguration));
                 }
                 WebServiceHelper.PutResource(faxService, ResourceUriConstants.FaxServiceSendDefaultsInternetFaxSettingsSmtpServersWithSettings,
