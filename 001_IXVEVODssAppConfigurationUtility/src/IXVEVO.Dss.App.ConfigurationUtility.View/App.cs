@@ -2,7 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Windows;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.BackupAndRestore;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Folder;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Log;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Preferences;
@@ -24,6 +29,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 	{
 		private ServiceConfigurationDataModel _root;
 		private ServiceHost _callbackHost;
+		private AddMfpDataModel _addDevices;
 
 		[STAThread]
 		public static void Main()
@@ -60,11 +66,18 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 			_root.AddDataModel(devices.TemplatesDataModel);
 			_root.AddDataModel(new UserAccountAuthorizationSettingsDataModel { DssNetworkId = dssNetworkId });
 			_root.AddDataModel(new ServiceSecurityDataModel(dssNetworkId));
+			// the DSS's e-mail, fax, folder, workflow and authentication tabs; its services are at the DssServiceAddress setting
+			_root.AddDataModel(new ServiceEmailConfigurationDataModel(_root.DssServiceAddress, _root.DssServiceAddress, _root.DssServiceAddress, null));
+			_root.AddDataModel(new ServiceFaxConfigurationDataModel());
+			_root.AddDataModel(new ServiceFolderConfigurationDataModel(_root.DssServiceAddress, null));
+			_root.AddDataModel(new ServiceWorkflowConfigurationDataModel(dssNetworkId, new EndpointAddress(_root.DssServiceAddress)));
+			_root.AddDataModel(new ServiceAuthenticationDataModel(dssNetworkId));
+			BackupAndRestoreSettingsDataModel backup = new BackupAndRestoreSettingsDataModel(dssNetworkId);
+			_root.AddDataModel(backup);
 
-			// the Add Device window's model receives the DSS's find/add results at the CallbackAddress setting
-			AddMfpDataModel addDevices = new AddMfpDataModel(devices);
-			_callbackHost = new ServiceHost(addDevices, new Uri(new DssCuAppSettingsReader().GetValue(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "CallbackAddress")));
-			_callbackHost.Description.Behaviors.Find<ServiceBehaviorAttribute>().InstanceContextMode = InstanceContextMode.Single;
+			// the Add Device window's model receives the DSS's find/add results, the backup model the restore's, at the CallbackAddress setting
+			AddMfpDataModel addDevices = _addDevices = new AddMfpDataModel(devices);
+			_callbackHost = new ServiceHost(new DssCallback(addDevices, backup), new Uri(new DssCuAppSettingsReader().GetValue(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "CallbackAddress")));
 			_callbackHost.Open();
 			devices.OpenAddDeviceWindow += (sender, args) =>
 			{
@@ -85,6 +98,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 				{
 					new MfpPreferencesConfigurationDataModel(device.BoundDevice, deviceServices),
 					new MfpWorkflowConfigurationDataModel(device.BoundDevice, deviceServices),
+					new MfpFaxConfigurationDataModel(device.BoundDevice, deviceServices, deviceServices, null),
+					new MfpAuthenticationDataModel(device.BoundDevice, dssNetworkId),
 					jobLog,
 				};
 				deviceTabs.ForEach(device.AddDataModel);
@@ -111,7 +126,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 				_root.WebServiceHelper.Invoke(() => { client.ConfigUtilityStopped(new ConfigUtilityStopped { InformationString = Environment.MachineName }); return true; });
 				((ICommunicationObject)client).Close();
 				_callbackHost.Close();
-				((IDisposable)_callbackHost.SingletonInstance).Dispose();
+				_addDevices.Dispose();
 				foreach (IDisposable dataModel in _root.DataModels)
 				{
 					dataModel.Dispose();
