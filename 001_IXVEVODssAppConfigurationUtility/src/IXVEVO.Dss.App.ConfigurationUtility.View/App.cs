@@ -2,12 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Windows;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.BackupAndRestore;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Folder;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.General;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Log;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Preferences;
@@ -66,6 +68,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 			_root.AddDataModel(devices.TemplatesDataModel);
 			_root.AddDataModel(new UserAccountAuthorizationSettingsDataModel { DssNetworkId = dssNetworkId });
 			_root.AddDataModel(new ServiceSecurityDataModel(dssNetworkId));
+			_root.AddDataModel(new ServiceGeneralConfigurationDataModel());
+			_root.AddDataModel(new ServiceAddressingConfigurationDataModel());
 			// the DSS's e-mail, fax, folder, workflow and authentication tabs; its services are at the DssServiceAddress setting
 			_root.AddDataModel(new ServiceEmailConfigurationDataModel(_root.DssServiceAddress, _root.DssServiceAddress, _root.DssServiceAddress, null));
 			_root.AddDataModel(new ServiceFaxConfigurationDataModel());
@@ -97,6 +101,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 				List<FrameworkDataModel> deviceTabs = new List<FrameworkDataModel>
 				{
 					new MfpPreferencesConfigurationDataModel(device.BoundDevice, deviceServices),
+					new MfpGeneralConfigurationDataModel(device.BoundDevice, deviceServices),
+					new MfpAddressingConfigurationDataModel(device.BoundDevice),
 					new MfpWorkflowConfigurationDataModel(device.BoundDevice, deviceServices),
 					new MfpFaxConfigurationDataModel(device.BoundDevice, deviceServices, deviceServices, null),
 					new MfpAuthenticationDataModel(device.BoundDevice, dssNetworkId),

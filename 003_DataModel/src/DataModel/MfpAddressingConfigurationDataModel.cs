@@ -39,6 +39,14 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
 
         #endregion Member Variables
 
+        /// <summary>
+        /// Creates the addressing tab model of <paramref name="device"/>, whose web services are at its first endpoint reference.
+        /// </summary>
+        public MfpAddressingConfigurationDataModel(BoundDevice device)
+        {
+            mDevice = device;
+        }
+
         #region Public Properties
 
         /// <summary>
