@@ -14,9 +14,15 @@ namespace IXVEVO.Dss.App.Tests.Launch
 	/// and on failure writes an Error entry under the event-log source HPDSS.
 	/// </summary>
 	[Collection("CurrentDirectory")]
-	public class LauncherTests
+	public class LauncherTests : IDisposable
 	{
 		const string ViewExeName = "IXVEVO.Dss.App.ConfigurationUtility.View.exe";
+		string _folder;
+
+		public void Dispose()
+		{
+			if (_folder != null) Directory.Delete(_folder, true);
+		}
 
 		static void RunLauncherIn(string folder)
 		{
@@ -29,11 +35,11 @@ namespace IXVEVO.Dss.App.Tests.Launch
 			finally { Environment.CurrentDirectory = before; }
 		}
 
-		static string NewFolder()
+		string NewFolder()
 		{
-			string folder = Path.Combine(Path.GetTempPath(), "dss-launch-" + Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(folder);
-			return folder;
+			_folder = Path.Combine(Path.GetTempPath(), "dss-launch-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(_folder);
+			return _folder;
 		}
 
 		[Fact]
