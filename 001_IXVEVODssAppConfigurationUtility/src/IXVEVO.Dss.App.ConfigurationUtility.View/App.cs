@@ -80,16 +80,16 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 			_root.AddDataModel(backup);
 
 			// the Add Device window's model receives the DSS's find/add results, the backup model the restore's, at the CallbackAddress setting
-			AddMfpDataModel addDevices = _addDevices = new AddMfpDataModel(devices);
-			_callbackHost = new ServiceHost(new DssCallback(addDevices, backup), new Uri(new DssCuAppSettingsReader().GetValue(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "CallbackAddress")));
+			_addDevices = new AddMfpDataModel(devices);
+			_callbackHost = new ServiceHost(new DssCallback(_addDevices, backup), new Uri(new DssCuAppSettingsReader().GetValue(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "CallbackAddress")));
 			_callbackHost.Open();
 			devices.OpenAddDeviceWindow += (sender, args) =>
 			{
-				Window window = new DataModelWindow("Add Device", addDevices, new FrameworkDataModel[0]) { Owner = MainWindow };
+				Window window = new DataModelWindow("Add Device", _addDevices, new FrameworkDataModel[0]) { Owner = MainWindow };
 				AddMfpDataModel.CloseAddDevicesWindowHandler close = (model, closeArgs) => window.Close();
-				addDevices.CloseAddDevicesWindow += close;
+				_addDevices.CloseAddDevicesWindow += close;
 				window.ShowDialog();
-				addDevices.CloseAddDevicesWindow -= close;
+				_addDevices.CloseAddDevicesWindow -= close;
 			};
 
 			devices.OpenConfigureDeviceWindow += (boundDevice, args) =>
