@@ -129,7 +129,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
             printSchedule.DaysOfWeek.mInitializing = true;
             foreach (DayOfWeek day in (store ?? print ?? new ScheduleEvent()).Days)
             {
-                typeof(WeekdaysSetting).GetProperty(day.ToString()).SetValue(printSchedule.DaysOfWeek, true, null);
+                printSchedule.DaysOfWeek.SetDay(day, true);
             }
             printSchedule.DaysOfWeek.mInitializing = false;
             return printSchedule;

@@ -100,7 +100,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         /// <summary>
         /// Enables or disables a day: kept in the enabled/disabled list and in DaysEnabled, then notified.
         /// </summary>
-        private void SetDay(DayOfWeek day, bool enabled)
+        internal void SetDay(DayOfWeek day, bool enabled)
         {
             mWeekdayEnableDisableList[(int)day] = enabled;
             if (enabled && !DaysEnabled.Contains(day))

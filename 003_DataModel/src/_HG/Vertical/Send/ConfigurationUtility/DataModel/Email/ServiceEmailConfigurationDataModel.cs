@@ -217,14 +217,6 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
             return new ChannelFactory<IEmailService>("*", new EndpointAddress(_emailServiceAddress)).CreateChannel();
         }
 
-        /// <summary>
-        /// Puts the "none" entry at the head of <paramref name="servers"/> when it is not there.
-        /// </summary>
-        private void EnsureNoneServer(ObservableCollection<SmtpServerDataModel> servers)
-        {
-            SmtpServersWithSettings.EnsureNoneServer(servers, this);
-        }
-
         #endregion SMTP Server Lists
 
         #region IDataModel
@@ -249,8 +241,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Email
                     _currentSmtpServerCollection.CollectionChanged -= SmtpServerCollectionChanged;
                 }
                 _serviceData = current;
-                EnsureNoneServer(current.SmtpServerCollection);
-                EnsureNoneServer(loaded.SmtpServerCollection);
+                SmtpServersWithSettings.EnsureNoneServer(current.SmtpServerCollection, this);
+                SmtpServersWithSettings.EnsureNoneServer(loaded.SmtpServerCollection, this);
                 SmtpServerCollection = current.SmtpServerCollection;
                 _currentSmtpServerCollection.CollectionChanged += SmtpServerCollectionChanged;
                 _selectedSmtpServer = _currentSmtpServerCollection[0];

@@ -625,10 +625,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         /// </summary>
         public void RemoveSmtpServers(List<SmtpServerDataModel> serversToRemove)
         {
-            foreach (SmtpServerDataModel server in serversToRemove)
-            {
-                SmtpServerCollection.Remove(server);
-            }
+            SmtpServersWithSettings.RemoveServers(this, serversToRemove);
         }
 
         /// <summary>
@@ -745,7 +742,6 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         public void GetData()
         {
             SendFaxJobServiceConfiguration sendDefaults = null;
-            SendFaxJobServiceConfiguration loadedSendDefaults = null;
             ReceiveFaxJobServiceConfiguration receiveDefaults = null;
             AnalogFaxConfiguration analogFax = null;
             SendFaxJobTicket defaultSendJob = null;
@@ -756,7 +752,6 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
             RunGetData(() =>
             {
                 sendDefaults = FromXml<SendFaxJobServiceConfiguration>(WebServiceHelper.GetResource(mProxyFaxServiceEndpointAddress, ResourceUriConstants.FaxServiceSendDefaults));
-                loadedSendDefaults = (SendFaxJobServiceConfiguration)sendDefaults.Clone();
                 receiveDefaults = FromXml<ReceiveFaxJobServiceConfiguration>(WebServiceHelper.GetResource(mProxyFaxServiceEndpointAddress, ResourceUriConstants.FaxServiceReceiveDefaults));
                 analogFax = FromXml<AnalogFaxConfiguration>(WebServiceHelper.GetResource(mProxyFaxServiceEndpointAddress, ResourceUriConstants.FaxServiceAnalogFaxSettings));
                 defaultSendJob = FromXml<SendFaxJobTicket>(WebServiceHelper.GetResource(mProxyFaxServiceEndpointAddress, ResourceUriConstants.FaxServiceDefaultSendJob));
@@ -768,12 +763,9 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
             }, () =>
             {
                 _currentServiceConfiguration = sendDefaults;
-                _loadedServiceConfiguration = loadedSendDefaults;
                 _sendFaxJobServiceBinding.DataSource = sendDefaults;
                 _internetFaxSettings.DataSource = sendDefaults.InternetFaxSettings;
                 _lanFaxSettings.DataSource = sendDefaults.LanFaxSettings;
-                _SavedDeviceLanFaxSettings = loadedSendDefaults.LanFaxSettings;
-                _IsLanFaxSettingsUpdatedInBackground = false;
 
                 _receiveFaxServiceConfiguration = receiveDefaults;
                 _receiveFaxBinding.DataSource = receiveDefaults;
@@ -785,9 +777,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 _analogFaxBinding.DataSource = analogFax;
                 _faxArchivingEnabled = analogFax.ArchiveSettings == null ? EnableDisable.DISABLE : analogFax.ArchiveSettings.FaxArchivingEnabled ?? EnableDisable.DISABLE;
                 _faxForwardingEnabled = analogFax.ForwardSettings == null ? EnableDisable.DISABLE : analogFax.ForwardSettings.FaxForwardingEnabled ?? EnableDisable.DISABLE;
-                _analogFaxSmtpServerSettings = analogFaxServers;
                 _analogfaxcurrentSmtpServerCollection = analogFaxServers.SmtpServerCollection;
-                _internetFaxSmtpServerSettings = internetFaxServers;
 
                 _currentJobConfiguration = defaultSendJob;
                 _loadedJobConfiguration = (SendFaxJobTicket)defaultSendJob.Clone();
@@ -795,7 +785,6 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 _sendFaxJobIntent.DataSource = defaultSendJob.JobIntent;
                 _commonJobSettingsBinding.DataSource = defaultSendJob.JobIntent;
                 _faxReportLanguageDataBinding.DataSource = defaultSendJob.JobIntent == null ? null : defaultSendJob.JobIntent.SendFaxSettings;
-                _SavedResolution = defaultSendJob.JobIntent == null || defaultSendJob.JobIntent.SendFaxSettings == null ? FaxResolution.Standard : defaultSendJob.JobIntent.SendFaxSettings.FaxResolution;
 
                 QuickSetCollection.Clear();
                 _loadedQuicksets.Clear();
@@ -815,7 +804,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 {
                     _currentSmtpServerCollection.CollectionChanged -= SmtpServerCollectionChanged;
                 }
-                _currentSmtpServerCollection = new ObservableCollection<SmtpServerDataModel>(internetFaxServers.SmtpServerCollection);
+                _currentSmtpServerCollection = internetFaxServers.SmtpServerCollection;
                 _currentSmtpServerCollection.CollectionChanged += SmtpServerCollectionChanged;
                 _loadedSmtpServerCount = _currentSmtpServerCollection.Count;
                 _selectedSmtpServer = _currentSmtpServerCollection.FirstOrDefault();

@@ -266,14 +266,6 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
             return new ChannelFactory<IEmailService>("*", new EndpointAddress(_emailServiceAddress ?? DigitalSendingServiceProxy.ServiceAddress)).CreateChannel();
         }
 
-        /// <summary>
-        /// Puts the "none" entry at the head of <paramref name="servers"/> when it is not there.
-        /// </summary>
-        private void EnsureNoneServer(ObservableCollection<SmtpServerDataModel> servers)
-        {
-            SmtpServersWithSettings.EnsureNoneServer(servers, this);
-        }
-
         #endregion SMTP Server Lists
 
         #endregion Public Properties
@@ -305,8 +297,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 EndpointAddress faxService = new EndpointAddress(_faxServiceAddress);
                 XmlElement sendDefaults = WebServiceHelper.GetResource(faxService, ResourceUriConstants.FaxServiceSendDefaults);
                 current = FromXml<SendFaxJobServiceConfiguration>(sendDefaults);
-                loaded = FromXml<SendFaxJobServiceConfiguration>(sendDefaults);
-                _serviceDefaults = FromXml<ServiceSendDefaults>(sendDefaults);
+                loaded = (SendFaxJobServiceConfiguration)current.Clone();
                 XmlElement servers = WebServiceHelper.GetResource(faxService, ResourceUriConstants.FaxServiceSendDefaultsInternetFaxSettingsSmtpServersWithSettings);
                 currentServers = new SmtpServersWithSettings(servers == null ? null : FromXml<SMTPServersWithSettings>(servers), this);
                 loadedServers = new SmtpServersWithSettings(servers == null ? null : FromXml<SMTPServersWithSettings>(servers), this);
@@ -321,8 +312,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 {
                     _currentSmtpServerCollection.CollectionChanged -= SmtpServerCollectionChanged;
                 }
-                EnsureNoneServer(currentServers.SmtpServerCollection);
-                EnsureNoneServer(loadedServers.SmtpServerCollection);
+                SmtpServersWithSettings.EnsureNoneServer(currentServers.SmtpServerCollection, this);
+                SmtpServersWithSettings.EnsureNoneServer(loadedServers.SmtpServerCollection, this);
                 SmtpServerCollection = currentServers.SmtpServerCollection;
                 _currentSmtpServerCollection.CollectionChanged += SmtpServerCollectionChanged;
                 _loadedSmtpServerCollection = _currentSmtpServerCollection;
