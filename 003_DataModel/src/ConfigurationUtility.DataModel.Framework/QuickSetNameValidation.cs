@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Globalization;
 using System.Windows.Controls;
@@ -81,18 +82,27 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
             {
                 return ValidationResult.ValidResult;
             }
-            if (_quickSetCollection != null)
+            if (_quickSetCollection != null && IsNameInUse(_quickSetCollection, name))
             {
-                foreach (QuickSetDataModel quickSet in _quickSetCollection)
-                {
-                    if (quickSet != null && String.Equals(name, quickSet.Name, StringComparison.CurrentCultureIgnoreCase))
-                    {
-                        return new ValidationResult(false, DuplicateNameConflict);
-                    }
-                }
+                return new ValidationResult(false, DuplicateNameConflict);
             }
             _thisNameOk = name;
             return ValidationResult.ValidResult;
+        }
+
+        /// <summary>
+        /// True when a quick set of <paramref name="quickSets"/> has the name <paramref name="name"/> (case ignored).
+        /// </summary>
+        public static bool IsNameInUse(IEnumerable<QuickSetDataModel> quickSets, string name)
+        {
+            foreach (QuickSetDataModel quickSet in quickSets)
+            {
+                if (quickSet != null && String.Equals(name, quickSet.Name, StringComparison.CurrentCultureIgnoreCase))
+                {
+                    return true;
+                }
+            }
+            return false;
         }
     }
 }

@@ -244,7 +244,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Folder
             }
             copy.Name = quickSetToCopy.Name;
             copy.Description = quickSetToCopy.Description;
-            for (int number = 1; generateUniqueName && QuickSetNameInUse(copy.Name); number++)
+            for (int number = 1; generateUniqueName && QuickSetNameValidation.IsNameInUse(_currentQuickSetCollection, copy.Name); number++)
             {
                 copy.Name = quickSetToCopy.Name + " (" + number + ")";
             }
@@ -315,21 +315,6 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Folder
         private static string QuickSetKey(QuickSetDataModel quickSet)
         {
             return quickSet.Name ?? String.Empty;
-        }
-
-        /// <summary>
-        /// True when a quick set of the collection has the name <paramref name="name"/>.
-        /// </summary>
-        private bool QuickSetNameInUse(string name)
-        {
-            foreach (QuickSetDataModel quickSet in _currentQuickSetCollection)
-            {
-                if (String.Equals(quickSet.Name, name, StringComparison.CurrentCultureIgnoreCase))
-                {
-                    return true;
-                }
-            }
-            return false;
         }
 
         #endregion IQuickSetConfigurationDataModel
