@@ -73,27 +73,19 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         /// <summary>
         /// Shows the digital-send job intent <paramref name="newSource"/>: keeps a copy of it as the loaded values and
         /// hands its notification, scan, attachment and metadata settings to their bindings. The update is made under
-        /// the sync point, flagged as a programmatic change.
+        /// the sync point.
         /// </summary>
         protected override void UpdateCurrentValues(IDataContract newSource)
         {
             lock (_synch)
             {
-                _jobBuildChanging = true;
-                try
-                {
-                    _dataSource = newSource as IDigitalSendJobIntent;
-                    _loadedDataSource = _dataSource == null ? null : (IDigitalSendJobIntent)_dataSource.Clone();
-                    ComparisonInstanceDictionary[DIGITAL_SEND_INTENT_KEY] = _loadedDataSource;
-                    _notificationSettingsBinding.DataSource = _dataSource == null ? null : _dataSource.NotificationSettings;
-                    _scanSettingsBinding.DataSource = _dataSource == null ? null : _dataSource.ScanSettings;
-                    _attachmentSettingsBinding.DataSource = _dataSource == null ? null : _dataSource.AttachmentSettings;
-                    _metadataSettingsBinding.DataSource = _dataSource == null ? null : _dataSource.MetadataSettings;
-                }
-                finally
-                {
-                    _jobBuildChanging = false;
-                }
+                _dataSource = newSource as IDigitalSendJobIntent;
+                _loadedDataSource = _dataSource == null ? null : (IDigitalSendJobIntent)_dataSource.Clone();
+                ComparisonInstanceDictionary[DIGITAL_SEND_INTENT_KEY] = _loadedDataSource;
+                _notificationSettingsBinding.DataSource = _dataSource == null ? null : _dataSource.NotificationSettings;
+                _scanSettingsBinding.DataSource = _dataSource == null ? null : _dataSource.ScanSettings;
+                _attachmentSettingsBinding.DataSource = _dataSource == null ? null : _dataSource.AttachmentSettings;
+                _metadataSettingsBinding.DataSource = _dataSource == null ? null : _dataSource.MetadataSettings;
             }
             OnPropertyChanged(String.Empty);
         }

@@ -12,7 +12,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
    /// <summary>
    /// Represents the DataModel used by the Authentication SCUW Pages
    /// </summary>
-   public class AuthenticationDataModel : IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework.DataModel, IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework.IDataModel
+   public abstract class AuthenticationDataModel : IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework.DataModel, IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework.IDataModel
    {
       #region Properties
       protected HPTrace _trace = null;
@@ -122,21 +122,14 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
       }
 
       /// <summary>
-      /// Gets the settings of the page: those of the security model it belongs to (security service, role
-      /// policies and authentication agents).
+      /// Gets the settings of the page from its authentication agent.
       /// </summary>
-      public virtual void GetData()
-      {
-         _securityDataModel.GetData();
-      }
+      public abstract void GetData();
 
       /// <summary>
-      /// Sends the changed settings of the page: those of the security model it belongs to.
+      /// Sends the changed settings of the page to its authentication agent.
       /// </summary>
-      public virtual void SetData()
-      {
-         _securityDataModel.SetData();
-      }
+      public abstract void SetData();
       #endregion
    }
 }

@@ -97,7 +97,6 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
          {
             return;
          }
-         _updating = true;
          _dataSource.Enable = EnableField;
          _dataSource.ServerName = ServerNameField;
          _dataSource.Port = PortField;
@@ -109,7 +108,6 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
          _dataSource.NameMatch = NameMatchField;
          _dataSource.GroupSearch = GroupSearchField;
          _dataSource.ExactMatchOnGroup = EnableGroupExactMatch;
-         _updating = false;
       }
 
       /// <summary>
@@ -155,8 +153,6 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
       protected override void UpdateCurrentValues(IDataContract newSource)
       {
          _dataSource = newSource as ILdapService;
-         ICloneable cloneable = _dataSource as ICloneable;
-         _loadedDataSource = cloneable != null ? (ILdapService)cloneable.Clone() : _dataSource;
          if (_dataSource != null)
          {
             EnableField = _dataSource.Enable ?? EnableDisable.DISABLE;

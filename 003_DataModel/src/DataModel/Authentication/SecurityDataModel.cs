@@ -159,12 +159,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
          _securityServiceData = new SecurityServiceData();
          _rolePolicyAgentServiceData = new RolePolicyAgentServiceData();
          _policyAgentServiceData = _rolePolicyAgentServiceData;
-         _synchronizedGetEvent = new AutoResetEvent(false);
-         GetDataComplete += (sender, e) =>
-         {
-            _lastGetDataCompletedEventArgs = e;
-            _synchronizedGetEvent.Set();
-         };
+         GetDataComplete += (sender, e) => _lastGetDataCompletedEventArgs = e;
       }
       #endregion
 
@@ -237,7 +232,6 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
             _dssWorkflowSecureFeature = security.SecureFeatures.Find(feature => feature.PermissionId == DssRole.WorkflowPermissionDDId);
             _oxpWorkflowEnabled = _dssWorkflowSecureFeature != null;
             _currentServiceConfiguration = ToDssConfiguration(security, policies);
-            _loadedServiceConfiguration = ToDssConfiguration((SecureFeaturesData)security.Clone(), policies);
             _currentDssServiceConfiguration = _currentServiceConfiguration;
             _securityServiceBinding.DataSource = security;
             OnPropertyChanged("SecurityServiceBinding");

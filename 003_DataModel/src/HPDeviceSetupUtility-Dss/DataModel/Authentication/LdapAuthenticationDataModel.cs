@@ -124,7 +124,6 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
             {
                LdapAuthAgentData = data;
                _currentLdapAuthConfiguration = data;
-               _loadedLdapAuthConfiguration = (ILdapService)data.Clone();
                _serviceLdapAuthConfiguration = data;
                EmailLDAPAttribute = data.EmailMatch;
                _ldapAuthenticationBinding.DataSource = data;
@@ -150,7 +149,6 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
                }
                _ldapAuthenticationBinding.UpdateDataSource();
                WebServiceHelper.PutResource(AgentAddress, ResourceUriConstants.LdapAuthenticationAgentService, ToXml(LdapAuthAgentData));
-               _loadedLdapAuthConfiguration = (ILdapService)LdapAuthAgentData.Clone();
                _ldapAuthenticationBinding.DataSource = LdapAuthAgentData;
             }
          });

@@ -314,8 +314,9 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
                     }
                 }
                 _WorkflowServiceData.AssignedGroupName = _deletedGroupList.Contains(assignedGroup) ? null : assignedGroup;
-                WebServiceHelper.PutResource(mServiceWorkflowEndpointAddress, WorkflowServiceResource.Uri, ToXml(_WorkflowServiceData));
-                _loadedServiceConfiguration = FromXml<WorkflowServiceData>(ToXml(_WorkflowServiceData));
+                XmlElement settings = ToXml(_WorkflowServiceData);
+                WebServiceHelper.PutResource(mServiceWorkflowEndpointAddress, WorkflowServiceResource.Uri, settings);
+                _loadedServiceConfiguration = FromXml<WorkflowServiceData>(settings);
 
                 GenData.PROMPTLIST prompts = new GenData.PROMPTLIST();
                 prompts.DatePrompt = new List<GenData.DatePrompt>();
