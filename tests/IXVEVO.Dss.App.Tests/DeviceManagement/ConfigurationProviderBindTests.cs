@@ -7,7 +7,6 @@ using IXVEVO.Dss.App.Web.Framework.DataAccess.Client;
 using IXVEVO.Mfp.App.Web.Services.DigitalSendServiceData.Gen.Data;
 using IXVEVO.Mfp.App.Web.Services.Framework.Resource;
 using IXVEVO.Dss.App.Tests.OXPd;
-using MfpDevice;
 using Xunit;
 
 namespace IXVEVO.Dss.App.Tests.DeviceManagement
@@ -19,11 +18,18 @@ namespace IXVEVO.Dss.App.Tests.DeviceManagement
 	[Collection("MfpDevice")]
 	public class ConfigurationProviderBindTests
 	{
+		readonly MfpDeviceFixture _device;
+
+		public ConfigurationProviderBindTests(MfpDeviceFixture device)
+		{
+			_device = device;
+		}
+
 		[Fact]
 		public void BindAndUnbind_SetAndClearTheDevicesConfigurationProvider()
 		{
 			var device = new BoundDevice { NetworkID = MfpDeviceFixture.Host, UUID = Guid.NewGuid() };
-			device.EndpointReferences = new[] { new EndpointReferenceType { Address = new AttributedURI { Value = "http://127.0.0.1:57627" + MfpDeviceHost.ResourcePath } } };
+			device.EndpointReferences = new[] { new EndpointReferenceType { Address = new AttributedURI { Value = _device.ResourceAddress } } };
 			var commander = new DeviceBindCommander(new[] { new ConfigurationProviderBindCommand() });
 
 			commander.Bind(device);

@@ -32,6 +32,12 @@ namespace IXVEVO.Dss.App.Tests.OXPd
 			device.Start();
 		}
 
+		/// <summary>Address of the device's WS-Transfer settings resources.</summary>
+		public string ResourceAddress
+		{
+			get { return device.ResourceAddress; }
+		}
+
 		public void Dispose()
 		{
 			device.Dispose();
