@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using System.Linq;
 using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
@@ -43,20 +42,9 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         /// </summary>
         public override ValidationResult Validate(object value, System.Globalization.CultureInfo cultureInfo)
         {
-            mSchedule.ScheduledDays.Update();
-            foreach (PrintingScheduleDataModel other in mManager.FaxPrintingScheduleCollection)
-            {
-                if (other.DataSource == mSchedule || other.DataSource.SelectedTimeOfDay != mSchedule.SelectedTimeOfDay)
-                {
-                    continue;
-                }
-                other.DataSource.ScheduledDays.Update();
-                if (other.DataSource.ScheduledDays.ScheduleDays.Intersect(mSchedule.ScheduledDays.ScheduleDays).Any())
-                {
-                    return new ValidationResult(false, LocalizedStrings.GetString("EventTimeRule"));
-                }
-            }
-            return ValidationResult.ValidResult;
+            return mManager.AnotherRowSharesADay(mSchedule, other => other.SelectedTimeOfDay == mSchedule.SelectedTimeOfDay)
+                ? new ValidationResult(false, LocalizedStrings.GetString("EventTimeRule"))
+                : ValidationResult.ValidResult;
         }
     }
 }

@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using System.Linq;
 using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
@@ -43,19 +42,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         /// </summary>
         public override ValidationResult Validate(object value, System.Globalization.CultureInfo cultureInfo)
         {
-            bool valid = mSchedule.IsValid;
-            foreach (PrintingScheduleDataModel other in mManager.FaxPrintingScheduleCollection)
-            {
-                if (!valid)
-                {
-                    break;
-                }
-                if (other.DataSource != mSchedule && other.DataSource.ScheduledEvent == mSchedule.ScheduledEvent)
-                {
-                    other.DataSource.ScheduledDays.Update();
-                    valid = !other.DataSource.ScheduledDays.ScheduleDays.Intersect(mSchedule.ScheduledDays.ScheduleDays).Any();
-                }
-            }
+            bool valid = mSchedule.IsValid
+                && !mManager.AnotherRowSharesADay(mSchedule, other => other.ScheduledEvent == mSchedule.ScheduledEvent);
             return valid ? ValidationResult.ValidResult : new ValidationResult(false, LocalizedStrings.GetString("SingleEventPerDayRule"));
         }
     }

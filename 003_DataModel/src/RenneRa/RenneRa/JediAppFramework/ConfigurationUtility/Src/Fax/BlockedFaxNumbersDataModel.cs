@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Linq;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Mfp.Pja.Jobs.ReceiveFax;
 using IXVEVO.Mfp.Pja.Types;
@@ -67,8 +66,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         {
             get
             {
-                return mLoadedSettings != null && (BlockedFaxNumbers.Count != mLoadedSettings.Count
-                    || BlockedFaxNumbers.Where((number, i) => number.FaxNumber != mLoadedSettings[i].FaxNumber).Any());
+                return mLoadedSettings != null && !FaxNumberRule.SameNumbers(BlockedFaxNumbers, mLoadedSettings);
             }
         }
         #endregion Properties

@@ -1,4 +1,5 @@
 using IXVEVO.Dss.App.ConfigurationUtility.LocalizedDisplayStrings;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Globalization;
 using System.Linq;
@@ -63,6 +64,14 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
             added.FaxNumber = faxNumber;
             faxNumbers.Add(added);
             return added;
+        }
+
+        /// <summary>
+        /// True when <paramref name="faxNumbers"/> holds the numbers of <paramref name="loaded"/>, in the same order.
+        /// </summary>
+        internal static bool SameNumbers(IList<FaxDestination> faxNumbers, IList<FaxDestination> loaded)
+        {
+            return faxNumbers.Count == loaded.Count && !faxNumbers.Where((number, i) => number.FaxNumber != loaded[i].FaxNumber).Any();
         }
 
     }

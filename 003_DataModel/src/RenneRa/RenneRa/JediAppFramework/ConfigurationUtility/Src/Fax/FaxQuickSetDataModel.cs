@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Linq;
 using System.Windows.Controls;
 using System.Windows.Data;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
@@ -105,8 +104,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         {
             get
             {
-                return _currentSettings.Count != _loadedSettings.Count
-                    || _currentSettings.Where((recipient, i) => recipient.FaxNumber != _loadedSettings[i].FaxNumber).Any();
+                return !FaxNumberRule.SameNumbers(_currentSettings, _loadedSettings);
             }
         }
         #endregion

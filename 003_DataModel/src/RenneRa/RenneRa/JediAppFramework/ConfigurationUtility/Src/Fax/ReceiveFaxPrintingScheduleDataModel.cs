@@ -490,6 +490,27 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         }
 
         /// <summary>
+        /// True when another row of the schedule that <paramref name="matches"/> is set on one of the days of
+        /// <paramref name="schedule"/> (the rules for one event of a kind a day and one event at a time).
+        /// </summary>
+        internal bool AnotherRowSharesADay(ReceiveFaxPrintingScheduleContract schedule, Func<ReceiveFaxPrintingScheduleContract, bool> matches)
+        {
+            schedule.ScheduledDays.Update();
+            foreach (PrintingScheduleDataModel other in FaxPrintingScheduleCollection)
+            {
+                if (other.DataSource != schedule && matches(other.DataSource))
+                {
+                    other.DataSource.ScheduledDays.Update();
+                    if (other.DataSource.ScheduledDays.ScheduleDays.Intersect(schedule.ScheduledDays.ScheduleDays).Any())
+                    {
+                        return true;
+                    }
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
         /// Public Selected Schedule for the user to work on.
         /// </summary>
         public PrintingScheduleDataModel SelectedSchedule
