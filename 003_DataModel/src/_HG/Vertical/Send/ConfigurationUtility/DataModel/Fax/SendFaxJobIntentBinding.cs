@@ -95,14 +95,14 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         #endregion // Public Properties        
 
         /// <summary>
-        /// Shows the send-fax job intent <paramref name="newSource"/> and keeps copies of its fax and attachment settings
-        /// as the loaded values the dirty checks compare against.
+        /// Shows the send-fax job intent <paramref name="newSource"/>; the fax and attachment settings of its loaded copy
+        /// (taken by DataSource) are the loaded values the dirty checks compare against.
         /// </summary>
         protected override void UpdateCurrentValues(IDataContract newSource)
         {
-            ISendFaxJobIntent intent = newSource as ISendFaxJobIntent;
-            _loadedFaxDataSource = intent == null || intent.SendFaxSettings == null ? null : (SendFaxSettings)intent.SendFaxSettings.Clone();
-            _loadedAttachmentDataSource = intent == null || intent.AttachmentSettings == null ? null : (IAttachmentSettings)intent.AttachmentSettings.Clone();
+            ISendFaxJobIntent loaded = newSource == null ? null : _loadedDataSource;
+            _loadedFaxDataSource = loaded == null ? null : loaded.SendFaxSettings;
+            _loadedAttachmentDataSource = loaded == null ? null : loaded.AttachmentSettings;
             ComparisonInstanceDictionary[FAX_JOBINTENT_SENDFAX_KEY] = _loadedFaxDataSource;
             ComparisonInstanceDictionary[INTENT_ATTACHMENT_KEY] = _loadedAttachmentDataSource;
             OnPropertyChanged("DataSource");

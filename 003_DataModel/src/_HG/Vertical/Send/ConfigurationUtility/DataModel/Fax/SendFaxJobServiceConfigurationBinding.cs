@@ -163,12 +163,13 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 
         /// <summary>
         /// Shows the send-fax job service configuration <paramref name="newSource"/>: its fax method (as the merged fax
-        /// send method), its fax service state and its billing code settings, of which a copy is kept as the loaded values.
+        /// send method), its fax service state and its billing code settings; those of its loaded copy (taken by
+        /// DataSource) are the loaded values.
         /// </summary>
         protected override void UpdateCurrentValues(IDataContract newSource)
         {
             SendFaxJobServiceConfiguration configuration = newSource as SendFaxJobServiceConfiguration;
-            _loadedFaxBillingDataSource = configuration == null || configuration.BillingCodeSettings == null ? null : (IBillingCodeSettings)configuration.BillingCodeSettings.Clone();
+            _loadedFaxBillingDataSource = configuration == null || _loadeddataSource == null ? null : _loadeddataSource.BillingCodeSettings;
             ComparisonInstanceDictionary[FAX_BILLINGCODE_KEY] = _loadedFaxBillingDataSource;
             if (configuration != null)
             {
