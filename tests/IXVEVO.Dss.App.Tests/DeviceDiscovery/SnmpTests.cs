@@ -76,6 +76,20 @@ namespace IXVEVO.Dss.App.Tests.DeviceDiscovery
 		}
 
 		[Fact]
+		public void SnmpRequest_V2cSetWithAReadOnlyVariable_IsRefusedAsAWholeAndChangesNothing()
+		{
+			const string sysLocation = "1.3.6.1.2.1.1.6.0";
+			object before = new Snmp().SnmpRequest(Args<Snmpv2cArgs>(agent.Port, SnmpRequestType.Get, sysLocation))[sysLocation].Value;
+			var set = Args<Snmpv2cArgs>(agent.Port, SnmpRequestType.Set);
+			set.CommunityName = "private";
+			set.Add(new SnmpVar { Oid = sysLocation, Type = SnmpValueType.OctetString, Value = "Lab 9" });
+			set.Add(new SnmpVar { Oid = SysDescrOid, Type = SnmpValueType.OctetString, Value = "read-only" });
+
+			Assert.Equal(SnmpErrorType.NotWritable, new Snmp().SnmpRequest(set).Error);
+			Assert.Equal(before, new Snmp().SnmpRequest(Args<Snmpv2cArgs>(agent.Port, SnmpRequestType.Get, sysLocation))[sysLocation].Value);
+		}
+
+		[Fact]
 		public void SnmpRequest_V1GetWithUnknownOid_ReportsNoSuchNameAndStillReturnsTheOthers()
 		{
 			const string unknown = "1.3.6.1.4.1.11.2.3.9.1.1.7.0";

@@ -24,7 +24,7 @@ namespace IXVEVO.Dss.App.DeviceDiscovery.Moabdevice.Core
 
         /// <summary>
         /// Resolver sending its requests through the given SNMP client, with the default
-        /// query timeout, SNMP port and retries (0: those of the SNMP client's settings).
+        /// query timeout, SNMP port and retries (0: one try only).
         /// </summary>
         protected SnmpResolver(ISnmp snmp)
         {

@@ -30,7 +30,7 @@ namespace IXVEVO.Dss.App.DeviceDiscovery.Moabdevice.Core
             args.Port = devicePort;
             args.Type = command;
             args.Timeout = timeout;
-            args.Retries = snmpRetries;
+            args.Retries = (snmpRetries != 0) ? snmpRetries : -1; // 0 would take the Snmp setting
             foreach (string oid in oids)
             {
                 SnmpVar item = new SnmpVar();

@@ -75,7 +75,7 @@ namespace IXVEVO.Dss.App.DeviceDiscovery.Communication.Protocol.Snmp
         /// <summary>
         /// Sends the variables of the args (SNMP v1 or v2c, get, get-next, get-bulk or set) to the
         /// IPv4 address of the args over UDP, at most MaxConcurrentOids variables per request.
-        /// Port, Timeout and Retries of the args are used when not 0, otherwise the settings.
+        /// Port, Timeout and Retries of the args are used when not 0, otherwise the settings (Retries below 0: no retry).
         /// </summary>
         /// <param name="args">Snmpv1Args or Snmpv2cArgs holding the variables to request</param>
         /// <returns>the variables answered, keyed by OID, and the first error status reported</returns>
@@ -120,9 +120,9 @@ namespace IXVEVO.Dss.App.DeviceDiscovery.Communication.Protocol.Snmp
                 {
                     break;
                 }
-                if (chunk.Count > 1)
+                if (chunk.Count > 1 && v1Args != null && (args.Type == SnmpRequestType.Get || args.Type == SnmpRequestType.GetNext))
                 {
-                    // The agent refused the whole request (v1): ask for each variable alone.
+                    // The agent refused the whole v1 get: ask for each variable alone (a set stays all or nothing).
                     foreach (SnmpVar item in chunk)
                     {
                         RequestChunk(args.Clone(item), endPoint, new List<SnmpVar> { item }, results);
@@ -199,7 +199,7 @@ namespace IXVEVO.Dss.App.DeviceDiscovery.Communication.Protocol.Snmp
         private byte[] SendAndReceive(BaseSnmpArgs args, IPEndPoint endPoint, int requestId, byte[] request)
         {
             int timeout = (args.Timeout != 0) ? args.Timeout : settings.GetInt(timeoutV1Setting, defaultV1Timeout);
-            int retries = (args.Retries != 0) ? args.Retries : settings.GetInt(retriesSetting, defaultRetries);
+            int retries = (args.Retries != 0) ? Math.Max(0, args.Retries) : settings.GetInt(retriesSetting, defaultRetries);
             byte[] buffer = new byte[settings.GetInt(packetSizeSetting, defaultPacketSize)];
 
             using (Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
