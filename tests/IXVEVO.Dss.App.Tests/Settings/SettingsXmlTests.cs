@@ -147,7 +147,7 @@ namespace IXVEVO.Dss.App.Tests.Settings
 			MetadataSettings metadataBack = RoundTrip(metadata, out metadataXml);
 
 			Assert.Contains(">onError</NotificationConditions>", notificationXml);
-			Assert.Contains(">xml</MetadataFormatType>", metadataXml);
+			Assert.Contains(">XML</MetadataFormatType>", metadataXml);
 			Assert.Equal(NotificationConditions.OnError, notificationBack.NotificationConditions);
 			Assert.Equal(NotificationMode.Email, notificationBack.NotificationMode);
 			Assert.Equal(MetadataFormatType.Xml, metadataBack.MetadataFormatType);
