@@ -51,5 +51,14 @@ namespace IXVEVO.Dss.App.Tests.OXPd
 			ScannedSheetDeliveredData data = StatisticsTranslator.GetScannedSheetDeliveredData(payload);
 			Assert.Equal(new uint[] { 1, 2 }, data.scannedSheets.Select(sheet => sheet.sheetNumber));
 		}
+
+		[Fact]
+		public void StatisticsTranslator_MalformedValue_RaisesTheTranslatorsException()
+		{
+			XmlDocument document = new XmlDocument();
+			document.LoadXml("<jobStatisticsData xmlns='http://www.hp.com/schemas/imaging/OXPd/domain/statistics/2011/08/18'><scanInfo><totalSheets>many</totalSheets></scanInfo></jobStatisticsData>");
+			XMLElementContainer payload = new XMLElementContainer { Any = new[] { document.DocumentElement } };
+			Assert.Throws<StatisticsTranslatorException>(() => StatisticsTranslator.GetJobStatisticsData(payload));
+		}
 	}
 }

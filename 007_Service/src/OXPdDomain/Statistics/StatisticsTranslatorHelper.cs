@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
@@ -9,7 +10,8 @@ namespace OXPd.Domain.Statistics
     /// <summary>
     /// Does the work of StatisticsTranslator: finds each part of a statistics payload
     /// (the xml data the device sent in an XMLElementContainer) with XPath and turns it
-    /// into the matching domain class.  A part the payload does not hold comes back null.
+    /// into the matching domain class.  A part the payload does not hold comes back null;
+    /// a part with a malformed value throws an XPathException.
     /// </summary>
     public class StatisticsTranslatorHelper
     {
@@ -145,7 +147,15 @@ namespace OXPd.Domain.Statistics
             XmlSerializer serializer = new XmlSerializer(typeof(T), root);
             using (XmlReader reader = node.ReadSubtree())
             {
-                return (T)serializer.Deserialize(reader);
+                try
+                {
+                    return (T)serializer.Deserialize(reader);
+                }
+                catch (InvalidOperationException e)
+                {
+                    // A malformed value: thrown as the XPathException StatisticsTranslator turns into its own.
+                    throw new XPathException(e.Message, e);
+                }
             }
         }
     }
