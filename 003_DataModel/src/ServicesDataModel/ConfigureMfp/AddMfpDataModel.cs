@@ -225,8 +225,6 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
         {
             mServiceMfpConfigurationDataModel = serviceMfpConfigurationDataModel;
             mServiceEndpointAddress = new EndpointAddress(DigitalSendingServiceProxy.ServiceAddress);
-            mFindDevicesTimeout = AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "FindDevicesTimeout", mFindDevicesTimeout);
-            mDeviceConnectTimeout = AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "DeviceConnectTimeout", mDeviceConnectTimeout);
             mSynchronizedApplySetCompleteEvent = new AutoResetEvent(false);
             mSynchronizedUpdateDataCompleteEvent = new AutoResetEvent(false);
             mFindDevicesCommand = new RelayCommand(parameter => FindDevices());

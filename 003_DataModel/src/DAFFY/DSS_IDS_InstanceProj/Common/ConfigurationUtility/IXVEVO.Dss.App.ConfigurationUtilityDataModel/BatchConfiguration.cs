@@ -1,7 +1,5 @@
 using System;
 using System.Threading;
-using System.Xml;
-using IXVEVO.Dss.App.Web.Framework.DataAccess.Client;
 using IXVEVO.Common.System.Diagnostics;
 using IXVEVO.Dss.App.Web.Services;
 
@@ -51,52 +49,6 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         }
 
         #endregion Properties
-
-        #region Constructor
-
-        /// <summary>
-        /// Creates the callback sink of batch configurations sent to the DSS identified by <paramref name="dssNetworkId"/>.
-        /// </summary>
-        public BatchConfiguration(string dssNetworkId, WebServiceHelper webServiceHelper)
-        {
-            mTrace = new HPTrace(HPTrace.ConfigurationUtility, "BatchConfiguration");
-            mDssNetworkId = dssNetworkId;
-            mWebServiceHelper = webServiceHelper;
-            mThisIsNotSleep = new AutoResetEvent(false);
-        }
-
-        #endregion Constructor
-
-        #region Public Methods
-
-        /// <summary>
-        /// Asks the DSS to perform <paramref name="operations"/> with <paramref name="settings"/> on its devices; the DSS
-        /// reports the end through BatchConfigureDeviceComplete to <paramref name="callback"/> (where this object is hosted).
-        /// Waits at most <paramref name="millisecondsTimeout"/> for it and returns the results.
-        /// </summary>
-        public OperationResults Configure(BatchOperationType[] operations, XmlElement settings, EndpointReferenceType callback, int millisecondsTimeout)
-        {
-            DataUpdateStart?.Invoke(this, EventArgs.Empty);
-            mBatchDone = false;
-            mOperationResults = OperationResults.OperationUnexpectedError;
-            mTotalTasks = operations.Length;
-            mTasksCompleted = 0;
-            BatchConfigureDeviceRequest request = new BatchConfigureDeviceRequest();
-            request.Callback = callback;
-            request.BatchOperationsToPerform = operations;
-            request.SettingsElement = settings;
-            request.FailureDetailsWanted = true;
-            IDigitalSendingService client = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
-            mOperationId = mWebServiceHelper.Invoke(() => client.BatchConfigureDevice(request)).OperationID;
-            mTrace.WriteTrace(TraceLevel.Info, "Batch configuration " + mOperationId + " started on DSS " + mDssNetworkId);
-            if (!mBatchDone && !ThisIsNotSleep.WaitOne(millisecondsTimeout))
-            {
-                mTrace.WriteTrace(TraceLevel.Warning, "Batch configuration " + mOperationId + " did not complete in time");
-            }
-            return mOperationResults;
-        }
-
-        #endregion Public Methods
 
         #region IDigitalSendingServiceCallback
 

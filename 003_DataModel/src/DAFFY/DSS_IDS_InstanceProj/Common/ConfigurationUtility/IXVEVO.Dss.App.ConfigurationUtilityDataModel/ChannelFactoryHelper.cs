@@ -166,26 +166,6 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
             return m_Client;
         }
 
-        /// <summary>
-        /// Opens a channel to the DSS service without user credentials (calls allowed before sign-in).
-        /// </summary>
-        public IDigitalSendingService GetDigitalSendingServiceClientNoCredentials()
-        {
-            return DigitalSendingServiceChannelFactoryNoCredentials.CreateChannel();
-        }
-
-        /// <summary>
-        /// Opens a WS-Transfer channel to the resource at <paramref name="resourceAddress"/>.
-        /// </summary>
-        public IXVEVO.Mfp.App.Web.Services.Framework.Transfer.Resource GetResourceClient(EndpointAddress resourceAddress)
-        {
-            lock (this)
-            {
-                m_ResourceClient = ResourceChannelFactorySpecifiedTimeout.CreateChannel(resourceAddress);
-            }
-            return m_ResourceClient;
-        }
-
         #endregion Public Methods
     }
 }

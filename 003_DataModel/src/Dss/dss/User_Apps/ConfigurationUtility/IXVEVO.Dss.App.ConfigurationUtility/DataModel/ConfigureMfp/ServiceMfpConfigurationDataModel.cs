@@ -539,13 +539,6 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
             _trace = new HPTrace(HPTrace.ConfigurationUtility, "ServiceMfpConfigurationDataModel");
             mDssNetworkId = dssNetworkId;
             Helper.DssNetworkId = dssNetworkId;
-            if (_appSettingsReader == null)
-            {
-                _appSettingsReader = new DssCuAppSettingsReader();
-            }
-            mMaxRetries = (uint)AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "MaxEndpointRetries", 2);
-            mMaxConnectRetries = (uint)AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "MaxConnectRetries", 2);
-            mRetryInterval = (uint)AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "RetryInterval", 1000);
             mServiceEndpointAddress = new EndpointAddress(DigitalSendingServiceProxy.ServiceAddress);
             mBoundDevices = new ObservableCollection<BoundDevice>();
             mSelectedBoundDevices = new ObservableCollection<BoundDevice>();
