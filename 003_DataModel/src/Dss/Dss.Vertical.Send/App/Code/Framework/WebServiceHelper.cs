@@ -109,23 +109,14 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         /// </summary>
         internal ChannelFactory<Resource> ResourceChannelFactory
         {
-            get { return _resourceChannelFactory ?? (_resourceChannelFactory = new ChannelFactory<Resource>("Resource")); }
+            get { return FactoryOf("Resource"); }
         }
-        internal ChannelFactory<Resource> RolePolicyResourceChannelFactory
-        {
-            get { return _rolePolicyResourceChannelFactory ?? (_rolePolicyResourceChannelFactory = new ChannelFactory<Resource>("RolePolicyResource")); }
-        }
-        internal ChannelFactory<DataSource> DataSourceChannelFactory
-        {
-            get { return _dataSourceChannelFactory ?? (_dataSourceChannelFactory = new ChannelFactory<DataSource>("DataSource")); }
-        }
-        internal ChannelFactory<ResourceFactory> ResourceFactoryChannelFactory
-        {
-            get { return _resourceFactoryChannelFactory ?? (_resourceFactoryChannelFactory = new ChannelFactory<ResourceFactory>("ResourceFactory")); }
-        }
+        internal ChannelFactory<Resource> RolePolicyResourceChannelFactory { get; }
+        internal ChannelFactory<DataSource> DataSourceChannelFactory { get; }
+        internal ChannelFactory<ResourceFactory> ResourceFactoryChannelFactory { get; }
         internal static ChannelFactory<Resource> _resourceChannelFactory;
         internal static ChannelFactory<Resource> _rolePolicyResourceChannelFactory;
-        private static readonly Dictionary<String, ChannelFactory<Resource>> _explicitChannelFactories = new Dictionary<String, ChannelFactory<Resource>>();
+        private static readonly Dictionary<String, ChannelFactory<Resource>> _channelFactories = new Dictionary<String, ChannelFactory<Resource>>();
         internal static ChannelFactory<DataSource> _dataSourceChannelFactory;
         internal static ChannelFactory<ResourceFactory> _resourceFactoryChannelFactory;
 
@@ -147,13 +138,11 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         {
             _trace = new HPTrace("WebServiceHelper");
             _thisIsNotSleep = new AutoResetEvent(false);
-            _maxEndpointRetries = AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "MaxEndpointRetries", 2);
             _maxConnectRetries = AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "MaxConnectRetries", 2);
             _retryInterval = AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "RetryInterval", 1000);
             _maxMsgSize = AppSettingsReader.GetValueAsInt(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "MaxReceivedMessageSize", 65536000);
             _serializeConfigurationData = Boolean.TrueString.Equals(AppSettingsReader.GetValue(DssCuAppSettingsConstData.DssCuAppSettingsCategory, "SerializeConfigurationData"), StringComparison.OrdinalIgnoreCase);
             RetryCount = _maxConnectRetries;
-            RetryEndpointCount = _maxEndpointRetries;
             RetryInterval = _retryInterval;
             if (useCredentials)
             {
@@ -217,19 +206,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         /// </summary>
         private ChannelFactory<Resource> ResourceFactoryFor(String resourceUri, List<String> explicitEndpoints)
         {
-            ChannelFactory<Resource> factory;
-            lock (_explicitChannelFactories)
-            {
-                if (explicitEndpoints == null || !explicitEndpoints.Contains(resourceUri))
-                {
-                    factory = ResourceChannelFactory;
-                }
-                else if (!_explicitChannelFactories.TryGetValue(resourceUri, out factory))
-                {
-                    factory = new ChannelFactory<Resource>(resourceUri);
-                    _explicitChannelFactories[resourceUri] = factory;
-                }
-            }
+            ChannelFactory<Resource> factory = explicitEndpoints != null && explicitEndpoints.Contains(resourceUri) ? FactoryOf(resourceUri) : ResourceChannelFactory;
             System.ServiceModel.Channels.Binding binding = factory.Endpoint.Binding;
             if (factory.State != CommunicationState.Created)
             {
@@ -242,6 +219,26 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
             else if (binding is WSHttpBindingBase)
             {
                 ((WSHttpBindingBase)binding).MaxReceivedMessageSize = _maxMsgSize;
+            }
+            return factory;
+        }
+
+        /// <summary>
+        /// The cached factory of the client endpoint <paramref name="endpointName"/> whose channels carry this helper's
+        /// UserName and UserPassword (a factory takes its credentials before it opens, so each user has their own).
+        /// </summary>
+        private ChannelFactory<Resource> FactoryOf(String endpointName)
+        {
+            ChannelFactory<Resource> factory;
+            lock (_channelFactories)
+            {
+                if (!_channelFactories.TryGetValue(endpointName + "/" + UserName, out factory))
+                {
+                    factory = new ChannelFactory<Resource>(endpointName);
+                    factory.Credentials.UserName.UserName = UserName;
+                    factory.Credentials.UserName.Password = UserPassword;
+                    _channelFactories[endpointName + "/" + UserName] = factory;
+                }
             }
             return factory;
         }
