@@ -7,9 +7,10 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 	/// <summary>
 	/// The Configuration Utility's one callback service (at the CallbackAddress setting): the DSS calls back the
 	/// results of the operations the data models started (find/add devices, restore), and each call is handed to
-	/// every model that receives DSS callbacks.
+	/// every model that receives DSS callbacks. The calls are not sent to the UI thread, where a restore waits for its
+	/// callback.
 	/// </summary>
-	[ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
+	[ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, UseSynchronizationContext = false)]
 	public class DssCallback : IDigitalSendingServiceCallback
 	{
 		private readonly List<IDigitalSendingServiceCallback> _receivers;

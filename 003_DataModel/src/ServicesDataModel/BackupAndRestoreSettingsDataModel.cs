@@ -176,7 +176,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.BackupAndRestore
         public TemplateDataModel TemplateDataModel { get; set; }
         public String DssFileName { get; set; }
         public String ZipFileName { get; set; }
-        public String EncryptionKey { set { _encryptionKey = value; } }
+        public String EncryptionKey { get { return _encryptionKey; } set { _encryptionKey = value; } }
         public int PercentComplete { get; set; }
         public String BackupLogFileName { get; set; }
         public String DssPathName { get; set; }
