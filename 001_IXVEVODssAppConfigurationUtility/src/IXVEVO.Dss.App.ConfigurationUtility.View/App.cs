@@ -49,17 +49,42 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 		protected override void OnStartup(StartupEventArgs e)
 		{
 			base.OnStartup(e);
-			SignInWindow signIn = new SignInWindow(CredentialsProvider.Instance.UserName, CredentialsProvider.Instance.DefaultPassword);
-			if (signIn.ShowDialog() != true)
+			// the Windows account (of its domain, or this computer) is checked before a DSS channel takes the password: a
+			// channel keeps the first one it is given
+			while (CredentialsProvider.Instance.Password == null)
 			{
+				SignInWindow signIn = new SignInWindow(CredentialsProvider.Instance.UserName, CredentialsProvider.Instance.DefaultPassword);
+				if (signIn.ShowDialog() != true)
+				{
+					Shutdown();
+					return;
+				}
+				if (DssAccountValidator.Instance.ValidateCredentials(Environment.UserDomainName + "\\" + CredentialsProvider.Instance.UserName, signIn.Password))
+				{
+					CredentialsProvider.Instance.Password = signIn.Password;
+				}
+				else
+				{
+					MessageBox.Show("The password was refused. " + DssAccountValidator.Instance.CustomError, signIn.Title, MessageBoxButton.OK, MessageBoxImage.Error);
+				}
+			}
+			// the version a backup package is stamped with; a newer package is not restored
+			Helper.CU_Version = typeof(App).Assembly.GetName().Version.ToString();
+
+			ServiceConfigurationDataModel root = new ServiceConfigurationDataModel();
+			IDigitalSendingService client = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
+			try
+			{
+				root.WebServiceHelper.Invoke(() => { client.ConfigUtilityStarted(new ConfigUtilityStarted { InformationString = Environment.MachineName }); return true; });
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show("The DSS at " + root.DssServiceAddress + " could not be reached or refused the sign-in: " + ex.Message, "DSS Configuration Utility", MessageBoxButton.OK, MessageBoxImage.Error);
+				root.Dispose();
 				Shutdown();
 				return;
 			}
-			CredentialsProvider.Instance.Password = signIn.Password;
-
-			_root = new ServiceConfigurationDataModel();
-			IDigitalSendingService client = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
-			_root.WebServiceHelper.Invoke(() => { client.ConfigUtilityStarted(new ConfigUtilityStarted { InformationString = Environment.MachineName }); return true; });
+			_root = root;
 
 			string dssNetworkId = new Uri(_root.DssServiceAddress).Host;
 			ServiceMfpConfigurationDataModel devices = new ServiceMfpConfigurationDataModel(dssNetworkId);
@@ -95,19 +120,22 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 			devices.OpenConfigureDeviceWindow += (boundDevice, args) =>
 			{
 				ConfigureMfpDataModel device = new ConfigureMfpDataModel((BoundDevice)boundDevice);
-				// the device's web services are at its first endpoint reference
-				EndpointAddress deviceServices = new EndpointAddress(device.BoundDevice.EndpointReferences[0].Address.Value);
 				DssDeviceLogDataModel jobLog = new DssDeviceLogDataModel(device.BoundDevice);
-				List<FrameworkDataModel> deviceTabs = new List<FrameworkDataModel>
+				List<FrameworkDataModel> deviceTabs = new List<FrameworkDataModel> { jobLog };
+				// the device's web services are at its first endpoint reference; a DSMP device has none, only its job log
+				if (device.BoundDevice.EndpointReferences != null && device.BoundDevice.EndpointReferences.Length > 0)
 				{
-					new MfpPreferencesConfigurationDataModel(device.BoundDevice, deviceServices),
-					new MfpGeneralConfigurationDataModel(device.BoundDevice, deviceServices),
-					new MfpAddressingConfigurationDataModel(device.BoundDevice),
-					new MfpWorkflowConfigurationDataModel(device.BoundDevice, deviceServices),
-					new MfpFaxConfigurationDataModel(device.BoundDevice, deviceServices, deviceServices, null),
-					new MfpAuthenticationDataModel(device.BoundDevice, dssNetworkId),
-					jobLog,
-				};
+					EndpointAddress deviceServices = new EndpointAddress(device.BoundDevice.EndpointReferences[0].Address.Value);
+					deviceTabs.InsertRange(0, new FrameworkDataModel[]
+					{
+						new MfpPreferencesConfigurationDataModel(device.BoundDevice, deviceServices),
+						new MfpGeneralConfigurationDataModel(device.BoundDevice, deviceServices),
+						new MfpAddressingConfigurationDataModel(device.BoundDevice),
+						new MfpWorkflowConfigurationDataModel(device.BoundDevice, deviceServices),
+						new MfpFaxConfigurationDataModel(device.BoundDevice, deviceServices, deviceServices, null),
+						new MfpAuthenticationDataModel(device.BoundDevice, dssNetworkId),
+					});
+				}
 				deviceTabs.ForEach(device.AddDataModel);
 				jobLog.GetLog();
 				new DataModelWindow("Configure Device " + device.BoundDevice.DeviceName, device, deviceTabs) { Owner = MainWindow }.ShowDialog();
