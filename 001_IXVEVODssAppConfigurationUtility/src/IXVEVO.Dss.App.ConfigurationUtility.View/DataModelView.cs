@@ -1,12 +1,15 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
 using System.Windows.Threading;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.General;
+using IXVEVO.Dss.App.Web.Services.Data;
 using FrameworkDataModel = IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework.DataModel;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.View
@@ -14,11 +17,13 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 	/// <summary>
 	/// Shows the public properties of a data model (or of an object it holds) for editing, each bound to the model:
 	/// flags as check boxes, choices as combo boxes, values as text, collections as lists, nested objects on demand,
-	/// and the model's commands as buttons whose parameter is the item last selected in its lists.
+	/// and the model's commands as buttons whose parameter is the item last selected in its lists. A list's selection
+	/// is also the model's (its Selected... members), and the model's own operations are buttons taking that selection.
 	/// </summary>
 	public class DataModelView : ScrollViewer
 	{
 		private readonly List<Button> _commandButtons = new List<Button>();
+		private ListBox _lastSelection;
 
 		public DataModelView(object model)
 		{
@@ -48,6 +53,16 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 				row.Children.Add(name);
 				row.Children.Add(CreateEditor(model, property));
 				rows.Children.Add(row);
+			}
+			foreach (MethodInfo operation in model.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance).Where(method => IsOperation(model, method)))
+			{
+				Button button = new Button { Content = operation.Name, Margin = new Thickness(3), Padding = new Thickness(6, 2, 6, 2) };
+				button.Click += (sender, e) => Run(model, operation);
+				commands.Children.Add(button);
+			}
+			if (model is ServiceGeneralConfigurationDataModel)
+			{
+				AddLicenseButtons((ServiceGeneralConfigurationDataModel)model, commands);
 			}
 			rows.Children.Add(commands);
 			Content = rows;
@@ -81,7 +96,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 			}
 			if (typeof(IEnumerable).IsAssignableFrom(type))
 			{
-				ListBox listBox = new ListBox { MaxHeight = 160 };
+				ListBox listBox = new ListBox { MaxHeight = 160, SelectionMode = SelectionMode.Extended };
 				listBox.SetBinding(ListBox.ItemsSourceProperty, new Binding(property.Name) { Mode = BindingMode.OneWay });
 				listBox.SelectionChanged += (sender, e) =>
 				{
@@ -89,6 +104,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 					{
 						button.CommandParameter = listBox.SelectedItem;
 					}
+					_lastSelection = listBox;
+					Select(model, property.Name, listBox);
 				};
 				return listBox;
 			}
@@ -101,6 +118,135 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 				e.Handled = true;
 			};
 			return expander;
+		}
+
+		/// <summary>
+		/// Hands the selection of the list <paramref name="listName"/> to the model: its items to the collection
+		/// Selected + <paramref name="listName"/>, the item to a settable Selected... member of its type.
+		/// </summary>
+		private static void Select(object model, string listName, ListBox listBox)
+		{
+			foreach (PropertyInfo selected in model.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(property => property.Name.StartsWith("Selected")))
+			{
+				if (selected.Name == "Selected" + listName && typeof(IList).IsAssignableFrom(selected.PropertyType))
+				{
+					IList items = (IList)selected.GetValue(model, null) ?? (IList)Activator.CreateInstance(selected.PropertyType);
+					items.Clear();
+					foreach (object item in listBox.SelectedItems)
+					{
+						items.Add(item);
+					}
+					selected.GetSetMethod()?.Invoke(model, new object[] { items });
+				}
+				else if (selected.GetSetMethod() != null && selected.PropertyType.IsInstanceOfType(listBox.SelectedItem))
+				{
+					selected.SetValue(model, listBox.SelectedItem, null);
+				}
+			}
+		}
+
+		/// <summary>
+		/// An operation of the model itself (not of the framework) the view can run: its arguments are the selected
+		/// item or items of one of the model's lists, and it returns nothing, a yes/no answer or an item for one of them.
+		/// </summary>
+		private static bool IsOperation(object model, MethodInfo method)
+		{
+			string declaringNamespace = method.GetBaseDefinition().DeclaringType.Namespace ?? string.Empty;
+			Type[] itemTypes = model.GetType().GetProperties().Select(property => ItemType(property.PropertyType)).Where(type => type != null).ToArray();
+			return !method.IsSpecialName && declaringNamespace.StartsWith("IXVEVO.") && declaringNamespace != typeof(FrameworkDataModel).Namespace
+				&& (method.ReturnType == typeof(void) || method.ReturnType == typeof(bool) || itemTypes.Contains(method.ReturnType))
+				&& method.GetParameters().All(parameter => !parameter.IsOut && parameter.ParameterType != typeof(object) && itemTypes.Any(type =>
+					parameter.ParameterType.IsAssignableFrom(type) || ItemType(parameter.ParameterType) == type));
+		}
+
+		/// <summary>
+		/// Runs <paramref name="operation"/> on the selection; a refusal or failure is shown, an item returned is added
+		/// to the model's list of its type.
+		/// </summary>
+		private void Run(object model, MethodInfo operation)
+		{
+			object[] arguments = operation.GetParameters().Select(parameter => Argument(parameter.ParameterType)).ToArray();
+			if (arguments.Contains(null))
+			{
+				MessageBox.Show(Window.GetWindow(this), "Select the items for " + operation.Name + " first.", operation.Name);
+				return;
+			}
+			try
+			{
+				object result = operation.Invoke(model, arguments);
+				if (false.Equals(result))
+				{
+					MessageBox.Show(Window.GetWindow(this), operation.Name + " was refused.", operation.Name, MessageBoxButton.OK, MessageBoxImage.Warning);
+				}
+				else if (result != null && !(result is bool))
+				{
+					model.GetType().GetProperties().Where(property => ItemType(property.PropertyType) == operation.ReturnType)
+						.Select(property => (IList)property.GetValue(model, null)).FirstOrDefault(list => list != null)?.Add(result);
+				}
+			}
+			catch (TargetInvocationException ex)
+			{
+				MessageBox.Show(Window.GetWindow(this), operation.Name + ": " + ex.InnerException.Message, operation.Name, MessageBoxButton.OK, MessageBoxImage.Error);
+			}
+		}
+
+		/// <summary>
+		/// The argument of type <paramref name="type"/> the last selection gives: its item, or a list of its items.
+		/// </summary>
+		private object Argument(Type type)
+		{
+			object selectedItem = _lastSelection == null ? null : _lastSelection.SelectedItem;
+			if (selectedItem == null || type.IsInstanceOfType(selectedItem))
+			{
+				return selectedItem;
+			}
+			if (ItemType(type) == null || type.IsAbstract || type.IsInterface)
+			{
+				return null;
+			}
+			IList items = (IList)Activator.CreateInstance(type);
+			foreach (object item in _lastSelection.SelectedItems.Cast<object>().Where(item => ItemType(type).IsInstanceOfType(item)))
+			{
+				items.Add(item);
+			}
+			return items.Count == 0 ? null : items;
+		}
+
+		/// <summary>
+		/// The item type of a list an item can be added to (null for any other type).
+		/// </summary>
+		private static Type ItemType(Type listType)
+		{
+			return listType.IsArray || !typeof(IList).IsAssignableFrom(listType) ? null : listType.GetInterfaces()
+				.Where(type => type.IsGenericType && type.GetGenericTypeDefinition() == typeof(IList<>)).Select(type => type.GetGenericArguments()[0]).FirstOrDefault();
+		}
+
+		/// <summary>
+		/// Buttons moving the licence key typed (whole, or in its five segments) into the keys to add and the keys of the
+		/// selected licences into the keys to remove; Apply has the DSS add and remove them (it checks each key).
+		/// </summary>
+		private static void AddLicenseButtons(ServiceGeneralConfigurationDataModel general, Panel commands)
+		{
+			Button add = new Button { Content = "Add licence key", Margin = new Thickness(3), Padding = new Thickness(6, 2, 6, 2) };
+			add.Click += (sender, e) =>
+			{
+				string key = string.IsNullOrEmpty(general.NewLicenseKey)
+					? string.Join("-", general.Segment1, general.Segment2, general.Segment3, general.Segment4, general.Segment5) : general.NewLicenseKey;
+				if (key.Trim('-').Length > 0 && !general.AddLicenseKeyList.Contains(key))
+				{
+					general.AddLicenseKeyList.Add(key);
+					CollectionViewSource.GetDefaultView(general.AddLicenseKeyList).Refresh();
+				}
+			};
+			Button remove = new Button { Content = "Remove selected licences", Margin = new Thickness(3), Padding = new Thickness(6, 2, 6, 2) };
+			remove.Click += (sender, e) =>
+			{
+				general.RemoveLicenseKeyList.AddRange((general.SelectedLicenseInfoList ?? new List<LicenseInfo>())
+					.Select(license => license.LicenseKey).Except(general.RemoveLicenseKeyList).ToList());
+				CollectionViewSource.GetDefaultView(general.RemoveLicenseKeyList).Refresh();
+			};
+			commands.Children.Add(add);
+			commands.Children.Add(remove);
 		}
 	}
 }

@@ -11,7 +11,14 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         private readonly Action<Object> _execute;
         private readonly Predicate<Object> _canExecute;
 
-        public event EventHandler CanExecuteChanged;
+        /// <summary>
+        /// Raised when WPF suggests the commands query CanExecute again (after input or a focus change).
+        /// </summary>
+        public event EventHandler CanExecuteChanged
+        {
+            add { CommandManager.RequerySuggested += value; }
+            remove { CommandManager.RequerySuggested -= value; }
+        }
 
         /// <summary>
         /// Creates a command that can always execute.
@@ -41,14 +48,6 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         public void Execute(Object parameter)
         {
             _execute(parameter);
-        }
-
-        /// <summary>
-        /// Tells the bound controls to query CanExecute again.
-        /// </summary>
-        public void RaiseCanExecuteChanged()
-        {
-            CanExecuteChanged?.Invoke(this, EventArgs.Empty);
         }
 
     }

@@ -7,7 +7,7 @@ using System.Windows.Controls;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 {
-    class BlockedFaxNumbersDataModel : Framework.DataModel
+    public class BlockedFaxNumbersDataModel : Framework.DataModel
     {
 
         #region Members

@@ -404,6 +404,14 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         {
             get { return _receiveFaxPrintStoreScheduleManager; }
         }                  
+
+        /// <summary>
+        /// The fax numbers the device blocks (received faxes from them are refused).
+        /// </summary>
+        public BlockedFaxNumbersDataModel BlockedFaxNumbersDataModel
+        {
+            get { return _blockedFaxNumbersDataModel; }
+        }
     
         public FaxReportLanguageDataBinding FaxReportLanguageDataBinding
         {
