@@ -7,6 +7,7 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
 using System.Windows.Threading;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using FrameworkDataModel = IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework.DataModel;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.View
@@ -20,9 +21,16 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 	{
 		private readonly List<Button> _commandButtons = new List<Button>();
 
-		public DataModelView(object model)
+		/// <summary>
+		/// The data model shown, or the one holding the object shown: an edited value puts its editor into this model's
+		/// DirtyMap while it differs from the loaded copy the model keeps, so that the model reports Dirty and is set on Apply.
+		/// </summary>
+		private readonly FrameworkDataModel _owner;
+
+		public DataModelView(object model, FrameworkDataModel owner = null)
 		{
 			DataContext = model;
+			_owner = model as FrameworkDataModel ?? owner;
 			VerticalScrollBarVisibility = ScrollBarVisibility.Auto;
 			StackPanel rows = new StackPanel { Margin = new Thickness(6) };
 			WrapPanel commands = new WrapPanel();
@@ -61,6 +69,16 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 			Type type = property.PropertyType;
 			bool editable = property.GetSetMethod() != null;
 			Binding binding = new Binding(property.Name) { Mode = editable ? BindingMode.TwoWay : BindingMode.OneWay };
+			if (editable && _owner != null && (type == typeof(string) || type.IsValueType))
+			{
+				// compared with the property (or its Loaded* twin) of the copy kept under the key of the object shown
+				string loadedName = model.GetType().GetProperty("Loaded" + property.Name) != null ? "Loaded" + property.Name : property.Name;
+				DirtyValidationRule rule = new DirtyValidationRule { ControlName = model.GetType().Name + "." + property.Name, DirtyMap = _owner.DirtyMap, Comparer = _owner,
+					ComparisonProperty = loadedName, ComparisonInstanceKey = _owner.GetComparisonInstanceKey(model), TreatNullOrEmptyStringAsEqual = true };
+				binding.ValidationRules.Add(rule);
+				// a model keeps its loaded copies when it gets its data
+				_owner.GetDataComplete += (sender, e) => rule.ComparisonInstanceKey = _owner.GetComparisonInstanceKey(model);
+			}
 			if (type == typeof(bool) || type == typeof(bool?))
 			{
 				CheckBox checkBox = new CheckBox { IsEnabled = editable, VerticalAlignment = VerticalAlignment.Center };
@@ -97,7 +115,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 			expander.Expanded += (sender, e) =>
 			{
 				object value = property.GetValue(model, null);
-				expander.Content = value == null ? null : new DataModelView(value);
+				expander.Content = value == null ? null : new DataModelView(value, _owner);
 				e.Handled = true;
 			};
 			return expander;

@@ -152,7 +152,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 
             get
             {
-                return false;
+                return _dirtyMap.Count > 0;
             }
         }
 
@@ -444,6 +444,23 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
             }
             global::System.Reflection.PropertyInfo property = instance.GetType().GetProperty(comparisonProperty);
             return property == null ? null : property.GetValue(instance, null);
+        }
+
+        /// <summary>
+        /// The key under which the loaded copy of <paramref name="instance"/> is kept for the dirty checks (the entry
+        /// holding the instance itself or an object of its type), for the DirtyValidationRule of a control showing it;
+        /// null when none is kept.
+        /// </summary>
+        public string GetComparisonInstanceKey(object instance)
+        {
+            foreach (KeyValuePair<string, object> entry in _comparisonInstanceDictionary)
+            {
+                if (entry.Value != null && (entry.Value == instance || entry.Value.GetType() == instance.GetType()))
+                {
+                    return entry.Key;
+                }
+            }
+            return null;
         }
 
         #endregion IDirtyValidationRuleComparer

@@ -34,7 +34,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         }
 
         /// <summary>
-        /// The data contract the binding shows; setting it updates the current values.
+        /// The data contract the binding shows; setting it updates the current values (none is changed from it yet).
         /// </summary>
         protected IDataContract DataSourceContract
         {
@@ -42,6 +42,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
             set
             {
                 _dataSource = value;
+                _dirtyMap.Clear();
                 UpdateCurrentValues(value);
             }
         }
