@@ -60,7 +60,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
 
 
             // Compile into a single flag which is read by the SCUW Save Mechanism
-            return dirtySecureFeatures || dirtyRolePolicies;
+            return dirtySecureFeatures || dirtyRolePolicies
+               || _windowsAuthenticationDataModel.WindowsAuthenticationBinding.Dirty || _ldapAuthenticationDataModel.LdapAuthenticationBinding.Dirty;
          }
       }
 

@@ -45,7 +45,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
             bool dirtyLdap = LdapAuthenticationDataModel.LdapAuthenticationBinding.Dirty;
 
             // Compile into a single flag which is read by the SCUW Save Mechanism
-            return dirtySecureFeatures || dirtyRolePolicies || dirtyLdap;
+            return dirtySecureFeatures || dirtyRolePolicies || dirtyLdap || WindowsAuthenticationDataModel.WindowsAuthenticationBinding.Dirty;
          }
       }
       #endregion

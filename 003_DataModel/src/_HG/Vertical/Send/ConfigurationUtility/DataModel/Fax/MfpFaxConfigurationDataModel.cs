@@ -578,6 +578,13 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                             return true;
                     }
                 }
+
+                // the send defaults, receive defaults, analog fax settings and default job SetData sends
+                if (_sendFaxJobServiceBinding.Dirty || _internetFaxSettings.Dirty || _lanFaxSettings.Dirty || _receiveFaxBinding.Dirty || _blockedFaxNumbersDataModel.Dirty
+                    || _analogFaxBinding.Dirty || _sendFaxJobIntent.Dirty || _commonJobSettingsBinding.Dirty || _faxReportLanguageDataBinding.Dirty)
+                {
+                    return true;
+                }
                 
                 //Quicksets
                 if ((_loadedQuickSetCount != _currentQuickSetCollection.Count) || (_removedQuicksets.Count > 0) || (_addedQuicksets.Count > 0) || (_modifiedQuicksets.Count > 0))

@@ -133,7 +133,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                             smtpServerDirty = true;
 
                     }
-                    return _sendFaxJobServiceBinding.Dirty || _internetFaxSettings.Dirty ||
+                    return _sendFaxJobServiceBinding.Dirty || _internetFaxSettings.Dirty || _lanFaxSettings.Dirty ||
                            !(Equals(_loadedSmtpServerCollection, _currentSmtpServerCollection)) || smtpServerDirty ||
                            !(Equals(_loadedSmtpServerCount, _currentSmtpServerCollection.Count));
                 }
