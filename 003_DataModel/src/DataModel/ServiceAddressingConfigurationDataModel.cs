@@ -32,6 +32,14 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
         private string mLastLdapReplicationStatus = string.Empty;
 
         /// <summary>
+        /// Creates the DSS's addressing model with its LDAP replication binding, which GetData fills.
+        /// </summary>
+        public ServiceAddressingConfigurationDataModel()
+        {
+            LdapReplicationSettingsBinding = new LdapReplicationSettingsBinding();
+        }
+
+        /// <summary>
         /// Used to enable and disable various buttons on the UI
         /// Only disable the buttons when there is no selected entry
         /// </summary>
@@ -134,10 +142,6 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
         protected override void WebServicesDataSet()
         {
             SetBindingDataSources();
-            if (LdapReplicationSettingsBinding == null)
-            {
-                LdapReplicationSettingsBinding = new LdapReplicationSettingsBinding();
-            }
             if (CurrentLdapReplicationScheduleConfiguration != null)
             {
                 LdapReplicationSettingsBinding.DataSource = CurrentLdapReplicationScheduleConfiguration;
