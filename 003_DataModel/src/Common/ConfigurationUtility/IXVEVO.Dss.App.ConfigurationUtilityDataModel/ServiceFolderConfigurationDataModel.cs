@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Windows;
 
 using IXVEVO.Common.System.Diagnostics;
@@ -59,7 +60,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Folder
         /// <summary>
         /// Creates the folder tab model of the DSS shown in <paramref name="thisTab"/>, for the folder service at
         /// <paramref name="folderServiceAddress"/>: no quick set yet, the service's credentials (of the types it
-        /// supports) and its job service configuration.
+        /// supports), its job service configuration and the monitor of its conflicts.
         /// </summary>
         public ServiceFolderConfigurationDataModel(string folderServiceAddress, DependencyObject thisTab)
         {
@@ -73,6 +74,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Folder
             _currentQuickSetCollection = new ObservableCollection<QuickSetDataModel>();
             _credentialsBinding = new CredentialsBinding(_supportedCredentialTypes);
             _serviceConfigurationBinding = new FolderJobServiceConfigurationBinding();
+            _serviceFolderConfigurationConflictMonitor = new Fax.ServiceFaxConfigurationConflictMonitor(this);
         }
 
         #endregion Constructor
@@ -117,6 +119,11 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Folder
                 {
                     _dirtyMap.Add("CredentialsBinding");
                     _trace.WriteTrace(TraceLevel.Info, "ServiceCredentialsType changed");
+                }
+
+                if (_addedQuicksets.Count > 0 || _removedQuicksets.Count > 0 || _modifiedQuicksets.Count > 0 || _currentQuickSetCollection.Any(quickSet => quickSet.Dirty))
+                {
+                    _dirtyMap.Add("QuickSetCollection");
                 }
 
                 foreach (string errorMessage in _errorConflictMap.Keys)

@@ -5,8 +5,8 @@ using IXVEVO.Mfp.App.Framework;
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
 {
     /// <summary>
-    /// Reports the conflicts of the controls of a fax configuration data model: the validation errors its
-    /// ErrorConflictMap holds for a control.
+    /// Reports the conflicts of the controls of a fax (or the folder) configuration data model: the validation errors
+    /// its ErrorConflictMap holds for a control.
     /// </summary>
     public class ServiceFaxConfigurationConflictMonitor : IConflictMonitor
     {

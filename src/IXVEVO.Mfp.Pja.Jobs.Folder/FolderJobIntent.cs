@@ -1,0 +1,67 @@
+using System;
+using System.Xml.Serialization;
+
+using IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data;
+using IXVEVO.Mfp.Pja.Jobs.DigitalSend;
+using IXVEVO.Mfp.Pja.Types;
+using ScanSettings = IXVEVO.Mfp.Pja.Types.ScanSettings;
+
+namespace IXVEVO.Mfp.Pja.Jobs.Folder
+{
+    /// <summary>
+    /// The intent of a send-to-folder job (a folder quick set's job settings, shown by the common job settings binding) as
+    /// the folder service's resource carries it: its scan, attachment and metadata settings.
+    /// </summary>
+    [Serializable]
+    public class FolderJobIntent : IDigitalSendJobIntent
+    {
+        /// <summary>
+        /// How the user is told about the job (no serializable notification settings type is in the tree: not sent).
+        /// </summary>
+        [XmlIgnore]
+        public INotificationSettings NotificationSettings { get; set; }
+
+        /// <summary>
+        /// How the originals are scanned.
+        /// </summary>
+        public ScanSettings ScanSettings { get; set; }
+
+        /// <summary>
+        /// The file the scan is sent as.
+        /// </summary>
+        public AttachmentSettings AttachmentSettings { get; set; }
+
+        /// <summary>
+        /// The metadata file sent with the job.
+        /// </summary>
+        public MetadataSettings MetadataSettings { get; set; }
+
+        IScanSettings IDigitalSendJobIntent.ScanSettings
+        {
+            get { return ScanSettings; }
+        }
+
+        IAttachmentSettings IDigitalSendJobIntent.AttachmentSettings
+        {
+            get { return AttachmentSettings; }
+        }
+
+        IMetadataSettings IDigitalSendJobIntent.MetadataSettings
+        {
+            get { return MetadataSettings; }
+        }
+
+        /// <summary>
+        /// A copy of this intent with copies of its settings.
+        /// </summary>
+        public object Clone()
+        {
+            FolderJobIntent copy = (FolderJobIntent)MemberwiseClone();
+            copy.NotificationSettings = NotificationSettings == null ? null : (INotificationSettings)NotificationSettings.Clone();
+            copy.ScanSettings = ScanSettings == null ? null : (ScanSettings)ScanSettings.Clone();
+            copy.AttachmentSettings = AttachmentSettings == null ? null : (AttachmentSettings)AttachmentSettings.Clone();
+            copy.MetadataSettings = MetadataSettings == null ? null : (MetadataSettings)MetadataSettings.Clone();
+            return copy;
+        }
+    }
+}
