@@ -8,6 +8,7 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
 using System.Windows.Threading;
+using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.General;
 using IXVEVO.Dss.App.Web.Services.Data;
 using FrameworkDataModel = IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework.DataModel;
@@ -25,9 +26,16 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 		private readonly List<Button> _commandButtons = new List<Button>();
 		private ListBox _lastSelection;
 
-		public DataModelView(object model)
+		/// <summary>
+		/// The data model shown, or the one holding the object shown: an edited value puts its editor into this model's
+		/// DirtyMap while it differs from the loaded copy the model keeps, so that the model reports Dirty and is set on Apply.
+		/// </summary>
+		private readonly FrameworkDataModel _owner;
+
+		public DataModelView(object model, FrameworkDataModel owner = null)
 		{
 			DataContext = model;
+			_owner = model as FrameworkDataModel ?? owner;
 			VerticalScrollBarVisibility = ScrollBarVisibility.Auto;
 			StackPanel rows = new StackPanel { Margin = new Thickness(6) };
 			WrapPanel commands = new WrapPanel();
@@ -76,6 +84,23 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 			Type type = property.PropertyType;
 			bool editable = property.GetSetMethod() != null;
 			Binding binding = new Binding(property.Name) { Mode = editable ? BindingMode.TwoWay : BindingMode.OneWay };
+			if (editable && _owner != null && (type == typeof(string) || type.IsValueType))
+			{
+				// compared with the property (or its Loaded* twin) of the copy kept under the key of the object shown; with no
+				// copy kept (the backup model's file and options) there is nothing to compare, and Apply does not restore
+				string loadedName = model.GetType().GetProperty("Loaded" + property.Name) != null ? "Loaded" + property.Name : property.Name;
+				DirtyValidationRule rule = new DirtyValidationRule { ControlName = model.GetType().Name + "." + property.Name, DirtyMap = _owner.DirtyMap,
+					ComparisonProperty = loadedName, TreatNullOrEmptyStringAsEqual = true };
+				Action findLoadedCopy = () =>
+				{
+					rule.ComparisonInstanceKey = _owner.GetComparisonInstanceKey(model);
+					rule.Comparer = rule.ComparisonInstanceKey == null ? null : _owner;
+				};
+				findLoadedCopy();
+				binding.ValidationRules.Add(rule);
+				// a model keeps its loaded copies when it gets its data
+				_owner.GetDataComplete += (sender, e) => findLoadedCopy();
+			}
 			if (type == typeof(bool) || type == typeof(bool?))
 			{
 				CheckBox checkBox = new CheckBox { IsEnabled = editable, VerticalAlignment = VerticalAlignment.Center };
@@ -114,7 +139,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 			expander.Expanded += (sender, e) =>
 			{
 				object value = property.GetValue(model, null);
-				expander.Content = value == null ? null : new DataModelView(value);
+				expander.Content = value == null ? null : new DataModelView(value, _owner);
 				e.Handled = true;
 			};
 			return expander;
