@@ -424,6 +424,22 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         }
 
         /// <summary>
+        /// Draws a text over the control in its font and font color, aligned and trimmed as given.
+        /// </summary>
+        protected void DrawText( Graphics graphics, string text, HPContentAlignment alignment, StringAlignment lineAlignment, StringTrimming trimming )
+        {
+            using( Brush brush = new SolidBrush( this.FontColor ) )
+            using( StringFormat format = new StringFormat() )
+            {
+                format.Alignment = ( HPContentAlignment.Left == alignment ) ? StringAlignment.Near
+                    : ( ( HPContentAlignment.Right == alignment ) ? StringAlignment.Far : StringAlignment.Center );
+                format.LineAlignment = lineAlignment;
+                format.Trimming = trimming;
+                graphics.DrawString( text, this.Font, brush, this.ClientRectangle, format );
+            }
+        }
+
+        /// <summary>
         /// Whether the control's name is given on to the graphics it draws (for automation to find them).
         /// </summary>
         [DefaultValue(false)]

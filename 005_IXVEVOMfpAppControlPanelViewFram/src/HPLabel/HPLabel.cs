@@ -267,6 +267,19 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 
         #endregion
 
+        #region Painting
+
+        /// <summary>
+        /// Draws the text in the font color, aligned and trimmed as the label says.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            DrawText(e.Graphics, Text, mTextAlign, StringAlignment.Near, mTrimming);
+        }
+
+        #endregion
+
         #region Layout and binding helpers
 
         /// <summary>

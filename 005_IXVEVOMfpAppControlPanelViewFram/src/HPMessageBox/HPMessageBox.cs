@@ -16,7 +16,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         {
             mMessageLabel = new HPLabel { Dock = DockStyle.Top };
             mDetailsLabel = new HPLabel { Dock = DockStyle.Fill };
-            mButtonsList = new HPListBox160x64 { Dock = DockStyle.Bottom };
+            mButtonsList = new HPListBox160x64 { Dock = DockStyle.Bottom, Height = 0 };
             Controls.AddRange(new Control[] { mDetailsLabel, mMessageLabel, mButtonsList, mBackground });
         }
 

@@ -68,7 +68,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         [SuppressMessageAttribute( "Microsoft.Performance", "CA1805:DoNotInitializeUnnecessarily" )]
         private Color mDownFillColor = Color.Orange;
 
-        private HPContentAlignment mTextAlignment;
+        private HPContentAlignment mTextAlignment = HPContentAlignment.Center;
 
         private ButtonStyleType mButtonStyle;
 
@@ -284,6 +284,15 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             set { this.mHPFocused = value; }
         }
 
+
+        /// <summary>
+        /// Draws the caption (the button's text), aligned as <see cref="TextAlign"/> says.
+        /// </summary>
+        protected override void OnPaint( System.Windows.Forms.PaintEventArgs e )
+        {
+            base.OnPaint( e );
+            this.DrawText( e.Graphics, this.Text, this.mTextAlignment, StringAlignment.Center, StringTrimming.EllipsisCharacter );
+        }
 
         #region Button type
 

@@ -138,7 +138,11 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         /// <summary>
         /// Background color of the dialog
         /// </summary>
-        public override Color BackColor { get; set; }
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set { base.BackColor = value; }
+        }
 
         #endregion BackColor
         #region FontColor
@@ -435,6 +439,27 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         private static Image HelpFocusedImage
         {
             get { return sHelpFocusedImage; }
+        }
+        #endregion
+
+        #region Painting
+        /// <summary>
+        /// Paints the dialog; when <see cref="DisplayTitle"/> is set, its title (the form's text)
+        /// in the font color on a band of the feature color.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (mDisplayTitle)
+            {
+                using (Brush featureBrush = new SolidBrush(mFeatureColor))
+                using (Brush fontBrush = new SolidBrush(mFontColor))
+                using (StringFormat format = new StringFormat { LineAlignment = StringAlignment.Center })
+                {
+                    e.Graphics.FillRectangle(featureBrush, 0, 0, ClientSize.Width, mTitleHeight);
+                    e.Graphics.DrawString(Text, Font, fontBrush, new RectangleF(mTextLeader, 0, ClientSize.Width - mTextLeader, mTitleHeight), format);
+                }
+            }
         }
         #endregion
 
