@@ -18,6 +18,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             mDetailsLabel = new HPLabel { Dock = DockStyle.Fill };
             mButtonsList = new HPListBox160x64 { Dock = DockStyle.Bottom, Height = 0 };
             Controls.AddRange(new Control[] { mDetailsLabel, mMessageLabel, mButtonsList, mBackground });
+            mTimer.Tick += delegate { mTimer.Stop(); Close(); };
         }
 
         #region Private Members
@@ -274,7 +275,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         private sealed class Background : Panel
         {
             private const int cLineHeight = 24;
-            private const int cButtonHeight = 40;
+            internal const int cButtonHeight = 40;
 
             public int Lines { get; set; }
 
@@ -288,13 +289,26 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             }
         }
 
+        /// <summary>
+        /// Adds a button to the button list, above the buttons added before; the list grows by one button.
+        /// </summary>
+        private HPButton AddButton(string text, bool enabled)
+        {
+            HPButton button = new HPButton { Text = text, Enabled = enabled, Dock = DockStyle.Top, Height = Background.cButtonHeight };
+            mButtonsList.Controls.Add(button);
+            mButtonsList.Height += Background.cButtonHeight;
+            return button;
+        }
+
         #endregion
 
         #region IPopupDialog
 
         /// <summary>
         /// Shows the message box for a popup command: takes the message and detail texts of
-        /// message box parameters, then shows like any dialog.
+        /// message box parameters, the buttons of their dialog type (a button's text is its
+        /// default string id unless given) and their timeout (seconds; 0 keeps the message box open),
+        /// after which it closes itself; then shows like any dialog.
         /// </summary>
         public override void Show(PopupParameters parameters)
         {
@@ -304,6 +318,20 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
                 MessageText = messageBox.MessageText;
                 mMessageLabel.Text = messageBox.MessageText;
                 DetailText = messageBox.DetailText;
+                if (messageBox.DialogType == MessageBoxPopupType.OkCancel)
+                {
+                    mCancelButton = AddButton(messageBox.CancelButtonText ?? CancelButtonDefaultStringId, messageBox.CancelButtonEnabled);
+                }
+                if (messageBox.DialogType != MessageBoxPopupType.None)
+                {
+                    mOKButton = AddButton(messageBox.OkButtonText ?? OkButtonDefaultStringId, messageBox.OkButtonEnabled);
+                }
+                NumberOfButtons = mButtonsList.Controls.Count;
+                if (messageBox.Timeout > 0)
+                {
+                    mTimer.Interval = messageBox.Timeout * 1000;
+                    mTimer.Start();
+                }
             }
             base.Show(parameters);
         }

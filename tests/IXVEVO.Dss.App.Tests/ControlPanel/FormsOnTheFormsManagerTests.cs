@@ -1,3 +1,6 @@
+using System;
+using System.Threading;
+using System.Windows.Forms;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 using IXVEVO.Mfp.App.ControlPanel.View.Framework;
 using Xunit;
@@ -6,7 +9,7 @@ namespace IXVEVO.Dss.App.Tests.ControlPanel
 {
 	/// <summary>
 	/// The 005 forms shown by the 004 launch commands: an HPDialog and an HPMessageBox go on top of the
-	/// forms manager and leave it when they close.
+	/// forms manager and leave it when they close; the message box takes its buttons and timeout.
 	/// </summary>
 	[Collection("ControlPanel")]
 	public class FormsOnTheFormsManagerTests
@@ -33,6 +36,22 @@ namespace IXVEVO.Dss.App.Tests.ControlPanel
 
 			dialog.Close();
 			Assert.Null(formsManager.TopmostForm);
+		}
+
+		[Fact]
+		public void MessageBoxTakesTheButtonsOfItsTypeAndClosesAfterItsTimeout()
+		{
+			PopupLaunchCommand command = PopupCommander.Instance.ShowPopup(new MessageBoxPopupParameters { PopupName = typeof(HPMessageBox).FullName, MessageText = "Job sent", DialogType = MessageBoxPopupType.OkCancel, Timeout = 1 });
+			Assert.Equal(2, Assert.IsType<HPMessageBox>(FormsManager.Instance.TopmostForm).NumberOfButtons);
+
+			DateTime end = DateTime.Now.AddSeconds(10);
+			while (command.Showing && DateTime.Now < end)
+			{
+				Application.DoEvents();
+				Thread.Sleep(10);
+			}
+			Assert.False(command.Showing);
+			Assert.Null(FormsManager.Instance.TopmostForm);
 		}
 	}
 }

@@ -1,15 +1,15 @@
 namespace IXVEVO.Mfp.App.ControlPanel.Framework
 {
     /// <summary>
-    /// Kind of message box a popup shows.
+    /// Kind of message box a popup shows: the buttons it has.
     /// </summary>
     public enum MessageBoxPopupType
     {
-        /// <summary>An information message.</summary>
-        Information = 0,
-        /// <summary>A warning.</summary>
-        Warning,
-        /// <summary>An error.</summary>
-        Error
+        /// <summary>No button (the message box has none by default).</summary>
+        None = 0,
+        /// <summary>An OK button only.</summary>
+        Ok,
+        /// <summary>OK and Cancel buttons.</summary>
+        OkCancel
     }
 }
