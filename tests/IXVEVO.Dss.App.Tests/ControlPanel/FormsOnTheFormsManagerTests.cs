@@ -31,6 +31,7 @@ namespace IXVEVO.Dss.App.Tests.ControlPanel
 			Assert.False(formsManager.AtHomeScreen);
 
 			messageBox.Close();
+			Assert.Equal(ClosingReason.Closed, messageBox.ClosingReason);
 			Assert.Same(dialog, formsManager.TopmostForm);
 			Assert.True(formsManager.AtHomeScreen);
 

@@ -418,6 +418,15 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 
         #endregion
 
+        /// <summary>
+        /// The form has closed: its closing reason is set before the handlers of <see cref="Form.FormClosed"/>
+        /// (the launch command that showed it) read it.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            mClosingReason = ClosingReason.Closed;
+            base.OnFormClosed(e);
+        }
 
         /// <summary>
         /// Raised when the data shown by the control changes.
