@@ -1,7 +1,8 @@
 // Example host of the control panel libraries (004 framework, 005 controls). It does the part the MFP
 // firmware's UIStartupService plays: resolves the forms manager and the popup commander through the
 // component manager, opens an HPDialog with a DialogLaunchCommand and an HPMessageBox with a message-box
-// popup command, and closes the topmost form on each key (pressed in a form, or a line on standard input).
+// popup command, and closes the topmost form on each key: pressed in a form, or a line on standard input,
+// which it raises as the keypad's Back key through the KeypadEventService.
 using System;
 using System.Threading;
 using System.Windows.Forms;
@@ -31,12 +32,12 @@ namespace IXVEVO.Examples.ControlPanel
 				form.KeyPreview = true;
 				form.KeyDown += delegate { CloseTopmost(); };
 			}
-			SynchronizationContext ui = SynchronizationContext.Current;
+			KeypadEventService.Instance.BackKey += delegate { CloseTopmost(); };
 			Thread keys = new Thread(delegate()
 			{
 				while (Console.In.ReadLine() != null)
 				{
-					ui.Post(delegate { CloseTopmost(); }, null);
+					KeypadEventService.Instance.RaiseKeyEvent(Keys.Back);
 				}
 			});
 			keys.IsBackground = true;

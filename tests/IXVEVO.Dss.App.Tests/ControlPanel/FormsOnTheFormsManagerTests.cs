@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Threading;
 using System.Windows.Forms;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
@@ -9,7 +10,8 @@ namespace IXVEVO.Dss.App.Tests.ControlPanel
 {
 	/// <summary>
 	/// The 005 forms shown by the 004 launch commands: an HPDialog and an HPMessageBox go on top of the
-	/// forms manager and leave it when they close; the message box takes its buttons and timeout.
+	/// forms manager and leave it when they close; the message box takes its buttons and timeout; the
+	/// keypad's keys reach the topmost form.
 	/// </summary>
 	[Collection("ControlPanel")]
 	public class FormsOnTheFormsManagerTests
@@ -52,6 +54,21 @@ namespace IXVEVO.Dss.App.Tests.ControlPanel
 				Thread.Sleep(10);
 			}
 			Assert.False(command.Showing);
+			Assert.Null(FormsManager.Instance.TopmostForm);
+		}
+
+		[Fact]
+		public void BackKeyOfTheKeypadReachesTheTopmostForm()
+		{
+			Assert.Same(KeypadEventService.Instance, ControlPanelFrameworkFactory.Instance.GlobalInstance.Resolve<IXVEVO.Mfp.App.Framework.IKeypadEventProvider>());
+			new DialogLaunchCommand().Execute(new PopupParameters { PopupName = typeof(HPDialog).FullName });
+			IForm reached = null;
+			EventHandler<HandledEventArgs> back = (sender, e) => { reached = FormsManager.Instance.TopmostForm; reached.Close(); e.Handled = true; };
+			KeypadEventService.Instance.BackKey += back;
+
+			Assert.True(KeypadEventService.Instance.RaiseKeyEvent(Keys.Back));
+			KeypadEventService.Instance.BackKey -= back;
+			Assert.IsType<HPDialog>(reached);
 			Assert.Null(FormsManager.Instance.TopmostForm);
 		}
 	}

@@ -12,6 +12,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 	/// This class is responsible for handling hard key events a
 	/// Singleton manageable component.
 	/// </summary>
+	[ManagedComponent("KeypadEventService", ComponentCreation.Auto, FailureAction.Abort)]
 	public class KeypadEventService : IKeypadEventProvider 
 	{
 		#region IKeypadEventProvider events
@@ -189,6 +190,59 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 		}
 		#endregion
 		
+		#region Key Presses
+		/// <summary>
+		/// Raises the event of a key pressed on the keypad (the firmware's keypad calls this), on the
+		/// thread of the topmost form when one is shown. The keys: Folder BrowserFavorites, # Shift+D3,
+		/// Clear Clear, Interrupt Attn, Reset BrowserHome, Sleep Sleep, Start Play, Stop MediaStop,
+		/// Menu Apps, Help Help, OK Enter, Back Back; any other key raises nothing.
+		/// </summary>
+		/// <returns>true when a handler of the key's event handled the key press.</returns>
+		public bool RaiseKeyEvent(Keys key)
+		{
+			EventHandler<HandledEventArgs> eventHandler;
+			switch (key)
+			{
+				case Keys.BrowserFavorites: eventHandler = this.mFolderKeyEvent; break;
+				case Keys.Shift | Keys.D3: eventHandler = this.mHashKeyEvent; break;
+				case Keys.Clear: eventHandler = this.mClearKeyEvent; break;
+				case Keys.Attn: eventHandler = this.mInterruptKeyEvent; break;
+				case Keys.BrowserHome: eventHandler = this.mResetKeyEvent; break;
+				case Keys.Sleep: eventHandler = this.mSleepKeyEvent; break;
+				case Keys.Play: eventHandler = this.mStartKeyEvent; break;
+				case Keys.MediaStop: eventHandler = this.mStopKeyEvent; break;
+				case Keys.Apps: eventHandler = this.mMenuKeyEvent; break;
+				case Keys.Help: eventHandler = this.mHelpKeyEvent; break;
+				case Keys.Enter: eventHandler = this.mOkKeyEvent; break;
+				case Keys.Back: eventHandler = this.mBackKeyEvent; break;
+				default: return false;
+			}
+			HandledEventArgs eventArgs = new HandledEventArgs();
+			Control form = this.FormsManager.TopmostForm as Control;
+			if (form != null && form.InvokeRequired)
+			{
+				form.Invoke(new RaiseEventDelegate(this.RaiseEvent), key, eventHandler, eventArgs);
+			}
+			else
+			{
+				this.RaiseEvent(key, eventHandler, eventArgs);
+			}
+			return eventArgs.Handled;
+		}
+
+		/// <summary>
+		/// Raises a key event through a <see cref="RaiseKeyEventCommand"/>: when the event has handlers.
+		/// </summary>
+		private void RaiseEvent(Keys key, EventHandler<HandledEventArgs> eventHandler, HandledEventArgs eventArgs)
+		{
+			RaiseKeyEventCommand command = new RaiseKeyEventCommand(eventHandler, eventArgs);
+			if (command.CanExecute(key))
+			{
+				command.Execute(key);
+			}
+		}
+		#endregion
+
 		#region Delegates
 
 		private delegate void RaiseEventDelegate(Keys key, EventHandler<HandledEventArgs> eventHandler, HandledEventArgs eventArgs);
