@@ -35,5 +35,13 @@ namespace IXVEVO.Dss.App.Tests.ControlPanel
             // no focus line in the table: the indicator keeps its last (error) image
             Assert.Equal("ID_STS_ERROR_CHECK", provider.CurrentImageFocusId);
         }
+
+        [Fact]
+        public void ControlPanelHandsOnOneStatusPopupProvider()
+        {
+            StatusPopupProvider provider = ControlPanelUtilities.ControlPanelStatusPopupProvider;
+            Assert.NotNull(provider);
+            Assert.Same(provider, ControlPanelUtilities.ControlPanelStatusPopupProvider);
+        }
     }
 }

@@ -15,7 +15,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
     {
         private static IConstraintLocalizationHelper mConstraintLocalizationHelper;
         private static IPropertyBindingRepository mPropertyBindingRepository;
-        private static object mProviderLock;
+        private static object mProviderLock = new object();
         private static StatusPopupProvider mControlPanelStatusPopupProvider;
         private static IXVEVO.Mfp.App.Framework.KeyboardLayout sKeyboardLayout;
         private static ThreadSafeEventHelper mKeyboardLayoutChangedHelper = new ThreadSafeEventHelper();
@@ -59,7 +59,17 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
 
         public static StatusPopupProvider ControlPanelStatusPopupProvider
         {
-            get { return mControlPanelStatusPopupProvider; }
+            get
+            {
+                lock (mProviderLock)
+                {
+                    if (mControlPanelStatusPopupProvider == null)
+                    {
+                        mControlPanelStatusPopupProvider = new StatusPopupProvider();
+                    }
+                    return mControlPanelStatusPopupProvider;
+                }
+            }
         }
 
         public static IXVEVO.Mfp.App.Framework.KeyboardLayout KeyboardLayout
