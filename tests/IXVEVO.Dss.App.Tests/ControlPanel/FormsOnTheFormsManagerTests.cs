@@ -1,3 +1,7 @@
+using System;
+using System.ComponentModel;
+using System.Threading;
+using System.Windows.Forms;
 using IXVEVO.Mfp.App.ControlPanel.Framework;
 using IXVEVO.Mfp.App.ControlPanel.View.Framework;
 using Xunit;
@@ -6,7 +10,8 @@ namespace IXVEVO.Dss.App.Tests.ControlPanel
 {
 	/// <summary>
 	/// The 005 forms shown by the 004 launch commands: an HPDialog and an HPMessageBox go on top of the
-	/// forms manager and leave it when they close.
+	/// forms manager and leave it when they close; the message box takes its buttons and timeout; the
+	/// keypad's keys reach the topmost form.
 	/// </summary>
 	[Collection("ControlPanel")]
 	public class FormsOnTheFormsManagerTests
@@ -28,11 +33,43 @@ namespace IXVEVO.Dss.App.Tests.ControlPanel
 			Assert.False(formsManager.AtHomeScreen);
 
 			messageBox.Close();
+			Assert.Equal(ClosingReason.Closed, messageBox.ClosingReason);
 			Assert.Same(dialog, formsManager.TopmostForm);
 			Assert.True(formsManager.AtHomeScreen);
 
 			dialog.Close();
 			Assert.Null(formsManager.TopmostForm);
+		}
+
+		[Fact]
+		public void MessageBoxTakesTheButtonsOfItsTypeAndClosesAfterItsTimeout()
+		{
+			PopupLaunchCommand command = PopupCommander.Instance.ShowPopup(new MessageBoxPopupParameters { PopupName = typeof(HPMessageBox).FullName, MessageText = "Job sent", DialogType = MessageBoxPopupType.OkCancel, Timeout = 1 });
+			Assert.Equal(2, Assert.IsType<HPMessageBox>(FormsManager.Instance.TopmostForm).NumberOfButtons);
+
+			DateTime end = DateTime.Now.AddSeconds(10);
+			while (command.Showing && DateTime.Now < end)
+			{
+				Application.DoEvents();
+				Thread.Sleep(10);
+			}
+			Assert.False(command.Showing);
+			Assert.Null(FormsManager.Instance.TopmostForm);
+		}
+
+		[Fact]
+		public void BackKeyOfTheKeypadReachesTheTopmostForm()
+		{
+			Assert.Same(KeypadEventService.Instance, ControlPanelFrameworkFactory.Instance.GlobalInstance.Resolve<IXVEVO.Mfp.App.Framework.IKeypadEventProvider>());
+			new DialogLaunchCommand().Execute(new PopupParameters { PopupName = typeof(HPDialog).FullName });
+			IForm reached = null;
+			EventHandler<HandledEventArgs> back = (sender, e) => { reached = FormsManager.Instance.TopmostForm; reached.Close(); e.Handled = true; };
+			KeypadEventService.Instance.BackKey += back;
+
+			Assert.True(KeypadEventService.Instance.RaiseKeyEvent(Keys.Back));
+			KeypadEventService.Instance.BackKey -= back;
+			Assert.IsType<HPDialog>(reached);
+			Assert.Null(FormsManager.Instance.TopmostForm);
 		}
 	}
 }
