@@ -1,6 +1,7 @@
 using System;
 
 using IXVEVO.Mfp.App.Framework.JobTicketCatalog;
+using IXVEVO.Mfp.Pja.Jobs.DigitalSend;
 
 namespace IXVEVO.Mfp.Pja.Jobs.Folder
 {
@@ -24,7 +25,7 @@ namespace IXVEVO.Mfp.Pja.Jobs.Folder
         /// <summary>
         /// The intent of the job.
         /// </summary>
-        public FolderJobIntent JobIntent { get; set; }
+        public DigitalSendJobIntent JobIntent { get; set; }
 
         /// <summary>
         /// A copy of this ticket with a copy of its intent.
@@ -32,7 +33,7 @@ namespace IXVEVO.Mfp.Pja.Jobs.Folder
         public object Clone()
         {
             FolderJobTicket copy = (FolderJobTicket)MemberwiseClone();
-            copy.JobIntent = JobIntent == null ? null : (FolderJobIntent)JobIntent.Clone();
+            copy.JobIntent = JobIntent == null ? null : (DigitalSendJobIntent)JobIntent.Clone();
             return copy;
         }
     }

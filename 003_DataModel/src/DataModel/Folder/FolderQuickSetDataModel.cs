@@ -1,4 +1,5 @@
 using IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework;
+using IXVEVO.Mfp.Pja.Jobs.DigitalSend;
 using IXVEVO.Mfp.Pja.Jobs.Folder;
 
 namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Folder
@@ -34,7 +35,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Folder
         public FolderJobTicket ToJobTicket()
         {
             FolderJobTicket jobTicket = QuickSetSettings.DataSource as FolderJobTicket ?? new FolderJobTicket { Name = Name, Description = Description };
-            jobTicket.JobIntent = CommonJobSettings.DataSource as FolderJobIntent;
+            jobTicket.JobIntent = CommonJobSettings.DataSource as DigitalSendJobIntent;
             return jobTicket;
         }
     }

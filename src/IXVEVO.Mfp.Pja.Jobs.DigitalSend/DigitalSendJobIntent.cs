@@ -2,18 +2,17 @@ using System;
 using System.Xml.Serialization;
 
 using IXVEVO.Mfp.App.Web.Services.Framework.Gen.Data;
-using IXVEVO.Mfp.Pja.Jobs.DigitalSend;
 using IXVEVO.Mfp.Pja.Types;
 using ScanSettings = IXVEVO.Mfp.Pja.Types.ScanSettings;
 
-namespace IXVEVO.Mfp.Pja.Jobs.Folder
+namespace IXVEVO.Mfp.Pja.Jobs.DigitalSend
 {
     /// <summary>
-    /// The intent of a send-to-folder job (a folder quick set's job settings, shown by the common job settings binding) as
-    /// the folder service's resource carries it: its scan, attachment and metadata settings.
+    /// The intent of a digital-send job as the services' resources carry it: its scan, attachment and metadata settings
+    /// (a folder quick set's job settings, shown by the common job settings binding; the base of the send-fax intent).
     /// </summary>
     [Serializable]
-    public class FolderJobIntent : IDigitalSendJobIntent
+    public class DigitalSendJobIntent : IDigitalSendJobIntent
     {
         /// <summary>
         /// How the user is told about the job (no serializable notification settings type is in the tree: not sent).
@@ -54,9 +53,9 @@ namespace IXVEVO.Mfp.Pja.Jobs.Folder
         /// <summary>
         /// A copy of this intent with copies of its settings.
         /// </summary>
-        public object Clone()
+        public virtual object Clone()
         {
-            FolderJobIntent copy = (FolderJobIntent)MemberwiseClone();
+            DigitalSendJobIntent copy = (DigitalSendJobIntent)MemberwiseClone();
             copy.NotificationSettings = NotificationSettings == null ? null : (INotificationSettings)NotificationSettings.Clone();
             copy.ScanSettings = ScanSettings == null ? null : (ScanSettings)ScanSettings.Clone();
             copy.AttachmentSettings = AttachmentSettings == null ? null : (AttachmentSettings)AttachmentSettings.Clone();
