@@ -93,7 +93,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 					ComparisonProperty = loadedName, TreatNullOrEmptyStringAsEqual = true };
 				Action findLoadedCopy = () =>
 				{
-					rule.ComparisonInstanceKey = _owner.GetComparisonInstanceKey(model);
+					rule.ComparisonInstanceKey = _owner.GetComparisonInstanceKey(model, loadedName);
 					rule.Comparer = rule.ComparisonInstanceKey == null ? null : _owner;
 				};
 				findLoadedCopy();

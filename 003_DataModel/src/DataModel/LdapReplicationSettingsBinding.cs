@@ -349,6 +349,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
             dataSource = newSource as ILdapReplicationSchedule;
             loadedDataSource = dataSource;
             loadedLdapReplicationSettingsBinding = (LdapReplicationSettingsBinding)Clone();
+            ComparisonInstanceDictionary[LDAP_REPLICATION_SETTINGS_BINDING_SETTINGS_KEY] = loadedLdapReplicationSettingsBinding;
             OnPropertyChanged("DataSource");
         }
 

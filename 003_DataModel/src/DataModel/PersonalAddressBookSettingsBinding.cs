@@ -88,6 +88,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
         {
             dataSource = newSource as IAddressBookConfiguration;
             loadedPersonalAddressBookSettingsBinding = (PersonalAddressBookSettingsBindingDataPath)dataSourcePersonalAddressBookSettingsBinding.Clone();
+            ComparisonInstanceDictionary[PERSONAL_ADDRESS_BOOK_SETTINGS_BINDING_SETTINGS_KEY] = loadedPersonalAddressBookSettingsBinding;
             OnPropertyChanged("DataSource");
         }
     }

@@ -367,6 +367,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
                 loadedDataSource = source;
             }
             loadedAddressingSettingsBinding = (AddressSettingsBindingDataPath)dataSourceAddressingSettingsBinding.Clone();
+            ComparisonInstanceDictionary[ADDRESSING_SETTINGS_BINDING_SETTINGS_KEY] = loadedAddressingSettingsBinding;
+            ComparisonInstanceDictionary[ADDRESS_BOOK_CONFIGURATION_SETTINGS_KEY] = loadedDataSource;
             OnPropertyChanged("DataSource");
         }
 

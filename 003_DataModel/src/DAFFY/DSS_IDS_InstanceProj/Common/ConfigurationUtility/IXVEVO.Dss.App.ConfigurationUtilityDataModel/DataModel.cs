@@ -448,14 +448,22 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 
         /// <summary>
         /// The key under which the loaded copy of <paramref name="instance"/> is kept for the dirty checks (the entry
-        /// holding the instance itself or an object of its type), for the DirtyValidationRule of a control showing it;
-        /// null when none is kept.
+        /// holding the instance itself or an object of its type; for this model's own values, the copy of the settings
+        /// behind them that has <paramref name="comparisonProperty"/>), for the DirtyValidationRule of a control showing
+        /// it; null when none is kept.
         /// </summary>
-        public string GetComparisonInstanceKey(object instance)
+        public string GetComparisonInstanceKey(object instance, string comparisonProperty)
         {
             foreach (KeyValuePair<string, object> entry in _comparisonInstanceDictionary)
             {
                 if (entry.Value != null && (entry.Value == instance || entry.Value.GetType() == instance.GetType()))
+                {
+                    return entry.Key;
+                }
+            }
+            foreach (KeyValuePair<string, object> entry in _comparisonInstanceDictionary)
+            {
+                if (instance == this && entry.Value != null && entry.Value.GetType().GetProperty(comparisonProperty) != null)
                 {
                     return entry.Key;
                 }
