@@ -49,7 +49,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 				}
 				if (typeof(ICommand).IsAssignableFrom(property.PropertyType))
 				{
-					Button button = new Button { Content = property.Name, Margin = new Thickness(3), Padding = new Thickness(6, 2, 6, 2) };
+					Button button = CreateButton(property.Name);
 					button.SetBinding(Button.CommandProperty, new Binding(property.Name));
 					_commandButtons.Add(button);
 					commands.Children.Add(button);
@@ -62,9 +62,10 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 				row.Children.Add(CreateEditor(model, property));
 				rows.Children.Add(row);
 			}
-			foreach (MethodInfo operation in model.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance).Where(method => IsOperation(model, method)))
+			Type[] itemTypes = model.GetType().GetProperties().Select(property => ItemType(property.PropertyType)).Where(type => type != null).ToArray();
+			foreach (MethodInfo operation in model.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance).Where(method => IsOperation(itemTypes, method)))
 			{
-				Button button = new Button { Content = operation.Name, Margin = new Thickness(3), Padding = new Thickness(6, 2, 6, 2) };
+				Button button = CreateButton(operation.Name);
 				button.Click += (sender, e) => Run(model, operation);
 				commands.Children.Add(button);
 			}
@@ -172,12 +173,12 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 
 		/// <summary>
 		/// An operation of the model itself (not of the framework) the view can run: its arguments are the selected
-		/// item or items of one of the model's lists, and it returns nothing, a yes/no answer or an item for one of them.
+		/// item or items of one of the model's lists (whose item types are <paramref name="itemTypes"/>), and it returns
+		/// nothing, a yes/no answer or an item for one of them.
 		/// </summary>
-		private static bool IsOperation(object model, MethodInfo method)
+		private static bool IsOperation(Type[] itemTypes, MethodInfo method)
 		{
 			string declaringNamespace = method.GetBaseDefinition().DeclaringType.Namespace ?? string.Empty;
-			Type[] itemTypes = model.GetType().GetProperties().Select(property => ItemType(property.PropertyType)).Where(type => type != null).ToArray();
 			return !method.IsSpecialName && declaringNamespace.StartsWith("IXVEVO.") && declaringNamespace != typeof(FrameworkDataModel).Namespace
 				&& (method.ReturnType == typeof(void) || method.ReturnType == typeof(bool) || itemTypes.Contains(method.ReturnType))
 				&& method.GetParameters().All(parameter => !parameter.IsOut && parameter.ParameterType != typeof(object) && itemTypes.Any(type =>
@@ -247,12 +248,20 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 		}
 
 		/// <summary>
+		/// A button of the view's command row showing <paramref name="content"/>.
+		/// </summary>
+		private static Button CreateButton(string content)
+		{
+			return new Button { Content = content, Margin = new Thickness(3), Padding = new Thickness(6, 2, 6, 2) };
+		}
+
+		/// <summary>
 		/// Buttons moving the licence key typed (whole, or in its five segments) into the keys to add and the keys of the
 		/// selected licences into the keys to remove; Apply has the DSS add and remove them (it checks each key).
 		/// </summary>
 		private static void AddLicenseButtons(ServiceGeneralConfigurationDataModel general, Panel commands)
 		{
-			Button add = new Button { Content = "Add licence key", Margin = new Thickness(3), Padding = new Thickness(6, 2, 6, 2) };
+			Button add = CreateButton("Add licence key");
 			add.Click += (sender, e) =>
 			{
 				string key = string.IsNullOrEmpty(general.NewLicenseKey)
@@ -263,7 +272,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 					CollectionViewSource.GetDefaultView(general.AddLicenseKeyList).Refresh();
 				}
 			};
-			Button remove = new Button { Content = "Remove selected licences", Margin = new Thickness(3), Padding = new Thickness(6, 2, 6, 2) };
+			Button remove = CreateButton("Remove selected licences");
 			remove.Click += (sender, e) =>
 			{
 				general.RemoveLicenseKeyList.AddRange((general.SelectedLicenseInfoList ?? new List<LicenseInfo>())
