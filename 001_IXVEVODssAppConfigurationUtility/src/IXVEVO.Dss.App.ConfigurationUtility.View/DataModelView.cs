@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Windows;
@@ -122,7 +123,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 			}
 			if (typeof(IEnumerable).IsAssignableFrom(type))
 			{
-				ListBox listBox = new ListBox { MaxHeight = 160, SelectionMode = SelectionMode.Extended };
+				ListBox listBox = new ListBox { MaxHeight = 160, SelectionMode = SelectionMode.Extended, ItemTemplate = ItemTemplate };
 				listBox.SetBinding(ListBox.ItemsSourceProperty, new Binding(property.Name) { Mode = BindingMode.OneWay });
 				listBox.SelectionChanged += (sender, e) =>
 				{
@@ -245,6 +246,43 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.View
 		{
 			return listType.IsArray || !typeof(IList).IsAssignableFrom(listType) ? null : listType.GetInterfaces()
 				.Where(type => type.IsGenericType && type.GetGenericTypeDefinition() == typeof(IList<>)).Select(type => type.GetGenericArguments()[0]).FirstOrDefault();
+		}
+
+		/// <summary>
+		/// A list's row: the item's own values (see <see cref="ItemText"/>).
+		/// </summary>
+		private static readonly DataTemplate ItemTemplate = CreateItemTemplate();
+
+		private static DataTemplate CreateItemTemplate()
+		{
+			FrameworkElementFactory text = new FrameworkElementFactory(typeof(TextBlock));
+			text.SetBinding(TextBlock.TextProperty, new Binding { Converter = new ItemText(), Mode = BindingMode.OneWay });
+			return new DataTemplate { VisualTree = text };
+		}
+
+		/// <summary>
+		/// Shows a list's item by its own values: Name=value for each of its string and value-type properties that is set
+		/// (the framework's state left out), e.g. a device's Hostname and IpAddress; a string or number as itself.
+		/// </summary>
+		private class ItemText : IValueConverter
+		{
+			public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+			{
+				if (value == null || value is string || value.GetType().IsValueType)
+				{
+					return System.Convert.ToString(value, culture);
+				}
+				return string.Join(", ", value.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+					.Where(property => (property.PropertyType == typeof(string) || property.PropertyType.IsValueType) && property.GetGetMethod() != null
+						&& property.GetIndexParameters().Length == 0 && property.GetGetMethod().GetBaseDefinition().DeclaringType != typeof(FrameworkDataModel))
+					.Select(property => new { property.Name, Text = System.Convert.ToString(property.GetValue(value, null), culture) })
+					.Where(shown => !string.IsNullOrEmpty(shown.Text)).Select(shown => shown.Name + "=" + shown.Text));
+			}
+
+			public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+			{
+				return Binding.DoNothing;
+			}
 		}
 
 		/// <summary>
