@@ -10,7 +10,8 @@ namespace MfpDevice
 {
     /// <summary>
     /// Tells who sent the request being served: the device's "admin" or its "guest"
-    /// (the user name in the request's Basic credentials, already checked by DeviceUserValidator).
+    /// (the user name in the request's Basic credentials, already checked by DeviceUserValidator
+    /// through DeviceServiceBehavior).
     /// </summary>
     public static class DeviceCaller
     {
@@ -21,16 +22,26 @@ namespace MfpDevice
         {
             get
             {
-                HttpRequestMessageProperty request = (HttpRequestMessageProperty)
-                    OperationContext.Current.IncomingMessageProperties[HttpRequestMessageProperty.Name];
-                string authorization = request.Headers[HttpRequestHeader.Authorization];
-                if (authorization == null || !authorization.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase))
-                {
-                    return null;
-                }
-                string userAndPassword = Encoding.UTF8.GetString(Convert.FromBase64String(authorization.Substring(6).Trim()));
-                return userAndPassword.Substring(0, userAndPassword.IndexOf(':'));
+                string password;
+                return ReadCredentials(OperationContext.Current.IncomingMessageProperties, out password);
             }
+        }
+
+        /// <summary>
+        /// The user name and password of a request's Basic credentials; null when it carries none.
+        /// </summary>
+        public static string ReadCredentials(MessageProperties requestProperties, out string password)
+        {
+            password = null;
+            HttpRequestMessageProperty request = (HttpRequestMessageProperty)requestProperties[HttpRequestMessageProperty.Name];
+            string authorization = request.Headers[HttpRequestHeader.Authorization];
+            if (authorization == null || !authorization.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase))
+            {
+                return null;
+            }
+            string userAndPassword = Encoding.UTF8.GetString(Convert.FromBase64String(authorization.Substring(6).Trim()));
+            password = userAndPassword.Substring(userAndPassword.IndexOf(':') + 1);
+            return userAndPassword.Substring(0, userAndPassword.IndexOf(':'));
         }
 
         /// <summary>

@@ -1,6 +1,5 @@
 // Stand-in for an HP MFP device (its OXPd web services); the device itself is not rebuilt here.
 using System;
-using System.Net;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Security;
@@ -68,7 +67,7 @@ namespace MfpDevice
             host.Credentials.UserNameAuthentication.UserNamePasswordValidationMode = UserNamePasswordValidationMode.Custom;
             host.Credentials.UserNameAuthentication.CustomUserNamePasswordValidator = new DeviceUserValidator(settings.AdminPassword);
             host.Description.Behaviors.Add(new DeviceServiceBehavior());
-            Binding binding = CreateBinding(MessageVersion.Soap12WSAddressingAugust2004, AuthenticationSchemes.Basic);
+            Binding binding = CreateBinding(MessageVersion.Soap12WSAddressingAugust2004);
             Uri listenUri = new Uri(BaseAddress);
             host.AddServiceEndpoint(typeof(IDeviceInfoService), binding, BaseAddress + "DeviceInfoService", listenUri);
             host.AddServiceEndpoint(typeof(IQuotaService), binding, BaseAddress + "QuotaService", listenUri);
@@ -80,7 +79,7 @@ namespace MfpDevice
             host.AddServiceEndpoint(typeof(ITestService), binding, BaseAddress + "TestService", listenUri);
             host.AddServiceEndpoint(typeof(IAccessoriesService), binding, BaseAddress + "AccessoriesService", listenUri);
             host.AddServiceEndpoint(typeof(IAuthenticationService), binding, BaseAddress + "AuthenticationService", listenUri);
-            host.AddServiceEndpoint(typeof(Resource), CreateBinding(MessageVersion.Soap12WSAddressing10, AuthenticationSchemes.Anonymous), ResourceAddress);
+            host.AddServiceEndpoint(typeof(Resource), CreateBinding(MessageVersion.Soap12WSAddressing10), ResourceAddress);
             host.Open();
         }
 
@@ -101,12 +100,11 @@ namespace MfpDevice
             host = null;
         }
 
-        private static Binding CreateBinding(MessageVersion messageVersion, AuthenticationSchemes authenticationScheme)
+        private static Binding CreateBinding(MessageVersion messageVersion)
         {
             TextMessageEncodingBindingElement encoding = new TextMessageEncodingBindingElement();
             encoding.MessageVersion = messageVersion;
             HttpTransportBindingElement transport = new HttpTransportBindingElement();
-            transport.AuthenticationScheme = authenticationScheme;
             // Exact: listen on 127.0.0.1 only, not on every address of the machine.
             transport.HostNameComparisonMode = HostNameComparisonMode.Exact;
             transport.MaxReceivedMessageSize = 1024 * 1024;
