@@ -9,6 +9,22 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
     /// </summary>
     public class DeviceHijackEventArgs : EventArgs
     {
+        public DeviceHijackEventArgs()
+        {
+        }
+
+        public DeviceHijackEventArgs(BoundDevice device, string server, string administrator, string emailAddr,
+            string phoneNumber, string location, bool deviceUnableToCommunicateToDss)
+        {
+            mDevice = device;
+            mServer = server;
+            mAdministrator = administrator;
+            mEmailAddr = emailAddr;
+            mPhoneNumber = phoneNumber;
+            mLocation = location;
+            mDeviceUnableToCommunicateToDss = deviceUnableToCommunicateToDss;
+        }
+
         private BoundDevice mDevice;
         public BoundDevice Device
         {
