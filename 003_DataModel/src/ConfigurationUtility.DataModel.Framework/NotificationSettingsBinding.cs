@@ -68,7 +68,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         {
             get
             {
-                return EmailAddress.ConstraintEngine;
+                return EmailAddress == null ? null : EmailAddress.ConstraintEngine;
             }
         }
     }
