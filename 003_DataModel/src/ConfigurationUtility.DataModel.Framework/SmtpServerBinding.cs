@@ -81,6 +81,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 
         
     private ISmtpServer _loadedDataSource;
+        private string _loadedUserName;
 
         private SmtpServerUsageSettings _smtpServerUsageBindingsDataSource;
         private SmtpServerUsageSettings _smtpServerUsageBindingsLoadedDataSource;
@@ -121,14 +122,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         {
             get
             {
-                if ( null == _loadedDataSource.Credentials )
-                {
-                    return string.Empty;
-                }
-                else
-                {
-                    return _loadedDataSource.Credentials.UserName;
-                }
+                return _loadedUserName;
             }
         }
         public IXVEVO.Common.System.Security.PasswordString Password
@@ -195,13 +189,14 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         private HPTrace TraceLog;
 
         /// <summary>
-        /// Takes the SMTP server as the new data source; it is also the loaded server, and the current usage
-        /// settings are kept as the loaded ones.
+        /// Takes the SMTP server as the new data source; it is also the loaded server, and its user name and the
+        /// current usage settings are kept as the loaded ones.
         /// </summary>
         protected override void UpdateCurrentValues(IDataContract newSource)
         {
             _dataSource = newSource as ISmtpServer;
             _loadedDataSource = _dataSource;
+            _loadedUserName = (_dataSource == null) ? string.Empty : UserName;
             _smtpServerUsageBindingsLoadedDataSource = (_smtpServerUsageBindingsDataSource == null) ? null : (SmtpServerUsageSettings)_smtpServerUsageBindingsDataSource.Clone();
             OnPropertyChanged("DataSource");
         }
