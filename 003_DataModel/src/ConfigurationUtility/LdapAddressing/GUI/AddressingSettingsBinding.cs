@@ -141,6 +141,9 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Addressing
                 {
                     dataSource.FaxAttributes.Name = value.FaxAttributes.Name;
                 }
+
+                dataSource.AuthenticationCredentials.UserName = value.AuthenticationCredentials.UserName;
+                dataSource.AuthenticationCredentials.Domain = value.AuthenticationCredentials.Domain;
             }
         }
 
