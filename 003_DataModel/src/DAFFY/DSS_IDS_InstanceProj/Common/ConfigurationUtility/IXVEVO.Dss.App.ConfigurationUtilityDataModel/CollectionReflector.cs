@@ -42,8 +42,10 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
 
         public IEnumerator GetEnumerator()
         {
-            Reset();
-            return this;
+            for (int i = 0; i < _list.Count; i++)
+            {
+                yield return _list[i];
+            }
         }
 
         public bool MoveNext()
