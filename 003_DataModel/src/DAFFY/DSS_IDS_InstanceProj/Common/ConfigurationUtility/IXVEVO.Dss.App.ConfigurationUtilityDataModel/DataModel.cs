@@ -404,6 +404,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
             }
         }
 
+        private static readonly Dictionary<string, global::System.Xml.Serialization.XmlSerializer> _fromXmlSerializers = new Dictionary<string, global::System.Xml.Serialization.XmlSerializer>();
+
         /// <summary>
         /// Deserializes a settings element received from a service, whatever its element name and namespace.
         /// </summary>
@@ -411,7 +413,17 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         {
             global::System.Xml.Serialization.XmlRootAttribute root = new global::System.Xml.Serialization.XmlRootAttribute(element.LocalName);
             root.Namespace = element.NamespaceURI;
-            return (T)new global::System.Xml.Serialization.XmlSerializer(typeof(T), root).Deserialize(new XmlNodeReader(element));
+            string key = typeof(T).AssemblyQualifiedName + "|" + element.NamespaceURI + "|" + element.LocalName;
+            global::System.Xml.Serialization.XmlSerializer serializer;
+            lock (_fromXmlSerializers)
+            {
+                if (!_fromXmlSerializers.TryGetValue(key, out serializer))
+                {
+                    serializer = new global::System.Xml.Serialization.XmlSerializer(typeof(T), root);
+                    _fromXmlSerializers.Add(key, serializer);
+                }
+            }
+            return (T)serializer.Deserialize(new XmlNodeReader(element));
         }
 
         /// <summary>
