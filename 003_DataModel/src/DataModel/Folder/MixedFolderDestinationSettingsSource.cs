@@ -20,6 +20,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Folder
 
         public string DisplayName { get; set; }
 
+        public string UncPath { get; set; }
+
         public bool RestrictSubFolderAccessToUser { get; set; }
 
         public MixedFolderDestinationType DestinationType { get; set; }

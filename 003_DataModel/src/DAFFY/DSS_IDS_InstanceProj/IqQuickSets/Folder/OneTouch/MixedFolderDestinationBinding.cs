@@ -151,6 +151,9 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Folder
                 if (DestinationType == MixedFolderDestinationType.WindowsDestination
                   || DestinationType == MixedFolderDestinationType.NovellDestination)
                 {
+                    if (UncPath != _loadedSettings.UncPath)
+                        _dirtyMap.Add("UncPath");
+
                     if (_currentSettings.CredentialsBinding.CredentialType != _loadedSettings.CredentialsBinding.CredentialType)
                         _dirtyMap.Add("CredentialsBinding.CredentialType");
                     else
