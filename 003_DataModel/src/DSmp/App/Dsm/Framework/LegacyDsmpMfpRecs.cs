@@ -98,21 +98,21 @@ namespace IXVEVO.Dss.App.Dsmp.Framework
             [FieldOffset(576)] public UInt32 ulType;
         };
 
-        [StructLayout(LayoutKind.Explicit, Size=2148)]   // sizeof(EMAILREC_2W) = 2148
+        [StructLayout(LayoutKind.Sequential, Size=2148)]   // sizeof(EMAILREC_2W) = 2148
         public struct EMAILREC_2W
         {
-            [FieldOffset(   0)] public byte[] szName;          //length MAX_SYMBOLIC_NAME_LENGTH    =  32
-            [FieldOffset(  64)] public byte[] szAddress;       //length MAX_EMAIL_ADDRESS_LENGTH    = 256
-            [FieldOffset( 576)] public UInt32 ulType;
+            [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst=64)] public byte[] szName;          //length MAX_SYMBOLIC_NAME_LENGTH    =  32
+            [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst=512)] public byte[] szAddress;       //length MAX_EMAIL_ADDRESS_LENGTH    = 256
+            public UInt32 ulType;
 
 	        // for enhanced business directory support
-            [FieldOffset( 580)] public byte[] szLastName;      //length MAX_LAST_NAME_LENGTH       = 128
-            [FieldOffset( 836)] public byte[] szFirstName;     //length MAX_FIRST_NAME_LENGTH      = 128
-            [FieldOffset(1092)] public byte[] szPhoneNumber;   //length MAX_PHONE_NUMBER_LENGTH    =  80
-            [FieldOffset(1252)] public byte[] szOrganization;  //length MAX_ORGANIZATION_LENGTH    = 128
-            [FieldOffset(1508)] public byte[] szUnit;          //length MAX_UNIT_LENGTH            = 128
-            [FieldOffset(1764)] public byte[] szCity;          //length MAX_CITY_LENGTH            =  64 
-            [FieldOffset(1892)] public byte[] szCountry;       // end of interim buffer structure
+            [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst=256)] public byte[] szLastName;      //length MAX_LAST_NAME_LENGTH       = 128
+            [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst=256)] public byte[] szFirstName;     //length MAX_FIRST_NAME_LENGTH      = 128
+            [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst=160)] public byte[] szPhoneNumber;   //length MAX_PHONE_NUMBER_LENGTH    =  80
+            [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst=256)] public byte[] szOrganization;  //length MAX_ORGANIZATION_LENGTH    = 128
+            [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst=256)] public byte[] szUnit;          //length MAX_UNIT_LENGTH            = 128
+            [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst=128)] public byte[] szCity;          //length MAX_CITY_LENGTH            =  64 
+            [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst=256)] public byte[] szCountry;       // end of interim buffer structure
         };
 
         [StructLayout(LayoutKind.Explicit, Size=246)]  // sizeof(FAXREC_1W) = 246
@@ -128,12 +128,12 @@ namespace IXVEVO.Dss.App.Dsmp.Framework
             public static UInt32 ulMaximumEntries;
         }
 
-        [StructLayout(LayoutKind.Explicit, Size=1006)]  // sizeof(MERGEREC_1W) = 1006
+        [StructLayout(LayoutKind.Sequential, Size=1006)]  // sizeof(MERGEREC_1W) = 1006
         public struct MERGEREC_1W
         {
-            [FieldOffset(   0)] public byte[] szName;  //length MAX_SYMBOLIC_NAME_LENGTH  =  32
-            [FieldOffset( 492)] public byte[] szData;
-            [FieldOffset(1004)] public byte  bType;    //data type: 1 = text, 2 = graphic
+            [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst=492)] public byte[] szName;  //length MAX_SYMBOLIC_NAME_LENGTH  =  32
+            [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst=512)] public byte[] szData;
+            public byte  bType;    //data type: 1 = text, 2 = graphic
         }
 
         public struct MFPSettings
@@ -295,7 +295,7 @@ namespace IXVEVO.Dss.App.Dsmp.Framework
             public UInt32  ulBit;
             public UInt32  ulCompression;
             public UInt32  cPrompts;
-            [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst=MAX_FORM_PROMPTS*MAX_PROMPT_LENGTH*2)] public byte[,] szPrompts;
+            [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst=MAX_FORM_PROMPTS*MAX_PROMPT_LENGTH*2)] public byte[] szPrompts;
         }
 
         [StructLayout(LayoutKind.Sequential, Size=68)]      // sizeof(WORKFLOWNODEREC_1W) = 68
@@ -327,7 +327,7 @@ namespace IXVEVO.Dss.App.Dsmp.Framework
             public UInt32 ulPrecision;
             public UInt32 ulSetting;                
             public UInt32 cItems;
-            [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst=MAX_PROMPT_CHOICES*MAX_CHOICE_LENGTH*2)] public byte[,] szItems;
+            [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst=MAX_PROMPT_CHOICES*MAX_CHOICE_LENGTH*2)] public byte[] szItems;
         }
     }
 }
