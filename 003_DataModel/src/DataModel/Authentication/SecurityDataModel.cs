@@ -260,6 +260,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
                _securityServiceData.AcceptChanges();
                _trace.WriteTrace(TraceLevel.Info, "Security service settings sent to " + _securityServiceAddress);
             }
+            _securityServiceBinding.DataSource = _securityServiceData;
             if (_rolePolicyAgentServiceData.Dirty)
             {
                WebServiceHelper.PutResource(_rolePolicyServiceEndpointAddress, ResourceUriConstants.RolePolicyAgentService, ToXml(_rolePolicyAgentServiceData));
