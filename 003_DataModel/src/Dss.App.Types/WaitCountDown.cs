@@ -47,7 +47,12 @@ namespace IXVEVO.Dss.App.Types
         /// </summary>
         public bool Wait(int millisecondsTimeout)
         {
-            return mAutoEvent.WaitOne(millisecondsTimeout);
+            bool done = mAutoEvent.WaitOne(millisecondsTimeout);
+            if (done)
+            {
+                mAutoEvent.Set();
+            }
+            return done;
         }
 
         public void Dispose()
