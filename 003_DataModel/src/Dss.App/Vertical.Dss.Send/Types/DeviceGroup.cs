@@ -31,13 +31,13 @@ namespace IXVEVO.Dss.App.Types
         ///  Flag to check if the group is selected.
         /// </summary>
         [XmlIgnore]
-        public bool IsSelected { get => this.mIsSelected; set => this.mIsSelected = value; }
+        public bool IsSelected { get => this.mIsSelected; set { this.mIsSelected = value; this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(this.IsSelected))); } }
 
         /// <summary>
         ///  Flag to inidcate if the group will be expanded to shwo its subgroups.
         /// </summary>
         [XmlIgnore]
-        public bool IsExpanded { get => this.mIsExpanded; set => this.mIsExpanded = value; }
+        public bool IsExpanded { get => this.mIsExpanded; set { this.mIsExpanded = value; this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(this.IsExpanded))); } }
 
         /// <summary>
         /// Gets|Sets the parent group for this group.
