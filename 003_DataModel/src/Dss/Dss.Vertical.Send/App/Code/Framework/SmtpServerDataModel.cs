@@ -50,7 +50,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
     public class FindSmtpServersCompleteEventArgs : SmtpServerOperationCompleteEventArgs
     {
         private HPTrace _trace;
-        private List<ISmtpServer> _foundSmtpServers;
+        private List<ISmtpServer> _foundSmtpServers = new List<ISmtpServer>();
 
         /// <summary>
         /// Gets a storage container for items holding the results of find SMTP servers.
