@@ -303,12 +303,12 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
         {
             get
             {
-                if ( mStatus [TemplateManagementConstants.EMAIL] != TemplateManagementConstants.SUCCESS )
+                if ( mStatus [TemplateManagementConstants.EMAIL] == UtilityConstants.TemplateApplyResultStatus.FAILED )
                 {
                     UIElements.ListOfUIElements ["Email_Error"].SetValue (UtilityConstants.TemplateApplyResultStatus.FAILED);
                     return (string)UIElements.ListOfUIElements ["Email_Error"];
                 }
-                else if ( mOverallStatus == TemplateApplyErrorTypes.NOT_APPLICABLE )
+                else if ( mStatus [TemplateManagementConstants.EMAIL] != TemplateManagementConstants.SUCCESS || mOverallStatus == TemplateApplyErrorTypes.NOT_APPLICABLE )
                 {
                     return (string)UIElements.ListOfUIElements ["Email_NoChange"];
                 }
@@ -323,12 +323,12 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
         {
             get
             {
-                if ( mStatus [TemplateManagementConstants.FOLDER] != TemplateManagementConstants.SUCCESS )
+                if ( mStatus [TemplateManagementConstants.FOLDER] == UtilityConstants.TemplateApplyResultStatus.FAILED )
                 {
                     UIElements.ListOfUIElements ["Folder_Error"].SetValue (UtilityConstants.TemplateApplyResultStatus.FAILED);
                     return (string)UIElements.ListOfUIElements ["Folder_Error"];
                 }
-                else if ( mOverallStatus == TemplateApplyErrorTypes.NOT_APPLICABLE )
+                else if ( mStatus [TemplateManagementConstants.FOLDER] != TemplateManagementConstants.SUCCESS || mOverallStatus == TemplateApplyErrorTypes.NOT_APPLICABLE )
                 {
                     return (string)UIElements.ListOfUIElements ["Folder_NoChange"];
                 }
@@ -343,12 +343,12 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
         {
             get
             {
-                if ( mStatus [TemplateManagementConstants.FAX] != TemplateManagementConstants.SUCCESS )
+                if ( mStatus [TemplateManagementConstants.FAX] == UtilityConstants.TemplateApplyResultStatus.FAILED )
                 {
                     UIElements.ListOfUIElements ["Fax_Error"].SetValue (UtilityConstants.TemplateApplyResultStatus.FAILED);
                     return (string)UIElements.ListOfUIElements ["Fax_Error"];
                 }
-                else if ( mOverallStatus == TemplateApplyErrorTypes.NOT_APPLICABLE )
+                else if ( mStatus [TemplateManagementConstants.FAX] != TemplateManagementConstants.SUCCESS || mOverallStatus == TemplateApplyErrorTypes.NOT_APPLICABLE )
                 {
                     return (string)UIElements.ListOfUIElements ["Fax_NoChange"];
                 }
@@ -363,12 +363,12 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
         {
             get
             {
-                if ( mStatus [TemplateManagementConstants.WORKFLOW] != TemplateManagementConstants.SUCCESS )
+                if ( mStatus [TemplateManagementConstants.WORKFLOW] == UtilityConstants.TemplateApplyResultStatus.FAILED )
                 {
                     UIElements.ListOfUIElements ["Workflow_Error"].SetValue (UtilityConstants.TemplateApplyResultStatus.FAILED);
                     return (string)UIElements.ListOfUIElements ["Workflow_Error"];
                 }
-                else if ( mOverallStatus == TemplateApplyErrorTypes.NOT_APPLICABLE )
+                else if ( mStatus [TemplateManagementConstants.WORKFLOW] != TemplateManagementConstants.SUCCESS || mOverallStatus == TemplateApplyErrorTypes.NOT_APPLICABLE )
                 {
                     return (string)UIElements.ListOfUIElements ["Workflow_NoChange"];
                 }
@@ -383,12 +383,12 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
         {
             get
             {
-                if ( mStatus [TemplateManagementConstants.AUTHENTICATION] != TemplateManagementConstants.SUCCESS )
+                if ( mStatus [TemplateManagementConstants.AUTHENTICATION] == UtilityConstants.TemplateApplyResultStatus.FAILED )
                 {
                     UIElements.ListOfUIElements ["Authentication_Error"].SetValue (UtilityConstants.TemplateApplyResultStatus.FAILED);
                     return (string)UIElements.ListOfUIElements ["Authentication_Error"];
                 }
-                else if ( mOverallStatus == TemplateApplyErrorTypes.NOT_APPLICABLE )
+                else if ( mStatus [TemplateManagementConstants.AUTHENTICATION] != TemplateManagementConstants.SUCCESS || mOverallStatus == TemplateApplyErrorTypes.NOT_APPLICABLE )
                 {
                     return (string)UIElements.ListOfUIElements ["Authentication_NoChange"];
                 }
@@ -403,12 +403,12 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
         {
             get
             {
-                if ( mStatus [TemplateManagementConstants.ADDRESSING] != TemplateManagementConstants.SUCCESS )
+                if ( mStatus [TemplateManagementConstants.ADDRESSING] == UtilityConstants.TemplateApplyResultStatus.FAILED )
                 {
                     UIElements.ListOfUIElements ["Addressing_Error"].SetValue (UtilityConstants.TemplateApplyResultStatus.FAILED);
                     return (string)UIElements.ListOfUIElements ["Addressing_Error"];
                 }
-                else if ( mOverallStatus == TemplateApplyErrorTypes.NOT_APPLICABLE )
+                else if ( mStatus [TemplateManagementConstants.ADDRESSING] != TemplateManagementConstants.SUCCESS || mOverallStatus == TemplateApplyErrorTypes.NOT_APPLICABLE )
                 {
                     return (string)UIElements.ListOfUIElements ["Addressing_NoChange"];
                 }
@@ -422,12 +422,12 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
         {
             get
             {
-                if ( mStatus [TemplateManagementConstants.SHAREPOINT] != TemplateManagementConstants.SUCCESS )
+                if ( mStatus [TemplateManagementConstants.SHAREPOINT] == UtilityConstants.TemplateApplyResultStatus.FAILED )
                 {
                     UIElements.ListOfUIElements ["SharePoint_Error"].SetValue (UtilityConstants.TemplateApplyResultStatus.FAILED);
                     return (string)UIElements.ListOfUIElements ["SharePoint_Error"];
                 }
-                else if(mOverallStatus == TemplateApplyErrorTypes.NOT_APPLICABLE)
+                else if(mStatus [TemplateManagementConstants.SHAREPOINT] != TemplateManagementConstants.SUCCESS || mOverallStatus == TemplateApplyErrorTypes.NOT_APPLICABLE)
                 {
                     return (string)UIElements.ListOfUIElements["SharePoint_NoChange"];
                 }
