@@ -63,6 +63,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
             ComparisonInstanceDictionary[WORKFLOW_FORM_SETTINGS_KEY] = _loadedDataSource;
             _credentialsBinding.DataSource = _dataSource == null ? null : _dataSource.PublicCredential;
             _printer = _dataSource == null ? null : _dataSource.Printer;
+            _useCustomPrinting = _dataSource != null && (_dataSource.GetType().GetProperty("CustomPrinting").GetValue(
+                _dataSource, null) as string) == "true";
             OnPropertyChanged(string.Empty);
         }
 
@@ -178,6 +180,11 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
         {
             get
             {
+                if (_loadedDataSource == null)
+                {
+                    return false;
+                }
+
                 object loadValue = _loadedDataSource.GetType().GetProperty("CustomPrinting").GetValue(
                     _loadedDataSource, null);
 
