@@ -124,7 +124,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
             {
                LdapAuthAgentData = data;
                _currentLdapAuthConfiguration = data;
-               _serviceLdapAuthConfiguration = data;
+               _loadedLdapAuthConfiguration = data;
                EmailLDAPAttribute = data.EmailMatch;
                _ldapAuthenticationBinding.DataSource = data;
             }
