@@ -76,7 +76,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Authentication
          {
             IEnumerable<KeyValuePair<string, RoleSpecificAuthSetting>> authMap = m_RoleBasedAuthMap;
 
-            return authMap.All(FeatureRoleSetting => (FeatureRoleSetting.Key != Globals.s_guestKey) && FeatureRoleSetting.Value.AuthenticationRequired == false);
+            return authMap.All(FeatureRoleSetting => (FeatureRoleSetting.Key == Globals.s_guestKey) || FeatureRoleSetting.Value.AuthenticationRequired == false);
          }
       }
 
