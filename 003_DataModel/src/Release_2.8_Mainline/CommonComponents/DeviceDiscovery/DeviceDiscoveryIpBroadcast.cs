@@ -14,8 +14,8 @@ namespace IXVEVO.Dss.App.DeviceDiscovery
         public const string OID_INSTANCE = ".0";
         public const string OID_SYS_DESCR = "1.3.6.1.2.1.1.1";
         public const string OID_INSTANCE_SYS_DESCR = "1.3.6.1.2.1.1.1.0";
-        public const string OID_GD_STATUS_ID = "1.3.6.1.2.1.2.3.9.1.1.7";
-        public const string OID_INSTANCE_GD_STATUS_ID = "1.3.6.1.2.1.2.3.9.1.1.7.0";
+        public const string OID_GD_STATUS_ID = "1.3.6.1.4.1.11.2.3.9.1.1.7";
+        public const string OID_INSTANCE_GD_STATUS_ID = "1.3.6.1.4.1.11.2.3.9.1.1.7.0";
         public const string OID_IP_AD_ENT_ADDR = "1.3.6.1.2.1.4.20.1.1";
         public const string OID_INSTANCE_IP_AD_ENT_ADDR = "1.3.6.1.2.1.4.20.1.1.0";
         public const string OID_IF_PHYS_ADDRESS = "1.3.6.1.2.1.2.2.1.6";
