@@ -33,6 +33,9 @@ namespace IXVEVO.Dss.App.Tests.ConfigurationUtility
             Assert.Equal(new TimeSpan(6, 5, 0), schedule.PrintTimeStart);
             Assert.Equal("13:30", schedule.StoreTimeStartString);
             Assert.Equal("06:05", schedule.PrintTimeStartString);
+
+            schedule.StoreTimeStartString = "late";
+            Assert.Equal(new TimeSpan(13, 30, 0), schedule.StoreTimeStart);
         }
 
         [Fact]

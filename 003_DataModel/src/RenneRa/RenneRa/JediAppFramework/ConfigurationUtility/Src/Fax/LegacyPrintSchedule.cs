@@ -123,7 +123,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                     TimeSpan parsedTime;
                     bool settimeValid;
                     settimeValid = StringUtilities.TryParseTimeSpan(mStoreTimeStartString, out parsedTime);
-                    if (!settimeValid || (parsedTime != mStoreTimeStart))
+                    if (settimeValid && (parsedTime != mStoreTimeStart))
                     {
                         mStoreTimeStart = parsedTime;
                         mInvalidStoreTimeString = StringUtilities.ToString(mStoreTimeStart, LocalizedStrings.FormatTimeString);
