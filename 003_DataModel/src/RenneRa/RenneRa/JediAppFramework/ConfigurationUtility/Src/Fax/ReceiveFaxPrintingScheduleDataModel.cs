@@ -85,7 +85,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
         {
             get
             {
-                return mWeekDays.ToString();
+                return string.Join(", ", mWeekDays);
             }
             set
             {
