@@ -74,13 +74,13 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 if (mDaysEnabled == null)
                 {
                     mDaysEnabled = new List<DayOfWeek>();
-                    mDaysEnabled.Add(DayOfWeek.Sunday);
-                    mDaysEnabled.Add(DayOfWeek.Monday);
-                    mDaysEnabled.Add(DayOfWeek.Tuesday);
-                    mDaysEnabled.Add(DayOfWeek.Wednesday);
-                    mDaysEnabled.Add(DayOfWeek.Thursday);
-                    mDaysEnabled.Add(DayOfWeek.Friday);
-                    mDaysEnabled.Add(DayOfWeek.Saturday);
+                    foreach (DayOfWeek day in sWeekdaystList)
+                    {
+                        if (mWeekdayEnableDisableList[(int)day])
+                        {
+                            mDaysEnabled.Add(day);
+                        }
+                    }
                 }
                 return mDaysEnabled;
             }
