@@ -86,8 +86,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
 
         /// <summary>
         /// Pastes a copy of this prompt into the selected form, when it is a form that can have prompts. Prompt names
-        /// are unique across forms: when a prompt of this name already stands in the current prompt list, nothing is
-        /// pasted and the conflict message says so (a link to the listed prompt is pasted instead).
+        /// are unique across forms: when a prompt of this name already stands in the current prompt list, a link to the
+        /// listed prompt is pasted instead and the conflict message says so.
         /// </summary>
         public override bool PasteTo(TreeView workflowTree, WorkflowItem selectedItem,
                                      PromptList currentPromptList, out string conflictMessageIfAny)
@@ -98,10 +98,13 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Workflow
             {
                 return false;
             }
-            if (currentPromptList.Any(prompt => prompt.Name == Name))
+            Prompt listed = currentPromptList.FirstOrDefault(prompt => prompt.Name == Name) as Prompt;
+            if (listed != null)
             {
                 conflictMessageIfAny = string.Format(CultureInfo.CurrentCulture, "A prompt named {0} already exists.", Name);
-                return false;
+                form.Prompts.Add(listed);
+                listed.ParentList.Add(form);
+                return true;
             }
             Prompt copy = (Prompt)DeepCopy();
             form.Prompts.Add(copy);
