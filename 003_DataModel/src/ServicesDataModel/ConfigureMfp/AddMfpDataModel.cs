@@ -477,7 +477,10 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
             request.Callback = CallbackReference();
             request.FailureDetailsWanted = true;
             IDigitalSendingService client = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
-            StartOperation(WebServiceHelper.Invoke(() => client.FindDevice(request)).OperationID, request.Callback);
+            lock (mCurrentOpLock)
+            {
+                StartOperation(WebServiceHelper.Invoke(() => client.FindDevice(request)).OperationID, request.Callback);
+            }
         }
 
         /// <summary>
@@ -493,7 +496,10 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
             request.NetworkID = networkId;
             request.AddDeviceRequest = true;
             IDigitalSendingService client = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
-            StartOperation(WebServiceHelper.Invoke(() => client.GetDeviceAsync(request)).OperationId, request.Callback);
+            lock (mCurrentOpLock)
+            {
+                StartOperation(WebServiceHelper.Invoke(() => client.GetDeviceAsync(request)).OperationId, request.Callback);
+            }
         }
 
         /// <summary>
