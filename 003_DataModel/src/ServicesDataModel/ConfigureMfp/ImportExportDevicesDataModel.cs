@@ -205,6 +205,11 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
             {
                 ClosePleaseWaitWindow?.Invoke(this, EventArgs.Empty);
                 ImportDevicesComplete?.Invoke(this, EventArgs.Empty);
+                if (e.Error != null)
+                {
+                    Logger.LogError("Import of devices failed: " + e.Error.Message, LogCategory.Trace);
+                    return;
+                }
                 OpenImportSummaryWindow?.Invoke(this, EventArgs.Empty);
             };
             mImportDevicesCommand = new RelayCommand(parameter =>
@@ -234,12 +239,23 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
         /// </summary>
         private void ExportDevices()
         {
-            using (System.IO.StreamWriter writer = new System.IO.StreamWriter(mCsvFile))
+            try
             {
-                foreach (BoundDevice device in mServiceMfpConfigurationDataModel.BoundDevices)
+                using (System.IO.StreamWriter writer = new System.IO.StreamWriter(mCsvFile))
                 {
-                    writer.WriteLine(device.NetworkID + "," + device.DeviceName);
+                    foreach (BoundDevice device in mServiceMfpConfigurationDataModel.BoundDevices)
+                    {
+                        writer.WriteLine(device.NetworkID + "," + device.DeviceName);
+                    }
                 }
+            }
+            catch (System.IO.IOException ex)
+            {
+                Logger.LogError("Export of devices failed: " + ex.Message, LogCategory.Trace);
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                Logger.LogError("Export of devices failed: " + ex.Message, LogCategory.Trace);
             }
         }
 
