@@ -580,9 +580,9 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                         return true;
                     }
 
-                    for (int i = 0; i < _currentSmtpServerCollection.Count && i < Load._serviceFaxDM.SmtpServerCollection.Count; i++)
+                    for (int i = 0; i < _currentSmtpServerCollection.Count && i < Load._currentSmtpServerCollection.Count; i++)
                     {
-                        if (_currentSmtpServerCollection[i].SmtpServerAddress != Load._serviceFaxDM.SmtpServerCollection[i].SmtpServerAddress)
+                        if (_currentSmtpServerCollection[i].SmtpServerAddress != Load._currentSmtpServerCollection[i].SmtpServerAddress)
                             return true;
                     }
                 }
@@ -825,6 +825,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Fax
                 _selectedSmtpServer = _currentSmtpServerCollection.FirstOrDefault();
 
                 Load = (MfpFaxConfigurationDataModel)MemberwiseClone();
+                Load._currentSmtpServerCollection = new ObservableCollection<SmtpServerDataModel>(_currentSmtpServerCollection);
                 _trace.WriteTrace(TraceLevel.Info, "Fax settings of " + mDevice.NetworkID + " fetched: " + sendDefaults.FaxMethod);
                 OnPropertyChanged(String.Empty);
             });
