@@ -112,7 +112,8 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework.Snmp
 		{
 			get
 			{
-				return new string[] { FormsManager.Instance.TopmostForm.ID.ToString(),
+				var topmostForm = FormsManager.Instance.TopmostForm;
+				return new string[] { topmostForm != null ? topmostForm.ID.ToString() : "",
 									  "",
 									  "",
 									  ""};
