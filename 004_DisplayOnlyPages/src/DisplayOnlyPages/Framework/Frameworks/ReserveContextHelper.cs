@@ -51,7 +51,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
         {
             get
             {
-                return this.mFormsManager ?? (this.mFormsManager = FormsManager.Instance);
+                return this.mFormsManager ?? (this.mFormsManager = global::IXVEVO.Mfp.App.ControlPanel.Framework.FormsManager.Instance);
             }
         }
         #endregion
