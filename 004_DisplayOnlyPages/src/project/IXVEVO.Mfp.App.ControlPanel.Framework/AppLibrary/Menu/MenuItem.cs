@@ -32,7 +32,12 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
             }
             set
             {
+                bool changed = this.mEnabled != value;
                 this.mEnabled = value;
+                if( changed )
+                {
+                    this.mEnabledChangedHelper.Raise( this, EventArgs.Empty );
+                }
             }
         }
 
