@@ -123,7 +123,8 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
                     mStatusConfig = value;
                     LayoutNode();
                     this.Invalidate();
-                    mParent.Invalidate();
+                    if (mParent != null)
+                        mParent.Invalidate();
                 }
             }
         }
