@@ -240,8 +240,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             set
             {
                 mSelected = value;
-                if (value)
-                    Invalidate();
+                Invalidate();
             }
         }
 
