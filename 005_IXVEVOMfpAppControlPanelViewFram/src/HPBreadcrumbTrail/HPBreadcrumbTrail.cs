@@ -108,6 +108,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
                 foreach (NavigationLabel label in mNodes)
                 {
                     Controls.Remove(label);
+                    label.Dispose();
                 }
             }
             mNodes = new List<NavigationLabel>();
