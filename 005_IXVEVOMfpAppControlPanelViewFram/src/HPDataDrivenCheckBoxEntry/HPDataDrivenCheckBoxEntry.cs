@@ -131,6 +131,10 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
                     // new images need to adjust the height
                     Height = mInitialHeight + mCheckBox.DisabledImage.Size.Height + 11;
                 }
+                else if (null != mCheckBox.Image)
+                {
+                    Height = mInitialHeight + mCheckBox.Image.Size.Height + 11;
+                }
                 else
                 {
                     Height = mInitialHeight;
