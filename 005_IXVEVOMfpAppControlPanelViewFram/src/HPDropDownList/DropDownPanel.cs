@@ -101,10 +101,10 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
                 // The selection panel can be too large for its parent window to hold.  Therefore,
                 // take the window size and adjust the width and height of the Panel to avoid
                 // an exception from being thrown.
-                if (mWindowSize.Width <= mRightBorder)
-                    Width = mWindowSize.Width - (mRightBorder + mLeftBorder);
-                if (mWindowSize.Height <= mBottomBorder)
-                    Height = mWindowSize.Height - (mBottomBorder + mTopBorder);
+                if (Width > mWindowSize.Width - (mRightBorder + mLeftBorder))
+                    Width = Math.Max(0, mWindowSize.Width - (mRightBorder + mLeftBorder));
+                if (Height > mWindowSize.Height - (mBottomBorder + mTopBorder))
+                    Height = Math.Max(0, mWindowSize.Height - (mBottomBorder + mTopBorder));
 			}
 		}
         #endregion
