@@ -636,7 +636,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         /// </summary>
         private void MainTextBoxFocusHandler(object sender, EventArgs e)
         {
-            if (Editable)
+            if (Editable && mUseKeypad && !mDisablePopup)
             {
                 KeypadDisplayed(this, EventArgs.Empty);
             }
