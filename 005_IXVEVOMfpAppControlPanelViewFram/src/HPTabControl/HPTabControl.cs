@@ -113,8 +113,10 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
 
                 OnSelectedIndexChanged(this, new EventArgs());
 
-                OnPaint(new PaintEventArgs(CreateGraphics(), new Rectangle(0, 0, Width - 1, Height - 1)));
-                OnPaintBackground(new PaintEventArgs(CreateGraphics(), new Rectangle(0, 0, Width - 1, Height - 1)));
+                using (Graphics paintGraphics = CreateGraphics())
+                    OnPaint(new PaintEventArgs(paintGraphics, new Rectangle(0, 0, Width - 1, Height - 1)));
+                using (Graphics backgroundGraphics = CreateGraphics())
+                    OnPaintBackground(new PaintEventArgs(backgroundGraphics, new Rectangle(0, 0, Width - 1, Height - 1)));
             }
         }
 
@@ -130,8 +132,10 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             set
             {
                 mFocusIndex = value;
-                OnPaint(new PaintEventArgs(CreateGraphics(), new Rectangle(0, 0, Width - 1, Height - 1)));
-                OnPaintBackground(new PaintEventArgs(CreateGraphics(), new Rectangle(0, 0, Width - 1, Height - 1)));
+                using (Graphics paintGraphics = CreateGraphics())
+                    OnPaint(new PaintEventArgs(paintGraphics, new Rectangle(0, 0, Width - 1, Height - 1)));
+                using (Graphics backgroundGraphics = CreateGraphics())
+                    OnPaintBackground(new PaintEventArgs(backgroundGraphics, new Rectangle(0, 0, Width - 1, Height - 1)));
             }
         }
 
