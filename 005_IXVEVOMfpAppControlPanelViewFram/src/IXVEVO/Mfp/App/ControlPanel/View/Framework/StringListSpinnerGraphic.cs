@@ -41,8 +41,6 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             get { return mStringList; }
             set { mStringList = value; }
         } /* StringList */
-        
-        public SpinnerMode Mode { get; set; }
         #endregion
 
         #region IScrollableControl Members
