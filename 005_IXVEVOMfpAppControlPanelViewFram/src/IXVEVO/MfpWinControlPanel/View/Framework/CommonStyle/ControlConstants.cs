@@ -129,12 +129,12 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         // Used in HPDialog.cs, HPDialogFlashMsg.cs
 		public Point ShortDialogLocation
         {
-            get { return new Point(15 * (800 / ScreenWidth), 102 * (480 / ScreenHeight)); }
+            get { return new Point(15 * 800 / ScreenWidth, 102 * 480 / ScreenHeight); }
         }
         // Used in HPDialog.cs, HPDialogFlashMsg.cs
 		public Point TallDialogLocation
         {
-            get { return new Point(15 * (800 / ScreenWidth), 32 * (480 / ScreenHeight)); }
+            get { return new Point(15 * 800 / ScreenWidth, 32 * 480 / ScreenHeight); }
         }
         // Used in HPDialog.cs, HPDialogFlashMsg.cs
 		public Point FullScreenDialogLocation
