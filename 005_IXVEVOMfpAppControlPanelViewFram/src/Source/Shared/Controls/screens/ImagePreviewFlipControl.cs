@@ -112,7 +112,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
                 mPageIndex = newValue;
                 base.OnValueChanged(new EventArgs());
                 mRightPageIndex = mPageIndex + 1;
-                if (newValue == 1 || (mRightPageIndex % 2) == 0)
+                if (newValue == 1)
                 {
                     this.leftButton.Enabled = false;
                     this.rightButton.Enabled = true;
@@ -124,7 +124,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
                     }
                     LoadActiveImage(!mAutoDirty, newValue);
                 }
-                else if (newValue == PageNumberTotal || (mRightPageIndex % 2) == 1)
+                else if (newValue == PageNumberTotal)
                 {
                     this.leftButton.Enabled = true;
                     this.rightButton.Enabled = false;
