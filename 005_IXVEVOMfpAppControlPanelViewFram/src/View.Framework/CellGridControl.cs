@@ -142,9 +142,9 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
                 }
                 this.ScrollValue = 0;
 
-                for( int i = 0, j = StartingCellNumber; j < value.Count; i++, j++ )
+                for( int i = 0, j = StartingCellNumber; i < this.mCells.Count; i++, j++ )
                 {
-                    this.mCells[ i ].CellValue = value[ j ];
+                    this.mCells[ i ].CellValue = j < value.Count ? value[ j ] : null;
                 }
             }
         }
