@@ -44,13 +44,13 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         public int Month 
         { 
             get { return this.mDate.Month; }
-            set { this.Date = new DateTime( this.mDate.Year, value, this.mDate.Day ); }
+            set { this.Date = new DateTime( this.mDate.Year, value, Math.Min( this.mDate.Day, DateTime.DaysInMonth( this.mDate.Year, value ) ) ); }
         }
 
         public int Year 
         { 
             get { return this.mDate.Year; }
-            set { this.Date = new DateTime( value, this.mDate.Month, this.mDate.Day ); }
+            set { this.Date = new DateTime( value, this.mDate.Month, Math.Min( this.mDate.Day, DateTime.DaysInMonth( value, this.mDate.Month ) ) ); }
         }
 
         public DateTime Date
