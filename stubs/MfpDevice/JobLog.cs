@@ -20,7 +20,7 @@ namespace MfpDevice
         public void Add(string jobId, JobStatisticsData data)
         {
             XmlDocument document = new XmlDocument();
-            document.LoadXml(Serializer<JobStatisticsData>.ToXml(data).TrimStart('\uFEFF'));
+            document.LoadXml(Serializer<JobStatisticsData>.ToXml(data));
             lock (jobs)
             {
                 JobIdByOrdinal entry = new JobIdByOrdinal();

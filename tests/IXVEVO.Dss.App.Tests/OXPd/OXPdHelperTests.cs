@@ -23,6 +23,7 @@ namespace IXVEVO.Dss.App.Tests.OXPd
 			ManufacturerInfo read = Serializer<ManufacturerInfo>.FromXml(Serializer<ManufacturerInfo>.ToXml(info));
 			Assert.Equal("Model X", read.modelName);
 			Assert.Equal("SN-1", read.deviceSerialNumber);
+			new XmlDocument().LoadXml(Serializer<ManufacturerInfo>.ToXml(info));
 
 			string path = Path.Combine(Path.GetTempPath(), "oxpd-" + Guid.NewGuid().ToString("N") + ".xml");
 			Serializer<ManufacturerInfo>.ToFile(info, path, Encoding.UTF8);

@@ -14,7 +14,7 @@ namespace OXPd.Common
             using (MemoryStream mStream = new MemoryStream())
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(T)); 
-                using (XmlTextWriter xWriter = new XmlTextWriter(mStream, Encoding.UTF8))
+                using (XmlTextWriter xWriter = new XmlTextWriter(mStream, new UTF8Encoding(false)))
                 {
                     serializer.Serialize(xWriter, source);
 
@@ -67,7 +67,7 @@ namespace OXPd.Common
         {
             XmlSerializer serializer = new XmlSerializer(typeof(T));
 
-            using (Stream reader = new FileStream(filename, FileMode.Open))
+            using (Stream reader = new FileStream(filename, FileMode.Open, FileAccess.Read))
             {
                 return (T)serializer.Deserialize(reader);
             }
