@@ -17,6 +17,8 @@ namespace OXPd.Domain.Statistics
     {
         private const string StatisticsNamespace = "http://www.hp.com/schemas/imaging/OXPd/domain/statistics/2011/08/18";
 
+        private static readonly Dictionary<string, XmlSerializer> serializers = new Dictionary<string, XmlSerializer>();
+
         private XMLElementContainer payload;
         private XPathNavigator navigator;
         private XmlNamespaceManager namespaceManager;
@@ -142,9 +144,18 @@ namespace OXPd.Domain.Statistics
 
         private static T Deserialize<T>(XPathNavigator node)
         {
-            XmlRootAttribute root = new XmlRootAttribute(node.LocalName);
-            root.Namespace = node.NamespaceURI;
-            XmlSerializer serializer = new XmlSerializer(typeof(T), root);
+            XmlSerializer serializer;
+            string key = typeof(T).AssemblyQualifiedName + "\n" + node.LocalName + "\n" + node.NamespaceURI;
+            lock (serializers)
+            {
+                if (!serializers.TryGetValue(key, out serializer))
+                {
+                    XmlRootAttribute root = new XmlRootAttribute(node.LocalName);
+                    root.Namespace = node.NamespaceURI;
+                    serializer = new XmlSerializer(typeof(T), root);
+                    serializers.Add(key, serializer);
+                }
+            }
             using (XmlReader reader = node.ReadSubtree())
             {
                 try
