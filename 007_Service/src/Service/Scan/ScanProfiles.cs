@@ -493,7 +493,7 @@ namespace OXPd.Service.Scan
         {
             OXPdStringBuilder sb = new OXPdStringBuilder(ocrLanguage, "ocrLanguage");
             sb.Add(pdfCompressionMode, "pdfCompressionMode");
-            sb.Add(pdfEncryptionPassword, "pdfEncryptionPassword");
+            sb.Add(pdfEncryptionPassword == null ? null : "********", "pdfEncryptionPassword");
             sb.Add(tiffCompressionMode, "tiffCompressionMode");
             sb.Add(xpsCompressionMode, "xpsCompressionMode");
             return sb.ToString();
