@@ -399,11 +399,15 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
             return reference;
         }
 
-        private void StartOperation(string operationId, EndpointReferenceType callback)
+        /// <summary>
+        /// Starts an operation and records its id; the lock is held across the call, so a callback the DSS sends before
+        /// the call returns waits in EndOperation until the operation is recorded.
+        /// </summary>
+        private void StartOperation(Func<string> start, EndpointReferenceType callback)
         {
             lock (mCurrentOpLock)
             {
-                mCurrentOperations[operationId] = callback;
+                mCurrentOperations[start()] = callback;
             }
         }
 
@@ -477,10 +481,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
             request.Callback = CallbackReference();
             request.FailureDetailsWanted = true;
             IDigitalSendingService client = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
-            lock (mCurrentOpLock)
-            {
-                StartOperation(WebServiceHelper.Invoke(() => client.FindDevice(request)).OperationID, request.Callback);
-            }
+            StartOperation(() => WebServiceHelper.Invoke(() => client.FindDevice(request)).OperationID, request.Callback);
         }
 
         /// <summary>
@@ -496,10 +497,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
             request.NetworkID = networkId;
             request.AddDeviceRequest = true;
             IDigitalSendingService client = CachedChannelFactoriesHelper.Instance.GetDigitalSendingServiceClient(false);
-            lock (mCurrentOpLock)
-            {
-                StartOperation(WebServiceHelper.Invoke(() => client.GetDeviceAsync(request)).OperationId, request.Callback);
-            }
+            StartOperation(() => WebServiceHelper.Invoke(() => client.GetDeviceAsync(request)).OperationId, request.Callback);
         }
 
         /// <summary>
