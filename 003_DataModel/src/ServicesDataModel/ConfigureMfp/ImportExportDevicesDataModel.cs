@@ -249,11 +249,7 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.ConfigureMfp
                     }
                 }
             }
-            catch (System.IO.IOException ex)
-            {
-                Logger.LogError("Export of devices failed: " + ex.Message, LogCategory.Trace);
-            }
-            catch (UnauthorizedAccessException ex)
+            catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
             {
                 Logger.LogError("Export of devices failed: " + ex.Message, LogCategory.Trace);
             }
