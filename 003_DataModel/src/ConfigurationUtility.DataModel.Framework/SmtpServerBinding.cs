@@ -189,13 +189,12 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         private HPTrace TraceLog;
 
         /// <summary>
-        /// Takes the SMTP server as the new data source; it is also the loaded server, and its user name and the
-        /// current usage settings are kept as the loaded ones.
+        /// Takes the SMTP server as the new data source; its user name and the current usage settings are kept as the
+        /// loaded ones.
         /// </summary>
         protected override void UpdateCurrentValues(IDataContract newSource)
         {
             _dataSource = newSource as ISmtpServer;
-            _loadedDataSource = _dataSource;
             _loadedUserName = (_dataSource == null) ? string.Empty : UserName;
             _smtpServerUsageBindingsLoadedDataSource = (_smtpServerUsageBindingsDataSource == null) ? null : (SmtpServerUsageSettings)_smtpServerUsageBindingsDataSource.Clone();
             OnPropertyChanged("DataSource");
