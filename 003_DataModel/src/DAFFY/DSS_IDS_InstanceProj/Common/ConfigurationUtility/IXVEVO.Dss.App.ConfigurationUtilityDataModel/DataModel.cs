@@ -411,14 +411,14 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
         /// </summary>
         protected static T FromXml<T>(XmlElement element)
         {
-            global::System.Xml.Serialization.XmlRootAttribute root = new global::System.Xml.Serialization.XmlRootAttribute(element.LocalName);
-            root.Namespace = element.NamespaceURI;
             string key = typeof(T).AssemblyQualifiedName + "|" + element.NamespaceURI + "|" + element.LocalName;
             global::System.Xml.Serialization.XmlSerializer serializer;
             lock (_fromXmlSerializers)
             {
                 if (!_fromXmlSerializers.TryGetValue(key, out serializer))
                 {
+                    global::System.Xml.Serialization.XmlRootAttribute root = new global::System.Xml.Serialization.XmlRootAttribute(element.LocalName);
+                    root.Namespace = element.NamespaceURI;
                     serializer = new global::System.Xml.Serialization.XmlSerializer(typeof(T), root);
                     _fromXmlSerializers.Add(key, serializer);
                 }
