@@ -162,8 +162,8 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
                     factory.Credentials.UserName.Password = CredentialsProvider.Instance.Password;
                 }
                 m_Client = factory.CreateChannel();
+                return m_Client;
             }
-            return m_Client;
         }
 
         #endregion Public Methods
