@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 using System.Xml;
 using IXVEVO.Dss.App.Web.Framework.DataAccess.Client;
 using System.Threading;
@@ -179,7 +180,17 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
             Resource channel = ResourceFactoryFor(resourceUri, UseExplicitGetList ? ExplicitGetList : null).CreateChannel(address);
             GetRequest request = new GetRequest();
             request.ResourceURI = CreateResourceUri(resourceUri);
-            XmlElement representation = Invoke(() => channel.Get(request)).GetResponseBody;
+            XmlElement representation;
+            try
+            {
+                representation = Invoke(() => channel.Get(request)).GetResponseBody;
+                ((IChannel)channel).Close();
+            }
+            catch (Exception)
+            {
+                ((IChannel)channel).Abort();
+                throw;
+            }
             if (_serializeConfigurationData && representation != null)
             {
                 _trace.WriteTrace(TraceLevel.Verbose, resourceUri + ": " + representation.OuterXml);
@@ -196,7 +207,16 @@ namespace IXVEVO.Dss.App.ConfigurationUtility.DataModel.Framework
             PutRequest request = new PutRequest();
             request.ResourceURI = CreateResourceUri(resourceUri);
             request.PutRequestBody = representation;
-            Invoke(() => channel.Put(request));
+            try
+            {
+                Invoke(() => channel.Put(request));
+                ((IChannel)channel).Close();
+            }
+            catch (Exception)
+            {
+                ((IChannel)channel).Abort();
+                throw;
+            }
         }
 
         /// <summary>
