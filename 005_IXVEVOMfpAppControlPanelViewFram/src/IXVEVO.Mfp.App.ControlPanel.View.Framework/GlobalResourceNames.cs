@@ -11,6 +11,12 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
         /// <summary>Home button, disabled.</summary>
         public const string sDefaultHomeBtnDis = @"Disabled/Home.39x39.0.png";
 
+        /// <summary>Start button, up.</summary>
+        public const string sStartBtnUp = @"Base/Start.39x39.0.png";
+
+        /// <summary>Start button, disabled.</summary>
+        public const string sStartBtnDis = @"Disabled/Start.39x39.0.png";
+
         /// <summary>Stop button, up.</summary>
         public const string sStopBtnUp = @"Base/Stop.39x39.0.png";
 

@@ -272,7 +272,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             {
                 if (mStartNormalImage == null)
                 {
-                    mStartNormalImage = Application.GetImage(GlobalResourceNames.sStopBtnUp.ToString());
+                    mStartNormalImage = Application.GetImage(GlobalResourceNames.sStartBtnUp.ToString());
                 }
                 return mStartNormalImage;
             }
@@ -284,7 +284,7 @@ namespace IXVEVO.Mfp.App.ControlPanel.View.Framework
             {
                 if (mStartDisabledImage == null)
                 {
-                    mStartDisabledImage = Application.GetImage(GlobalResourceNames.sStopBtnDis.ToString());
+                    mStartDisabledImage = Application.GetImage(GlobalResourceNames.sStartBtnDis.ToString());
                 }
                 return mStartDisabledImage;
             }
