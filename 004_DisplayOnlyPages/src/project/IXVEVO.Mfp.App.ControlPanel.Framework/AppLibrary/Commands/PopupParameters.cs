@@ -52,7 +52,14 @@ namespace IXVEVO.Mfp.App.ControlPanel.Framework
         public IConfiguredCredential ConfiguredCredential
         {
             get { return this.mConfiguredCredential; }
-            set { this.mConfiguredCredential = value; }
+            set
+            {
+                if (this.mConfiguredCredential != value)
+                {
+                    this.mConfiguredCredential = value;
+                    this.mConfiguredCredentialChangedHelper.Raise(this, EventArgs.Empty);
+                }
+            }
         }
 
         public event EventHandler ConfiguredCredentialChanged
