@@ -122,7 +122,13 @@ private IXVEVO.Common.System.ThreadSafeEventHelper<IXVEVO.Common.System.DataMode
             }
             set
             {
-                this.mIsIncludeCrashDumpFilesSelected = value;
+                if (this.mIsIncludeCrashDumpFilesSelected != value)
+                {
+                    DataModelEventArgs<bool> args = new DataModelEventArgs<bool>(this.mIsIncludeCrashDumpFilesSelected, value);
+                    this.IsIncludeCrashDumpFilesSelectedChanging?.Invoke(this, args);
+                    this.mIsIncludeCrashDumpFilesSelected = value;
+                    this.IsIncludeCrashDumpFilesSelectedChanged?.Invoke(this, args);
+                }
             }
         }
 
@@ -146,7 +152,13 @@ private IXVEVO.Common.System.ThreadSafeEventHelper<IXVEVO.Common.System.DataMode
             }
             set
             {
-                this.mIsCleanUpDebugInformationSelected = value;
+                if (this.mIsCleanUpDebugInformationSelected != value)
+                {
+                    DataModelEventArgs<bool> args = new DataModelEventArgs<bool>(this.mIsCleanUpDebugInformationSelected, value);
+                    this.IsCleanUpDebugInformationSelectedChanging?.Invoke(this, args);
+                    this.mIsCleanUpDebugInformationSelected = value;
+                    this.IsCleanUpDebugInformationSelectedChanged?.Invoke(this, args);
+                }
             }
         }
 
@@ -170,7 +182,13 @@ private IXVEVO.Common.System.ThreadSafeEventHelper<IXVEVO.Common.System.DataMode
             }
             set
             {
-                this.mIsZippedFileSelected = value;
+                if (this.mIsZippedFileSelected != value)
+                {
+                    DataModelEventArgs<bool> args = new DataModelEventArgs<bool>(this.mIsZippedFileSelected, value);
+                    this.IsZippedFileSelectedChanging?.Invoke(this, args);
+                    this.mIsZippedFileSelected = value;
+                    this.IsZippedFileSelectedChanged?.Invoke(this, args);
+                }
             }
         }
 
